@@ -4,6 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Text;
+using SRWF_BinaryLZSS;
+using Charactor_to_code_for_SRWF;
 
 namespace SRWF_TSRViewer
 {

@@ -868,7 +868,7 @@ namespace SSF_SRWF
 			return new byte[0];
 		}
 
-		public void Write(IntPtr handle, IntPtr address, byte[] writebyte, uint size, out uint bytes)
+		public void Write(IntPtr handle, IntPtr address, byte[] writebyte, uint size, ref uint bytes)
 		{
 			bool flag = Form1.WriteProcessMemory(handle, address, writebyte, size, out bytes);
 			if (!flag && this.gethandle())

@@ -142,6 +142,7 @@ namespace SSF_SRWF
             synchrostructupdate(synclist.ToArray());//中尉、親父、夏海
             endsceUpdate();
             synchroupdate();
+            srpUpdate();
         }
 
         private void srpUpdate()
@@ -449,8 +450,8 @@ namespace SSF_SRWF
             battleUnitPilot.Text = form3.returnonpilot((byte)(battleUnitchange.SelectedIndex - 1));
             if (battleUnitchange.SelectedIndex > 0)
             {
-                HP.Text = form3.returnHP((byte)(battleUnitchange.SelectedIndex - 1)).ToString();
-                EN.Text = form3.returnEN((byte)(battleUnitchange.SelectedIndex - 1)).ToString();
+                UnitHitPoints.Text = form3.returnHP((byte)(battleUnitchange.SelectedIndex - 1)).ToString();
+                UnitEnergy.Text = form3.returnEN((byte)(battleUnitchange.SelectedIndex - 1)).ToString();
                 gainitem.SelectedIndex = form3.returnitem(battleUnitchange.SelectedIndex - 1);
                 // Pilot values are shown only when the unit's pilot index is inside form3.pilots.
                 if (form3.units[battleUnitchange.SelectedIndex - 1].onPilot < form3.pilots.Count)
@@ -476,8 +477,8 @@ namespace SSF_SRWF
 
         private void button7_Click(object sender, EventArgs e)
         {
-            form3.setHP((byte)(battleUnitchange.SelectedIndex - 1), int.Parse(HP.Text));
-            form3.setEN((byte)(battleUnitchange.SelectedIndex - 1), int.Parse(EN.Text));
+            form3.setHP((byte)(battleUnitchange.SelectedIndex - 1), int.Parse(UnitHitPoints.Text));
+            form3.setEN((byte)(battleUnitchange.SelectedIndex - 1), int.Parse(UnitEnergy.Text));
             int it = gainitem.SelectedIndex;
             // List entry 0 is written as 255; every other entry is written as its list index.
             if (it == 0)

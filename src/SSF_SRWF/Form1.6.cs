@@ -64,7 +64,7 @@ namespace SSF_SRWF
                 }
                 else
                 {
-                    byteslist = util.splitBinary(lz.decompressSS(fs, false), out origOffset);
+                    byteslist = util.splitBinary(decomp, out origOffset);
 
                 }
 

@@ -143,7 +143,7 @@ namespace SSF_SRWF
             public byte needVigors { get; set; }
             public byte needskill { get; set; }
         }
-                public class bytesAndAddress
+                public struct bytesAndAddress
         {
             public byte[] bytes { get; set; }
             public int offset { get; set; }

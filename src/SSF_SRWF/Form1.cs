@@ -12,8 +12,8 @@ namespace SSF_SRWF
 	{
 		private Form1.battleunit battleunitstructupdate(Form1.battleunit temp)
 		{
-			temp.X = byte.Parse(this.X.Text);
-			temp.Y = byte.Parse(this.Y.Text);
+			temp.X = byte.Parse(this.UnitPosX.Text);
+			temp.Y = byte.Parse(this.UnitPosY.Text);
 			// Index 0 of these lists stands for 255; every later index maps to its value minus
 			// one.
 			if (this.battleUnitchange.SelectedIndex == 0)
