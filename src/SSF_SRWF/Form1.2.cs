@@ -524,6 +524,12 @@ namespace SSF_SRWF
             int index = this.robotIndex.SelectedIndex;
             this.robotIndex.Items.Clear();
             this.robotIndex.Items.AddRange(util.returnNamestrings(robotsname.bytes, 1));
+            // Name and graphic are indexes into the whole name block, entry 0 included.
+            string[] allnames = util.returnNamestrings(robotsname.bytes, 0);
+            this.robot.Items.Clear();
+            this.robot.Items.AddRange(allnames);
+            this.robotgraphic.Items.Clear();
+            this.robotgraphic.Items.AddRange(allnames);
             this.robotstructlist(robotsbytes.bytes, 1);
             if (index == -1)
             {

@@ -1024,7 +1024,7 @@ namespace SSF_SRWF
             // SYN
             // 
             this.SYN.AutoSize = true;
-            this.SYN.Location = new System.Drawing.Point(380, 120);
+            this.SYN.Location = new System.Drawing.Point(372, 120);
             this.SYN.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.SYN.Name = "SYN";
             this.SYN.Size = new System.Drawing.Size(50, 19);
@@ -1034,7 +1034,7 @@ namespace SSF_SRWF
             // 
             // attacksync
             // 
-            this.attacksync.Location = new System.Drawing.Point(436, 118);
+            this.attacksync.Location = new System.Drawing.Point(428, 118);
             this.attacksync.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.attacksync.Name = "attacksync";
             this.attacksync.Size = new System.Drawing.Size(48, 22);
@@ -1044,10 +1044,10 @@ namespace SSF_SRWF
             // crit
             // 
             this.crit.AutoSize = true;
-            this.crit.Location = new System.Drawing.Point(500, 120);
+            this.crit.Location = new System.Drawing.Point(490, 120);
             this.crit.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.crit.Name = "crit";
-            this.crit.Size = new System.Drawing.Size(90, 19);
+            this.crit.Size = new System.Drawing.Size(100, 19);
             this.crit.TabIndex = 17;
             this.crit.Text = "クリティカル";
             this.crit.UseVisualStyleBackColor = true;
@@ -1055,7 +1055,7 @@ namespace SSF_SRWF
             // NE
             // 
             this.NE.AutoSize = true;
-            this.NE.Location = new System.Drawing.Point(600, 120);
+            this.NE.Location = new System.Drawing.Point(612, 120);
             this.NE.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.NE.Name = "NE";
             this.NE.Size = new System.Drawing.Size(59, 19);
@@ -1066,7 +1066,7 @@ namespace SSF_SRWF
             // TA
             // 
             this.TA.AutoSize = true;
-            this.TA.Location = new System.Drawing.Point(670, 120);
+            this.TA.Location = new System.Drawing.Point(690, 120);
             this.TA.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.TA.Name = "TA";
             this.TA.Size = new System.Drawing.Size(44, 19);

@@ -1,0 +1,13 @@
+#!/bin/bash
+# Builds everything (installing what is missing) and runs every test under Xvfb.
+set -e
+cd "$(dirname "$0")/.."
+# One run at a time: the tests start and stop the emulator stand-in, found by its name.
+exec 9>/tmp/ssf-tests.lock
+flock 9
+bash scripts/setup.sh
+dotnet build -v q -nologo tests/SSF_SRWF.Tests/SSF_SRWF.Tests.csproj
+packages="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')"
+export LD_LIBRARY_PATH="$PWD/stubs/kernel32"
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+    tests/SSF_SRWF.Tests/bin/Debug/net48/SSF_SRWF.Tests.dll -noappdomain "$@"
