@@ -28,12 +28,12 @@ namespace SSF_SRWF
 					this.group[i].Enabled = true;
 					Form1.weaponsclass weaponsclass = this.weaponsList[i + this.weaponspage.SelectedIndex * 3];
 					this.group[i].Text = "武器" + weaponsclass.No;
-					memoryText = memoryText + weaponsclass.bytes.ToString("X") + "   ";
+					memoryText = memoryText + (weaponsclass.bytes + this.weaponsbytes.offset).ToString("X") + "   ";
 					for (int j = 0; j < 17; j++)
 					{
-						// weaponsclass.bytes is an offset into this.bytes; 17 bytes from it are
-						// dumped in hex.
-						memoryText += this.bytes[weaponsclass.bytes + j].ToString("X2") + " ";
+						// weaponsclass.bytes is an offset into the weapon block; 17 bytes from it
+						// are dumped in hex.
+						memoryText += this.weaponsbytes.bytes[weaponsclass.bytes + j].ToString("X2") + " ";
 					}
 					memoryText += "\n";
 					this.weaponsName[i].Text = weaponsclass.weaponsName.ToString();

@@ -147,7 +147,8 @@ namespace SSF_SRWF
 
         private void srpUpdate()
         {
-            byte[] temp = new byte[1] { byte.Parse(srp.Text) };
+            // SRP is the upper nibble of byte 1344, as loadsystem reads it; the lower nibble is kept.
+            byte[] temp = new byte[1] { (byte)(byte.Parse(srp.Text) * 16 + bytes[1344] % 16) };
             bool updated = false;
             
                 if (temp[0] != bytes[1344])
@@ -735,9 +736,9 @@ namespace SSF_SRWF
                 {
                     for (int i = 0; i < bat.Count; i++)
                     {
-                        // Outside ally mode, levels come from battle units whose belongto is 4 and
-                        // that carry a pilot.
-                        if (bat[i].belongto == 4 && form3.units[bat[i].unitNumber].onPilot < 255)
+                        // Outside ally mode, levels come from the battle units on the ally side
+                        // (belongto 0, 自軍（青）) that carry a pilot: the sortied allies.
+                        if (bat[i].belongto == 0 && form3.units[bat[i].unitNumber].onPilot < 255)
                         {
                             getlevels.Add(form3.pilots[form3.units[bat[i].unitNumber].onPilot].level);
                         }
@@ -760,11 +761,10 @@ namespace SSF_SRWF
                 {
                     average += x;
                     y++;
-                    // y reaches upperlimit + 1 before the break, so one level more than the typed
-                    // limit is summed. For levels 30, 25, 20 and 10 with limit 2, the sum is 75
-                    // over 3, giving 25. With neither ally nor sortie checked the limit is 0, and
-                    // only the highest level counts.
-                    if (y > upperlimit)
+                    // The typed number of top levels is summed ("上位 n 人の平均"). For levels 30,
+                    // 25, 20 and 10 with limit 2, the sum is 55 over 2, giving 27. A limit of 0
+                    // counts only the highest level.
+                    if (y >= upperlimit)
                     {
                         break;
                     }
@@ -817,7 +817,7 @@ namespace SSF_SRWF
             StringBuilder builder = new StringBuilder();
             for(int i = start; i < start+length; i++)
             {
-                if (i > 0x100000 || i < 0) break;
+                if (i >= 0x100000 || i < 0) break;
                 int temp = bytes[i];
                 // 0xff is a line break. Bytes below 0xeb index table 0 directly. Bytes from 0xeb
                 // up start a two-byte code.

@@ -25,7 +25,10 @@ namespace SSF_SRWF
                 byte[] decomp;
 
                 //解凍の必要性をチェックする
-                if (fs[0] == 0 && fs[1] == 0)
+                // A raw data file starts with its table of 41 to 43 block offsets (first word
+                // 0xA4..0xAC, as splitload finds it in RAM); a compressed one starts with the short
+                // offset table that decompressSS reads, which starts with 00 00 as well.
+                if (fs[0] == 0 && fs[1] == 0 && fs[2] == 0 && fs[3] >= 0xA4)
                 {//解凍済み
                     decomp = fs;
                 }
@@ -58,7 +61,7 @@ namespace SSF_SRWF
 
                 //ファイルを分解してリストに入れる
                 List<byte[]> byteslist;
-                if (fs[0] == 0 && fs[1] == 0)
+                if (decomp == fs)
                 {//解凍済み
                     byteslist = util.splitBinary(fs, out origOffset);
                 }

@@ -246,7 +246,9 @@ namespace SSF_SRWF
         {
             if (bytes == null || bytes.Length < 20) return;
             int w = (v * 2) & 0x7FE;
-            writeRam(0, 18, new byte[] { (byte)((bytes[18] & 0xF8) | (w >> 8)), (byte)((w & 0xFE) | (bytes[19] & 1)) });
+            byte[] b = { (byte)((bytes[18] & 0xF8) | (w >> 8)), (byte)((w & 0xFE) | (bytes[19] & 1)) };
+            // Like the other system fields, an unchanged gauge is not written.
+            if (b[0] != bytes[18] || b[1] != bytes[19]) writeRam(0, 18, b);
         }
         #endregion
 

@@ -62,6 +62,18 @@ namespace SSF_SRWF.Tests
             return buffer;
         }
 
+        [DllImport("kernel32", SetLastError = true)]
+        private static extern bool WriteProcessMemory(IntPtr hProcess, IntPtr lpBaseAddress, byte[] lpBuffer, uint nSize, out uint lpNumberOfBytesWritten);
+
+        /// <summary>
+        /// Changes the stand-in's RAM behind the program's back, as the running game does.
+        /// </summary>
+        public void Write(int offset, params byte[] data)
+        {
+            uint done;
+            Assert.True(WriteProcessMemory(IntPtr.Zero, (IntPtr)(Ram + offset), data, (uint)data.Length, out done));
+        }
+
         public int Word(int offset)
         {
             byte[] b = Read(offset, 2);
