@@ -19,7 +19,7 @@ namespace Charactor_to_code_for_SRWF
         public List<string>[] CharList;
 
         /// <summary>Number of entries in table 0 (codes 0x00..0xEA).</summary>
-        public const int Table0Size = 0xEB;
+        private const int Table0Size = 0xEB;
 
         // Table 0, in code order: full-width space at 0x00, digits, capital letters, hiragana,
         // katakana, then the common marks. 1 + 10 + 26 + 83 + 86 + 14 + 15 = 235 characters.

@@ -60,16 +60,8 @@ namespace SSF_SRWF
                 }
 
                 //ファイルを分解してリストに入れる
-                List<byte[]> byteslist;
-                if (decomp == fs)
-                {//解凍済み
-                    byteslist = util.splitBinary(fs, out origOffset);
-                }
-                else
-                {
-                    byteslist = util.splitBinary(decomp, out origOffset);
-
-                }
+                // The lists come from the same bytes that were written to RAM.
+                List<byte[]> byteslist = util.splitBinary(decomp, out origOffset);
 
                 //構造体にする
                 this.bytesandAddressList = new List<bytesAndAddress>();

@@ -253,20 +253,19 @@ namespace SSF_SRWF
         #endregion
 
         #region "敵レベル・改造"
-        // Pilot slots are taken once each, so a slot listed twice is changed once.
-        private IEnumerable<int> validPilots(List<int> list) { return list.Where(p => p >= 0 && p < 128).Distinct(); }
-        private IEnumerable<int> validUnits(List<int> list) { return list.Where(u => u >= 0 && u < 128).Distinct(); }
+        // Pilot and unit slots are taken once each, so a slot listed twice is changed once.
+        private IEnumerable<int> valid(List<int> list) { return list.Where(i => i >= 0 && i < 128).Distinct(); }
         private int draw(int lo, int hi) { return hi > lo ? rand.Next(lo, hi) : lo; }
 
         public void plusLevel(List<int> pilots, byte n)
         {
-            foreach (int p in validPilots(pilots)) putLevel(p, this.pilots[p].level + n);
+            foreach (int p in valid(pilots)) putLevel(p, this.pilots[p].level + n);
             refreshView();
         }
 
         public void setLevel(List<int> pilots, byte n, int lo, int hi)
         {
-            foreach (int p in validPilots(pilots)) putLevel(p, n + draw(lo, hi));
+            foreach (int p in valid(pilots)) putLevel(p, n + draw(lo, hi));
             refreshView();
         }
 
@@ -276,7 +275,7 @@ namespace SSF_SRWF
         /// </summary>
         public void setLevelRange(List<int> pilots, byte n, int lo, int hi)
         {
-            List<int> list = validPilots(pilots).ToList();
+            List<int> list = valid(pilots).ToList();
             if (list.Count == 0) return;
             minlev = Math.Min(minlev, list.Min(p => (int)this.pilots[p].level));
             int r = n + draw(lo, hi);
@@ -286,7 +285,7 @@ namespace SSF_SRWF
 
         private void tunes(List<int> list, int n, bool plus, bool weapon)
         {
-            foreach (int u in validUnits(list))
+            foreach (int u in valid(list))
             {
                 byte[] t = weapon ? units[u].WeaponTune : units[u].unittune;
                 for (int i = 0; i < t.Length; i++) t[i] = (byte)(plus ? t[i] + n : n);

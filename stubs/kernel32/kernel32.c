@@ -151,10 +151,3 @@ EXPORT uint32_t FormatMessage(uint32_t dwFlags, void *lpSource, uint32_t dwMessa
     memcpy(lpBuffer, text, len + 1);
     return (uint32_t)len;
 }
-
-/* Same, under the name the Ansi charset would look for. */
-EXPORT uint32_t FormatMessageA(uint32_t dwFlags, void *lpSource, uint32_t dwMessageId,
-                               uint32_t dwLanguageId, char *lpBuffer, int nSize, void *Arguments)
-{
-    return FormatMessage(dwFlags, lpSource, dwMessageId, dwLanguageId, lpBuffer, nSize, Arguments);
-}

@@ -52,7 +52,10 @@ namespace SSF_SRWF.Tests
             }
         }
 
-        /// <summary>RAM offset of entry k of the block at offset block (self-relative big-endian offsets).</summary>
+        /// <summary>
+        /// RAM offset of entry k of the block at offset block, read from the sample file: the
+        /// Yabause stand-in keeps its RAM byte-swapped.
+        /// </summary>
         private static int Record(int block, int k)
         {
             int at = block + 4 * k;

@@ -12,12 +12,6 @@ namespace SSF_SRWF.Tests
         private const int Robots = 0x30368, Pilots = 0x304A8, Weapons = 0x30558, WeaponNames = 0x30140;
 
         /// <summary>RAM offset of entry k of the self-relative offset table at table.</summary>
-        private static int Entry(Emulator emu, int table, int k)
-        {
-            byte[] b = emu.Read(table + 4 * k, 4);
-            return table + 4 * k + (b[0] << 24 | b[1] << 16 | b[2] << 8 | b[3]);
-        }
-
         private static string[] Lines(string text)
         {
             return text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
@@ -57,7 +51,7 @@ namespace SSF_SRWF.Tests
         {
             using (Emulator emu = new Emulator())
             {
-                int record = Entry(emu, Robots, 1);
+                int record = emu.Entry(Robots, 1);
                 byte[] expected = emu.Read(record, 62);
                 using (App app = App.Connected(emu))
                 {
@@ -84,7 +78,7 @@ namespace SSF_SRWF.Tests
             using (Emulator emu = new Emulator())
             using (App app = App.Connected(emu))
             {
-                int record = Entry(emu, Robots, 1);
+                int record = emu.Entry(Robots, 1);
                 byte[] before = emu.Read(record, 62);
                 app.Text("hitp", 5000);     // 4200 = 10 68 -> 13 88: a pair
                 app.Text("speeds", 100);    // 90 = 00 5A -> 00 64: one byte
@@ -102,7 +96,7 @@ namespace SSF_SRWF.Tests
             using (App app = App.Connected(emu))
             {
                 app.Get<ComboBox>("pilotIndex").SelectedIndex = 1;
-                int record = Entry(emu, Pilots, 2);
+                int record = emu.Entry(Pilots, 2);
                 byte[] expected = emu.Read(record, 35);
                 app.Text("pilexp", 40);     // +4
                 app.Text("hit", 256);       // +13..14: 00 AA -> 01 00
@@ -141,7 +135,7 @@ namespace SSF_SRWF.Tests
                 byte[][] expected = new byte[4][];
                 for (int p = 0; p < 4; p++)
                 {
-                    expected[p] = emu.Read(Entry(emu, Pilots, p + 1), 29);
+                    expected[p] = emu.Read(emu.Entry(Pilots, p + 1), 29);
                     expected[p][5] = 0x98;
                     expected[p][6] = 0x76;
                     expected[p][7] = 0x54;
@@ -150,7 +144,7 @@ namespace SSF_SRWF.Tests
                 app.Click("button19_Click");
                 for (int p = 0; p < 4; p++)
                 {
-                    Assert.Equal(expected[p], emu.Read(Entry(emu, Pilots, p + 1), 29));
+                    Assert.Equal(expected[p], emu.Read(emu.Entry(Pilots, p + 1), 29));
                 }
             }
         }
@@ -185,7 +179,7 @@ namespace SSF_SRWF.Tests
                 Assert.Equal(new[] { "光線砲\\", "ミサイル\\", "ロケットパンチ\\" }, names.Select(n => n.Text).ToArray());
                 Assert.Equal("武器4", slots[0].Text);
                 Assert.Equal("3500", app.Get<TextBox[]>("weaponsAttack")[0].Text);
-                int record = Entry(emu, Weapons, 4);
+                int record = emu.Entry(Weapons, 4);
                 Assert.Equal(record.ToString("X") + "   " + string.Concat(emu.Read(record, 17).Select(b => b.ToString("X2") + " ")),
                     Lines(app.Get<TextBox>("memoryTable").Text)[0]);
                 app.Click("weaponsPrev_Click");
@@ -198,8 +192,8 @@ namespace SSF_SRWF.Tests
         {
             using (Emulator emu = new Emulator())
             {
-                int record = Entry(emu, Weapons, 3);
-                int name = Entry(emu, WeaponNames, 3);
+                int record = emu.Entry(Weapons, 3);
+                int name = emu.Entry(WeaponNames, 3);
                 byte[] expected = emu.Read(record, 17);
                 using (App app = App.Connected(emu))
                 {
@@ -227,8 +221,8 @@ namespace SSF_SRWF.Tests
             using (Emulator emu = new Emulator())
             using (App app = App.Connected(emu))
             {
-                int record = Entry(emu, Weapons, 1);
-                int name = Entry(emu, WeaponNames, 1);
+                int record = emu.Entry(Weapons, 1);
+                int name = emu.Entry(WeaponNames, 1);
                 byte[] before = emu.Read(record, 51);
                 byte[] oldName = emu.Read(name, 5);
                 app.Get<TextBox[]>("weaponsAttack")[0].Text = "1300";   // 04 B0 -> 05 14

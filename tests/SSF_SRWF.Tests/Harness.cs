@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
@@ -72,6 +73,15 @@ namespace SSF_SRWF.Tests
         {
             uint done;
             Assert.True(WriteProcessMemory(IntPtr.Zero, (IntPtr)(Ram + offset), data, (uint)data.Length, out done));
+        }
+
+        /// <summary>
+        /// The RAM offset that entry k of the self-relative big-endian offset table at table points at.
+        /// </summary>
+        public int Entry(int table, int k)
+        {
+            byte[] b = Read(table + 4 * k, 4);
+            return table + 4 * k + (b[0] << 24 | b[1] << 16 | b[2] << 8 | b[3]);
         }
 
         public int Word(int offset)
@@ -198,7 +208,8 @@ namespace SSF_SRWF.Tests
 
         public void Dispose()
         {
-            foreach (Form f in new List<Form>(Application.OpenForms.Count > 0 ? CopyOpen() : new List<Form>()))
+            // Copied first: disposing a form takes it out of OpenForms.
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (f != Form)
                 {
@@ -206,16 +217,6 @@ namespace SSF_SRWF.Tests
                 }
             }
             Form.Dispose();
-        }
-
-        private static List<Form> CopyOpen()
-        {
-            List<Form> open = new List<Form>();
-            foreach (Form f in Application.OpenForms)
-            {
-                open.Add(f);
-            }
-            return open;
         }
     }
 }
