@@ -503,7 +503,7 @@ namespace SSF_SRWF
             this.button2.Location = new System.Drawing.Point(436, 11);
             this.button2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(50, 25);
+            this.button2.Size = new System.Drawing.Size(50, 29);
             this.button2.TabIndex = 5;
             this.button2.Text = "登録";
             this.button2.UseVisualStyleBackColor = true;
@@ -514,7 +514,7 @@ namespace SSF_SRWF
             this.button3.Location = new System.Drawing.Point(490, 11);
             this.button3.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(50, 25);
+            this.button3.Size = new System.Drawing.Size(50, 29);
             this.button3.TabIndex = 6;
             this.button3.Text = "削除";
             this.button3.UseVisualStyleBackColor = true;
@@ -525,7 +525,7 @@ namespace SSF_SRWF
             this.button13.Location = new System.Drawing.Point(546, 11);
             this.button13.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.button13.Name = "button13";
-            this.button13.Size = new System.Drawing.Size(60, 25);
+            this.button13.Size = new System.Drawing.Size(60, 29);
             this.button13.TabIndex = 7;
             this.button13.Text = "接続";
             this.button13.UseVisualStyleBackColor = true;
@@ -536,7 +536,7 @@ namespace SSF_SRWF
             this.button15.Location = new System.Drawing.Point(610, 11);
             this.button15.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.button15.Name = "button15";
-            this.button15.Size = new System.Drawing.Size(60, 25);
+            this.button15.Size = new System.Drawing.Size(60, 29);
             this.button15.TabIndex = 8;
             this.button15.Text = "開く";
             this.button15.UseVisualStyleBackColor = true;
@@ -547,7 +547,7 @@ namespace SSF_SRWF
             this.showform3.Location = new System.Drawing.Point(674, 11);
             this.showform3.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.showform3.Name = "showform3";
-            this.showform3.Size = new System.Drawing.Size(55, 25);
+            this.showform3.Size = new System.Drawing.Size(55, 29);
             this.showform3.TabIndex = 9;
             this.showform3.Text = "戦場";
             this.showform3.UseVisualStyleBackColor = true;
@@ -892,6 +892,7 @@ namespace SSF_SRWF
             this.whereon.Name = "whereon";
             this.whereon.Size = new System.Drawing.Size(76, 23);
             this.whereon.TabIndex = 2;
+            this.whereon.SelectedIndexChanged += new System.EventHandler(this.whereon_SelectedIndexChanged);
             // 
             // attackunittekisei
             // 
@@ -1121,7 +1122,7 @@ namespace SSF_SRWF
             this.readerbutton.Location = new System.Drawing.Point(164, 823);
             this.readerbutton.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.readerbutton.Name = "readerbutton";
-            this.readerbutton.Size = new System.Drawing.Size(75, 25);
+            this.readerbutton.Size = new System.Drawing.Size(75, 29);
             this.readerbutton.TabIndex = 17;
             this.readerbutton.Text = "読込";
             this.readerbutton.UseVisualStyleBackColor = true;

@@ -1025,7 +1025,7 @@ namespace SSF_SRWF
                     armor += armortune[i];
                 }
                 guardpoint.Text = armor.ToString();
-                if (whereon.SelectedIndex > -1)
+                if (guardwhereon.SelectedIndex > -1)
                 {
                     guardunittekisei.Text = whereon_sele(guardwhereon.SelectedIndex, robotsList[form3.units[guarder.SelectedIndex].unit - 1].tekisei);
                 }

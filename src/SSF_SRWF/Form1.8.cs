@@ -357,6 +357,18 @@ namespace SSF_SRWF
             }
         }
 
+        private void whereon_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (this.attacker.SelectedIndex >= 0 && this.attacker.SelectedIndex < 128 && this.form3.units[this.attacker.SelectedIndex].unit > 0)
+            {
+                this.attackunittekisei.Text = this.whereon_sele(this.whereon.SelectedIndex, this.robotsList[this.form3.units[this.attacker.SelectedIndex].unit - 1].tekisei);
+            }
+            if (this.attackweapon.SelectedIndex >= 0)
+            {
+                this.attackweptekisei.SelectedIndex = this.whereon_wep(this.whereon.SelectedIndex, this.wep[this.attackweapon.SelectedIndex].tekisei);
+            }
+        }
+
         private static int numberof(Control box)
         {
             int n;
@@ -370,10 +382,10 @@ namespace SSF_SRWF
         }
 
         /// <summary>
-        /// The terrain adaptation of one side: 初期版F the unit's rating alone, 修正版F the lower of
-        /// unit and pilot, F完結編 their average rounded down; a rating r counts (r + 6) / 10.
+        /// The terrain adaptation of one side in tenths: 初期版F the unit's rating alone, 修正版F the
+        /// lower of unit and pilot, F完結編 their average rounded down; a rating r counts r + 6.
         /// </summary>
-        private double adaptation(int unit, int pilot)
+        private int adaptation(int unit, int pilot)
         {
             int rating = unit;
             if (this.Ffix.Checked)
@@ -384,7 +396,7 @@ namespace SSF_SRWF
             {
                 rating = (unit + pilot) / 2;
             }
-            return (rating + 6) / 10.0;
+            return rating + 6;
         }
 
         /// <summary>
@@ -392,26 +404,32 @@ namespace SSF_SRWF
         /// </summary>
         private void button18_Click_1(object sender, EventArgs e)
         {
-            double[] rank = { 0, 0.8, 0.9, 1.0 };
+            // Whole numbers with one division a line, so that no binary fraction rounds a whole
+            // figure down. Weapon ranks in tenths: - 0, C 0.8, B 0.9, A 1.0.
+            int[] rank = { 0, 8, 9, 10 };
             int weprank = indexof(this.attackweptekisei);
             int stat = this.attackisatk.Checked ? numberof(this.attackatk) : numberof(this.attackshot);
-            double attackadapt = this.adaptation(numberof(this.attackunittekisei), numberof(this.attackpilottekisei)) * rank[weprank];
             int love = lovemani[indexof(this.attacklove)] + (this.auracheck.Checked ? lovemani[indexof(this.aurafighter)] : 0);
-            double attack = numberof(this.attackdamage) * (stat + numberof(this.attackwill)) / 200.0 * attackadapt * (100 + love) / 100.0;
+            long attack = (long)numberof(this.attackdamage) * (stat + numberof(this.attackwill))
+                * this.adaptation(numberof(this.attackunittekisei), numberof(this.attackpilottekisei)) * rank[weprank] * (100 + love);
+            long attackdiv = 200L * 10 * 10 * 100;
             if (this.SYN.Checked)
             {
-                attack = attack * numberof(this.attacksync) / 100.0;
+                attack *= numberof(this.attacksync);
+                attackdiv *= 100;
             }
-            int attackpoint = (int)Math.Floor(attack);
+            int attackpoint = (int)Math.Floor((double)attack / attackdiv);
 
-            double guardadapt = this.adaptation(numberof(this.guardunittekisei), numberof(this.guardpilottekisei));
-            double defence = numberof(this.guardpoint) * (100 + numberof(this.guardwill)) / 200.0 * guardadapt * (100 + lovemani[indexof(this.guardlove)]) / 100.0;
-            int defencepoint = (int)Math.Floor(defence);
+            long defence = (long)numberof(this.guardpoint) * (100 + numberof(this.guardwill))
+                * this.adaptation(numberof(this.guardunittekisei), numberof(this.guardpilottekisei)) * (100 + lovemani[indexof(this.guardlove)]);
+            int defencepoint = (int)Math.Floor((double)defence / (200L * 10 * 100));
 
-            double damage = (attackpoint - defencepoint) * (100 - 5 * indexof(this.guardplus)) / 100.0;
+            long damage = (long)(attackpoint - defencepoint) * (100 - 5 * indexof(this.guardplus));
+            long damagediv = 100;
             if (this.crit.Checked)
             {
-                damage *= 1.5;
+                damage *= 3;
+                damagediv *= 2;
             }
             if (this.TA.Checked)
             {
@@ -423,29 +441,30 @@ namespace SSF_SRWF
             }
             if (this.SHI.Checked)
             {
-                damage /= 2;
+                damagediv *= 2;
             }
             if (this.TE.Checked)
             {
-                damage /= 4;
+                damagediv *= 4;
             }
+            int damagepoint = (int)Math.Floor((double)damage / damagediv);
             if (this.beam.Checked && this.beamc.Checked)
             {
-                damage -= 500;
+                damagepoint -= 500;
             }
             if (this.beam.Checked && this.Ifield.Checked)
             {
-                damage -= 1000;
+                damagepoint -= 1000;
             }
             if (this.aurabarri.Checked)
             {
-                damage -= 1000;
+                damagepoint -= 1000;
             }
             if (this.ATfield.Checked)
             {
-                damage -= 1800;
+                damagepoint -= 1800;
             }
-            int damagepoint = weprank == 0 ? 0 : Math.Max((int)Math.Floor(damage), 10);
+            damagepoint = weprank == 0 ? 0 : Math.Max(damagepoint, 10);
             this.damagecalc.Text = "攻撃力 = 武器攻撃力 × (格闘/射撃 + 気力) / 200 × 適応 × 特定補正 = " + attackpoint + "\n"
                 + "防御力 = 装甲 × (100 + 気力) / 200 × 適応 × 特定補正 = " + defencepoint + "\n"
                 + "ダメージ = (攻撃力 - 防御力) × 地形効果 × 精神・防御 - バリア = " + damagepoint;

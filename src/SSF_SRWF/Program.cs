@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace SSF_SRWF
@@ -10,6 +11,11 @@ namespace SSF_SRWF
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An exception in a handler is shown and the program goes on, as on Windows.
+            Application.ThreadException += delegate (object sender, ThreadExceptionEventArgs e)
+            {
+                MessageBox.Show(e.Exception.Message, e.Exception.GetType().Name);
+            };
             Application.Run(new Form1());
         }
     }

@@ -73,6 +73,49 @@ namespace SSF_SRWF.Tests
         }
 
         [Fact]
+        public void FiguresAreExactBeforeTheyAreRoundedDown()
+        {
+            using (Emulator emu = new Emulator())
+            using (App app = Pair(emu))
+            {
+                app.Get<RadioButton>("Ffix").Checked = true;
+                app.Text("attackdamage", 2400);
+                app.Text("attackshot", 135);
+                app.Text("attackpilottekisei", 1);
+                // 2400 x 235 / 200 x 0.7 = 1974 exactly; 1200 x 0.8 = 960.
+                Assert.Equal(new[] { 1974, 960, 1014 }, Figures(app));
+            }
+        }
+
+        [Fact]
+        public void EachSidesTerrainRefreshesItsRatings()
+        {
+            using (Emulator emu = new Emulator())
+            using (App app = App.Connected(emu))
+            {
+                ComboBox whereon = app.Get<ComboBox>("whereon");
+                ComboBox rank = app.Get<ComboBox>("attackweptekisei");
+                TextBox guardunit = app.Get<TextBox>("guardunittekisei");
+                // Only the defender's terrain set: robot 1 then robot 2 in space.
+                app.Get<ComboBox>("guarder").SelectedIndex = 4;
+                app.Get<ComboBox>("guardwhereon").SelectedIndex = 3;
+                Assert.Equal("2", guardunit.Text);
+                app.Get<ComboBox>("guarder").SelectedIndex = 1;
+                Assert.Equal("4", guardunit.Text);
+
+                // Robot 1 (ground 4, sea 3, space 2) with バルカン (sea B) and ビームライフル (sea C, space A).
+                whereon.SelectedIndex = 1;
+                app.Get<ComboBox>("attacker").SelectedIndex = 0;
+                whereon.SelectedIndex = 2;
+                Assert.Equal(new[] { "3", "2" }, new[] { app.Get<TextBox>("attackunittekisei").Text, rank.SelectedIndex.ToString() });
+                app.Get<ComboBox>("attackweapon").SelectedIndex = 1;
+                Assert.Equal(1, rank.SelectedIndex);
+                whereon.SelectedIndex = 3;
+                Assert.Equal(new[] { "2", "3", "1" }, new[] { app.Get<TextBox>("attackunittekisei").Text, rank.SelectedIndex.ToString(), app.Get<ComboBox>("attackweapon").SelectedIndex.ToString() });
+            }
+        }
+
+        [Fact]
         public void SpiritAndDefenceBoxesScaleTheDamage()
         {
             using (Emulator emu = new Emulator())
