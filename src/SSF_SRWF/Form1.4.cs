@@ -1014,8 +1014,7 @@ namespace SSF_SRWF
 			}
 			this.iroiroLoad(this.bytesandAddressList);
 			this.loadsystem();
-			// Form3 is created on first load or after it is closed; otherwise it is refreshed with
-			// the new bytes.
+			// Form3 is created on first load; otherwise it is refreshed with the new bytes.
 			if (this.form3 == null || this.form3.IsDisposed)
 			{
 				this.form3 = new Form3(this.bytes);

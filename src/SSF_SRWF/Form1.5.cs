@@ -367,8 +367,7 @@ namespace SSF_SRWF
         #region "戦場"
         private void showform3_Click(object sender, EventArgs e)
         {
-            // A closed form is disposed and cannot be shown again, so a new one is built on the
-            // cached image.
+            // The window is built once, on the cached image; closing it only hides it.
             if (form3 == null || form3.IsDisposed)
             {
                 form3 = new Form3(bytes);
@@ -489,7 +488,7 @@ namespace SSF_SRWF
             form3.setitem((byte)(battleUnitchange.SelectedIndex - 1), it);
             // This is the same check as when loading, so pilot values are written only for units
             // with a pilot in range.
-            if (form3.units[battleUnitchange.SelectedIndex - 1].onPilot < form3.pilots.Count)
+            if (form3.units[(byte)(battleUnitchange.SelectedIndex - 1)].onPilot < form3.pilots.Count)
             {
                 form3.setVigor((byte)(battleUnitchange.SelectedIndex - 1), int.Parse(vigor.Text));
                 form3.setSP((byte)(battleUnitchange.SelectedIndex - 1), int.Parse(nowSP.Text));

@@ -363,8 +363,6 @@ namespace SSF_SRWF
             {
                 int y = 98 + i * 23;
                 weaponName[i] = label(unitGroup, "", 8, y);
-                weaponName[i].AutoSize = false;
-                weaponName[i].Size = new Size(250, 16);
                 weaponTune[i] = box(unitGroup, 266, y, 36);
                 weaponAmmo[i] = box(unitGroup, 314, y, 36);
                 weaponMax[i] = label(unitGroup, "", 354, y);
@@ -389,6 +387,8 @@ namespace SSF_SRWF
 
             this.Controls.AddRange(new Control[] { unitList, pilotList, unitGroup, pilotGroup, writeButton });
             this.VisibleChanged += (s, e) => { if (this.Visible) refreshView(); };
+            // Closing only hides the window, so that it and Form1 share one cache for the whole run.
+            this.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.UserClosing) { e.Cancel = true; Hide(); } };
             this.ResumeLayout(false);
             showUnit();
             showPilot();

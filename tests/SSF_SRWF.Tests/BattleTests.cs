@@ -185,11 +185,43 @@ namespace SSF_SRWF.Tests
                 app.Click("openstackpilot_Click");
                 Assert.Equal(9, Part<ListBox>(form3, "pilotList").SelectedIndex);
                 Assert.Equal("30", Part<TextBox>(form3, "pilotLevel").Text);
+            }
+        }
 
-                form3.Close();
+        [Fact]
+        public void AClosedBattlefieldComesBackWithWhatTheLevelTabWrote()
+        {
+            using (Emulator emu = new Emulator())
+            using (App app = App.Connected(emu))
+            {
                 app.Click("showform3_Click");
-                Assert.NotSame(form3, app.Get<Form3>("form3"));
-                Assert.True(app.Get<Form3>("form3").Visible);
+                Form3 form3 = app.Get<Form3>("form3");
+                form3.Close();
+                Assert.False(form3.Visible);
+                // Tab (2)'s 書き込み re-reads RAM into a new cache, then sets every enemy to 44.
+                app.Get<RadioButton>("allenemy").Checked = true;
+                app.Get<RadioButton>("allchange").Checked = true;
+                app.Text("allchangelevel", 44);
+                app.Click("button8_Click_1");
+                app.Click("showform3_Click");
+                Assert.Same(form3, app.Get<Form3>("form3"));
+                Assert.True(form3.Visible);
+                Part<ListBox>(form3, "pilotList").SelectedIndex = 4;
+                Assert.Equal("44", Part<TextBox>(form3, "pilotLevel").Text);
+                Assert.Same(app.Get<byte[]>("bytes"), Part<byte[]>(form3, "bytes"));
+            }
+        }
+
+        [Fact]
+        public void ARecordWhoseUnitIsNoneIsWritten()
+        {
+            using (Emulator emu = new Emulator())
+            using (App app = App.Connected(emu))
+            {
+                app.Text("battleunits", 6);
+                app.Get<ComboBox>("battleUnitchange").SelectedIndex = 0;
+                app.Click("button7_Click");
+                Assert.Equal(255, emu.Read(Records + 5 * 16 + 2, 1)[0]);
             }
         }
 
