@@ -906,7 +906,7 @@ namespace SSF_SRWF
                 pil.mindnazo = (byte)((tan[6] << 4) + pil.mindnazo % 16);
                 cabu[3] = pil.mindnazo;
                 // The four bytes start 5 bytes into the pilot's record.
-                changemini(cabu, pilots[j].basead + pilotsbytes.offset + 5, 4);
+                savewithoffset(pilotsbytes, cabu, pilots[j].basead + 5, 4);
                 // Storing pil back keeps the list in step with what was written.
                 pilots[j] = pil;
             }

@@ -146,6 +146,12 @@ namespace SSF_SRWF.Tests
                 {
                     Assert.Equal(expected[p], emu.Read(emu.Entry(Pilots, p + 1), 29));
                 }
+                // The block copy follows: an untouched pilot's dump shows the new bytes, and its code
+                // output lists nothing.
+                app.Get<ComboBox>("pilotIndex").SelectedIndex = 2;
+                Assert.Equal(expected[2].Skip(5).Take(4).Select(b => b.ToString("X2")), app.Get<TextBox>("memoryTable").Text.Split('\n')[1].Split(' ').Skip(5).Take(4));
+                app.Click("pilotCodeOutput_Click");
+                Assert.Empty(Lines(app.Codes()));
             }
         }
 
