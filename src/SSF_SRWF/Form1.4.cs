@@ -476,7 +476,12 @@ namespace SSF_SRWF
 			{
 				uint num = 0u;
 				List<byte> list = new List<byte>();
-				list.AddRange(this.Read(this.handle, this.adBase, 1048576u, out num));
+				byte[] read = this.Read(this.handle, this.adBase, 1048576u, out num);
+				if (this.reverseEndian)
+				{
+					this.swapPairs(read);
+				}
+				list.AddRange(read);
 				if (list.Count == 0)
 				{
 					return false;
@@ -870,6 +875,20 @@ namespace SSF_SRWF
 
 		public void Write(IntPtr handle, IntPtr address, byte[] writebyte, uint size, ref uint bytes)
 		{
+			if (this.reverseEndian)
+			{
+				// Whole pairs are swapped and written; the other byte of a pair that the write
+				// starts or ends inside comes from the cache.
+				int start = (int)address - (int)this.adBase;
+				int first = start & ~1;
+				byte[] pairs = new byte[(start + (int)size - first + 1) & ~1];
+				Array.Copy(this.bytes, first, pairs, 0, pairs.Length);
+				Array.Copy(writebyte, 0, pairs, start - first, size);
+				this.swapPairs(pairs);
+				address = (IntPtr)((int)this.adBase + first);
+				writebyte = pairs;
+				size = (uint)pairs.Length;
+			}
 			bool flag = Form1.WriteProcessMemory(handle, address, writebyte, size, out bytes);
 			if (!flag && this.gethandle())
 			{
@@ -945,20 +964,10 @@ namespace SSF_SRWF
 				uint num2 = 0u;
 				uint size2 = 1048576u;
 				this.bytes = this.Read(this.handle, intPtr, size2, out num2);
-				// For process names containing "abause", every 16-bit pair is byte-swapped, so
-				// bytes A B C D become B A D C. The 1 MiB size is a multiple of 4, so the loop
-				// never reads past the end.
+				// For process names containing "abause", every 16-bit pair is byte-swapped.
 				if (text.Contains("abause"))
 				{
-					for (int j = 0; j < 1048576; j += 4)
-					{
-						byte b = this.bytes[j];
-						byte b2 = this.bytes[j + 2];
-						this.bytes[j] = this.bytes[j + 1];
-						this.bytes[j + 2] = this.bytes[j + 3];
-						this.bytes[j + 1] = b;
-						this.bytes[j + 3] = b2;
-					}
+					this.swapPairs(this.bytes);
 					this.reverseEndian = true;
 				}
 				else
@@ -974,6 +983,20 @@ namespace SSF_SRWF
 				return;
 			}
 			MessageBox.Show(text + "が含まれるプロセスは起動していません。");
+		}
+
+		/// <summary>
+		/// Yabause keeps every 16-bit pair of its RAM byte-swapped: bytes A B C D become B A D C,
+		/// and back. The length must be even.
+		/// </summary>
+		private void swapPairs(byte[] data)
+		{
+			for (int j = 0; j < data.Length; j += 2)
+			{
+				byte b = data[j];
+				data[j] = data[j + 1];
+				data[j + 1] = b;
+			}
 		}
 
 		private void splitload(byte[] file)

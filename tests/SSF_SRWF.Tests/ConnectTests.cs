@@ -62,6 +62,65 @@ namespace SSF_SRWF.Tests
             return at + (Sample[at] << 24) + (Sample[at + 1] << 16) + (Sample[at + 2] << 8) + Sample[at + 3];
         }
 
+        /// <summary>
+        /// The whole RAM of the Yabause stand-in in the game's byte order.
+        /// </summary>
+        private static byte[] GameOrder(Emulator emu)
+        {
+            byte[] ram = emu.Read(0, Sample.Length);
+            for (int i = 0; i < ram.Length; i += 2)
+            {
+                byte b = ram[i];
+                ram[i] = ram[i + 1];
+                ram[i + 1] = b;
+            }
+            return ram;
+        }
+
+        [Fact]
+        public void WritesThroughYabauseLandInTheGamesByteOrder()
+        {
+            using (Emulator emu = new Emulator("yabause"))
+            {
+                byte[] expected = (byte[])Sample.Clone();
+                int robot = Record(0x30368, 1), pilot = Record(0x304A8, 1);
+                Assert.Equal(1, pilot % 2);
+                using (App app = App.Connected(emu, null, "yabause"))
+                {
+                    app.Text("hitp", 4321);
+                    app.Click("SAVE_Click");
+                    // A one-byte field at an odd offset, in a record that starts at an odd offset.
+                    app.Text("pilexp", 40);
+                    app.Click("writepirot_Click");
+                }
+                expected[robot + 36] = 0x10;
+                expected[robot + 37] = 0xE1;
+                expected[pilot + 4] = 40;
+                Assert.Equal(expected, GameOrder(emu));
+                using (App app = App.Connected(emu, null, "yabause"))
+                {
+                    Assert.Equal(new[] { "4321", "40" }, new[] { app.Get<TextBox>("hitp").Text, app.Get<TextBox>("pilexp").Text });
+                }
+            }
+        }
+
+        [Fact]
+        public void TheReReadThroughYabauseKeepsItsByteOrder()
+        {
+            using (Emulator emu = new Emulator("yabause"))
+            using (App app = App.Connected(emu, null, "yabause"))
+            {
+                // 全てのユニットを偵察済みにする re-reads RAM, then sets the flag in byte 7 of each record.
+                app.Click("allEnemySpyed_Click");
+                byte[] expected = (byte[])Sample.Clone();
+                for (int i = 0; i < 74; i++)
+                {
+                    expected[6816 + 16 * i + 7] |= 0x04;
+                }
+                Assert.Equal(expected, GameOrder(emu));
+            }
+        }
+
         [Fact]
         public void ANameNoProcessHasIsReported()
         {
