@@ -46,7 +46,6 @@ namespace SSF_SRWF.Tests
             using (Emulator emu = new Emulator())
             {
                 int record = emu.Entry(0x30368, 1);
-                List<string> seen = new List<string>();
                 bool open = false;
                 int step = 0, ticks = 0;
                 Timer timer = new Timer { Interval = 100 };
@@ -58,13 +57,13 @@ namespace SSF_SRWF.Tests
                     if (form == null || !form.Visible || ++ticks > 100)
                     {
                         form?.Close();
+                        return;
                     }
-                    else if (box != null)
+                    if (box != null)
                     {
-                        seen.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                        box.Close();
+                        return;     // App.Messages reads and closes it
                     }
-                    else if (step == 0)
+                    if (step == 0)
                     {
                         get("Baseaddr").Text = emu.Plain;
                         Click(get("button13"));
@@ -83,7 +82,7 @@ namespace SSF_SRWF.Tests
                     }
                 };
                 timer.Start();
-                typeof(Form1).Assembly.GetType("SSF_SRWF.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                List<string> seen = App.Messages(() => typeof(Form1).Assembly.GetType("SSF_SRWF.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
                 timer.Dispose();
 
                 Assert.True(open);
