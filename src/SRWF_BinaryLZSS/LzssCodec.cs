@@ -110,6 +110,7 @@ namespace SRWF_BinaryLZSS
             }
 
             //終了コード
+            buffercheck2(outputs);
             outputs[index] = OffBit(outputs[index], buffer--);
             buffercheck2(outputs);
             outputs[index] = OnBit(outputs[index], buffer--);
@@ -211,10 +212,11 @@ namespace SRWF_BinaryLZSS
             #region comp 0~(Header)~255(raw)
             int step = 1;
             buffer = -1;
-            for (i = 0; i < H.Length; i++)
+            // The last byte has no pair entry and goes out as a literal unless a match covered it.
+            for (i = 0; i < bytes.Length; i++)
             {
                 buffercheck2(outputs);
-                if (H[i].matchlength <= 0 || (H[i].matchaddress < -0x100 && H[i].matchlength < 0x1))
+                if (i == H.Length || H[i].matchlength <= 0 || (H[i].matchaddress < -0x100 && H[i].matchlength < 0x1))
                 {
                     outputs.Add(bytes[i]);
                     buffer--; //前回書き込み済
@@ -355,6 +357,7 @@ namespace SRWF_BinaryLZSS
             #endregion
             #region end
             //終了コード
+            buffercheck2(outputs);
             outputs[index] = OffBit(outputs[index], buffer--);
             buffercheck2(outputs);
             outputs[index] = OnBit(outputs[index], buffer--);

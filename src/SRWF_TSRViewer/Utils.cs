@@ -1003,7 +1003,7 @@ namespace SRWF_TSRViewer
             // One plane, 8 bits per pixel.
             bitmap[0x1A] = 0x1;
             bitmap[0x1C] = 0x8;
-            returnbytes(ref bitmap, 0x23, 4, width * height,true);
+            returnbytes(ref bitmap, 0x22, 4, width * height,true);
             // Horizontal (0x26) and vertical (0x2A) resolution, 0x0EC4 = 3780 pixels per metre.
             bitmap[0x26] = 0xC4;
             bitmap[0x27] = 0xE;
@@ -1237,7 +1237,7 @@ namespace SRWF_TSRViewer
             bitmap[0x1A] = 0x1;
             // One plane, 4 bits per pixel.
             bitmap[0x1C] = 0x4;
-            returnbytes(ref bitmap, 0x23, 4, width * height,true);
+            returnbytes(ref bitmap, 0x22, 4, width * height / 2,true);
             bitmap[0x26] = 0xC4;
             bitmap[0x27] = 0xE;
             bitmap[0x2A] = 0xC4;

@@ -169,9 +169,9 @@ namespace SSF_SRWF
                     else robots.Add("-------");
                 }
             }
-            // Near the end of the list the window is rebuilt, and indexes of 256 and up are
+            // When the window reaches index 256 it is rebuilt, and indexes of 256 and up are
             // wrapped back to the start.
-            if (robot.No >= 255)
+            if (robot.No + 9 >= 256)
             {
                 int zz = 2;
                 for (int i = robot.No - 10; i < robot.No + 10; i++)
@@ -180,7 +180,7 @@ namespace SSF_SRWF
                     {
                         robots[zz] = robotIndex.Items[i - 256].ToString().Substring(4);
                     }
-                    else
+                    else if (i < robotIndex.Items.Count)
                     {
                         robots[zz] = robotIndex.Items[i].ToString().Substring(4);
                     }
@@ -190,7 +190,7 @@ namespace SSF_SRWF
             // z points at the current unit's entry, so z-1 and z+1 are its neighbours in the
             // window.
             int z = 12;
-            for (int i = 8; i < 47; i++)
+            for (int i = 8; i < 48; i++)
             {
                 int length = util.intunderxBit(i, 3);
                 tranceform.Items[i] = "0x" + i.ToString("X2") + " : ";
@@ -281,12 +281,17 @@ namespace SSF_SRWF
                         break;
                 }
             }
-            // Values up to 0x4a select a list entry. Larger values are only shown as hex text.
+            // Values up to 0x4a select a list entry. Larger values are only shown as hex text, with
+            // no entry selected, and are written back unchanged.
             if (robot.tranceform[0] <= 0x4a)
             {
                 tranceform.SelectedIndex = robot.tranceform[0];
             }
-            else tranceform.Text = robot.tranceform[0].ToString("X");
+            else
+            {
+                tranceform.SelectedIndex = -1;
+                tranceform.Text = robot.tranceform[0].ToString("X");
+            }
 
         }
         public Form1.robotstruct returnrobot(int i)
@@ -314,7 +319,10 @@ namespace SSF_SRWF
             // The size choice goes in the high nibble. The low part already in size is kept, so
             // bits the form does not show survive.
             temp.size = (byte)((size.SelectedIndex<<4)+intunderxBit(temp.size, 3));
-            temp.tranceform[0] = (byte)tranceform.SelectedIndex;
+            if (tranceform.SelectedIndex >= 0)
+            {
+                temp.tranceform[0] = (byte)tranceform.SelectedIndex;
+            }
             temp.money = int.Parse(getmoney.Text);
             temp.exp = Convert.ToByte(getexp.Text);
             temp.toll = int.Parse(robtoll.Text);

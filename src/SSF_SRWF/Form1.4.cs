@@ -112,12 +112,12 @@ namespace SSF_SRWF
 				int num = temp[i].weaponsAttribute;
 				if (this.weaponsAttribute[i, 0].Checked)
 				{
-					// The low byte is kept, bits 8–13 take the map number, and bit 15 is set.
+					// The low byte is kept and bits 8–13 take the map number; bit 15 follows the box.
 					int num2 = temp[i].weaponsAttribute % 256;
 					num = ((int)byte.Parse(this.weaponMapNum[i].Text) % 64 << 8);
-					this.intOnOffBit(ref num, 15, this.weaponsAttribute[i, 0].Checked);
 					num += num2;
 				}
+				this.intOnOffBit(ref num, 15, this.weaponsAttribute[i, 0].Checked);
 				this.intOnOffBit(ref num, 7, this.weaponsAttribute[i, 2].Checked);
 				this.intOnOffBit(ref num, 6, this.weaponsAttribute[i, 1].Checked);
 				this.intOnOffBit(ref num, 4, this.weaponsAttribute[i, 3].Checked);
@@ -493,10 +493,10 @@ namespace SSF_SRWF
 				byte[] buffer = list.GetRange(this.robotsList[0].bytes, this.robotsList[this.robotsList.Count - 1].bytes - this.robotsList[0].bytes + 50).ToArray();
 				byte[] buffer2 = list.GetRange(this.pilots[0].basead, this.pilots[this.pilots.Count - 1].basead - this.pilots[0].basead + 24).ToArray();
 				byte[] buffer3 = list.GetRange(this.bat[0].bytes, 10).ToArray();
-				bool flag = this.bytesCheck(array, 0);
+				bool flag = this.bytesCheck(array, 1332);
 				bool flag2 = this.bytesCheck(buffer, this.robotsList[0].bytes);
 				bool flag3 = this.bytesCheck(buffer2, this.pilots[0].basead);
-				bool flag4 = this.bytesCheck(buffer3, this.bat.Count * 16);
+				bool flag4 = this.bytesCheck(buffer3, this.bat[0].bytes);
 				bool flag5 = false;
 				if (flag)
 				{
@@ -854,7 +854,7 @@ namespace SSF_SRWF
 			{
 				if (this.gethandle())
 				{
-					flag = Form1.ReadProcessMemory(handle, address, array, size, out bytes);
+					flag = Form1.ReadProcessMemory(this.handle, address, array, size, out bytes);
 				}
 				else
 				{
@@ -956,6 +956,11 @@ namespace SSF_SRWF
 						uint num = 0u;
 						uint size = 4u;
 						byte[] array = this.Read(this.handle, intPtr, size, out num);
+						if (array.Length == 0)
+						{
+							MessageBox.Show("メモリの読み取りに失敗しました。");
+							return;
+						}
 						// Pointer bytes are assembled little-endian: 78 56 34 12 gives 0x12345678.
 						intPtr = (IntPtr)((int)(array[0] + (array[1] << 8)) + ((int)array[2] << 16) + ((int)array[3] << 24));
 					}
@@ -963,7 +968,14 @@ namespace SSF_SRWF
 				this.handle = processesByName[0].Handle;
 				uint num2 = 0u;
 				uint size2 = 1048576u;
-				this.bytes = this.Read(this.handle, intPtr, size2, out num2);
+				byte[] read = this.Read(this.handle, intPtr, size2, out num2);
+				// A failed read leaves the cache and the tabs as they were.
+				if (read.Length == 0)
+				{
+					MessageBox.Show("メモリの読み取りに失敗しました。");
+					return;
+				}
+				this.bytes = read;
 				// For process names containing "abause", every 16-bit pair is byte-swapped.
 				if (text.Contains("abause"))
 				{

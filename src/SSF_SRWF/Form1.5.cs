@@ -465,11 +465,17 @@ namespace SSF_SRWF
 
         private void battleunits_TextChanged(object sender, EventArgs e)
         {
-            if(int.Parse(battleunits.Text) < 0)
+            // The box is 1-based. Text that is not a number yet, such as an emptied box, or a number
+            // past the last unit selects nothing new.
+            int number;
+            if (!int.TryParse(battleunits.Text, out number) || number > battleUnitIndex.Items.Count)
+            {
+                return;
+            }
+            if(number < 0)
             {
                 battleunits.Text = "1";
             }
-            // The box is 1-based. Text that is not a number makes int.Parse throw.
             battleUnitIndex.SelectedIndex = int.Parse(battleunits.Text) - 1;
 
             
@@ -768,9 +774,8 @@ namespace SSF_SRWF
                         break;
                     }
                 }
-                // An empty level list leaves y at 0, and this division throws
-                // DivideByZeroException.
-                average = average / y;
+                // An empty level list leaves y at 0; the average is then 0.
+                average = y > 0 ? average / y : 0;
                 #endregion
             }
             else if (allchange.Checked)//一律変更。
@@ -1011,7 +1016,7 @@ namespace SSF_SRWF
         {
 
             this.resetguardcalc();
-            if (form3.units[guarder.SelectedIndex].unit > 0 && guarder.SelectedIndex < 128)
+            if (guarder.SelectedIndex >= 0 && guarder.SelectedIndex < 128 && form3.units[guarder.SelectedIndex].unit > 0)
             {
                 // Unit numbers are 1-based into robotsList, and 0 means no unit.
                 guardunit.tekisei = robotsList[form3.units[guarder.SelectedIndex].unit - 1].tekisei;
@@ -1078,7 +1083,7 @@ namespace SSF_SRWF
         private void guardpilot_SelectedIndexChanged(object sender, EventArgs e)
         {
             // pilot is 1-based into pilots, and 0 means none.
-            if (guardpilot.SelectedIndex <= 127 && form3.pilots[guardpilot.SelectedIndex].pilot > 0)
+            if (guardpilot.SelectedIndex >= 0 && guardpilot.SelectedIndex <= 127 && form3.pilots[guardpilot.SelectedIndex].pilot > 0)
             {
                 guardwill.Text = (form3.pilots[guardpilot.SelectedIndex].kiryoku).ToString();
                 if (guardwhereon.SelectedIndex < 0)
@@ -1097,7 +1102,7 @@ namespace SSF_SRWF
         private void attacker_SelectedIndexChanged(object sender, EventArgs e)
         {
             resetattackcalc();
-            if (form3.units[attacker.SelectedIndex].unit > 0 && attacker.SelectedIndex < 128)
+            if (attacker.SelectedIndex >= 0 && attacker.SelectedIndex < 128 && form3.units[attacker.SelectedIndex].unit > 0)
             {
                 attackunit.tekisei = robotsList[form3.units[attacker.SelectedIndex].unit - 1].tekisei;
                 int temps = 0;
@@ -1157,7 +1162,7 @@ namespace SSF_SRWF
                 checkCheck(intIsON(wep[attackweapon.SelectedIndex].syurui, 7), ref beam);
                 attackweptekisei.SelectedIndex = whereon_wep(whereon.SelectedIndex, wep[attackweapon.SelectedIndex].tekisei);
             }
-            else if(!(form3.units[attacker.SelectedIndex].unit > 0 && attacker.SelectedIndex < 128))
+            else if(!(attacker.SelectedIndex >= 0 && attacker.SelectedIndex < 128 && form3.units[attacker.SelectedIndex].unit > 0))
             {
                 attackweapon.SelectedIndex = 0;
             }

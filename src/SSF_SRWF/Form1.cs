@@ -369,6 +369,7 @@ namespace SSF_SRWF
 			}
 			else
 			{
+				this.battlemusic.SelectedIndex = -1;
 				this.battlemusic.Text = temp.music.ToString();
 			}
 			// The character byte holds the vehicle choice in bits 0 to 3, the personality in bits
@@ -379,6 +380,7 @@ namespace SSF_SRWF
 			}
 			else
 			{
+				this.pilotnorikae.SelectedIndex = -1;
 				this.pilotnorikae.Text = (temp.character % 16).ToString();
 			}
 			this.atk.Text = temp.atk.ToString();
@@ -454,6 +456,7 @@ namespace SSF_SRWF
 				{
 					this.memoryTable.Text = this.memoryTable.Text + "\n" + temp.skill[j].ToString("X");
 					this.haveSkills[j].Enabled = true;
+					this.haveSkills[j].SelectedIndex = -1;
 					this.haveSkills[j].Text = temp.skill[j].ToString();
 					this.skillLv[j].Text = temp.levelskill[j].ToString();
 					this.skillLv[j].Enabled = true;
@@ -549,11 +552,15 @@ namespace SSF_SRWF
 			temp.tech = int.Parse(this.tech.Text);
 			temp.cnt = int.Parse(this.cnt.Text);
 			temp.mp = int.Parse(this.MaxMP.Text);
-			temp.music = (byte)this.battlemusic.SelectedIndex;
+			// A value shown only as text has no entry selected and is kept as it was read.
+			if (this.battlemusic.SelectedIndex >= 0)
+			{
+				temp.music = (byte)this.battlemusic.SelectedIndex;
+			}
 			temp.exp = byte.Parse(this.pilexp.Text);
 			// Bits 6 and 7 are set after this line, so the two checkboxes decide them whatever the
 			// personality index puts there.
-			temp.character = (byte)((this.charactor.SelectedIndex << 4) + this.pilotnorikae.SelectedIndex);
+			temp.character = (byte)((this.charactor.SelectedIndex << 4) + (this.pilotnorikae.SelectedIndex >= 0 ? this.pilotnorikae.SelectedIndex : temp.character % 16));
 			temp.attshot = (byte)((int.Parse(this.attplus.Text) << 4) + int.Parse(this.shotplus.Text));
 			temp.hittech = (byte)((int.Parse(this.hitplus.Text) << 4) + int.Parse(this.techplus.Text));
 			temp.agicnt = (byte)((int.Parse(this.agiplus.Text) << 4) + int.Parse(this.cntplus.Text));
@@ -561,16 +568,23 @@ namespace SSF_SRWF
 			this.onoffBit(ref temp.character, 7, this.female.Checked);
 			this.onoffBit(ref temp.character, 6, this.captain.Checked);
 			// Only slots that already exist are written back, so spirit and skill counts and the
-			// record length stay as they were read.
+			// record length stay as they were read. A disabled spirit slot keeps its id and level,
+			// and a skill id outside the list, with no entry selected, is kept too.
 			for (int i = 0; i < temp.mind.Length; i++)
 			{
-				temp.mind[i] = (byte)this.mindkind[i].SelectedIndex;
-				temp.levelmind[i] = byte.Parse(this.mindLv[i].Text);
+				if (this.mindkind[i].Enabled)
+				{
+					temp.mind[i] = (byte)this.mindkind[i].SelectedIndex;
+					temp.levelmind[i] = byte.Parse(this.mindLv[i].Text);
+				}
 			}
 			for (int i = 0; i < temp.skill.Length; i++)
 			{
 				// Inverse of the minus 33 used when loading.
-				temp.skill[i] = (byte)(this.haveSkills[i].SelectedIndex + 33);
+				if (this.haveSkills[i].SelectedIndex >= 0)
+				{
+					temp.skill[i] = (byte)(this.haveSkills[i].SelectedIndex + 33);
+				}
 				temp.levelskill[i] = byte.Parse(this.skillLv[i].Text);
 			}
 			return temp;

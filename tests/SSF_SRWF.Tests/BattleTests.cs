@@ -94,6 +94,10 @@ namespace SSF_SRWF.Tests
                 app.Text("battleunits", -3);
                 Assert.Equal("1", number.Text);
                 Assert.Equal(0, list.SelectedIndex);
+                // An emptied box, or a number past the last unit, leaves the selection.
+                app.Text("battleunits", "");
+                app.Text("battleunits", 75);
+                Assert.Equal(0, list.SelectedIndex);
             }
         }
 
@@ -153,7 +157,12 @@ namespace SSF_SRWF.Tests
                 emu.Write(Records + 2 * 16 + 7, 0x80);
                 using (App app = App.Connected(emu))
                 {
+                    // The game clears its debug flags and unit 1's record; the press reads them first.
+                    emu.Write(1332, 0, 0);
+                    emu.Write(Records, new byte[10]);
                     app.Click("allEnemySpyed_Click");
+                    Assert.False(On(app, "battleAnime"));
+                    Assert.Equal("0", app.Get<Control>("UnitPosX").Text);
                     for (int i = 0; i < 74; i++)
                     {
                         Assert.Equal(i == 2 ? 0x84 : 0x04, emu.Read(Records + 16 * i + 7, 1)[0]);

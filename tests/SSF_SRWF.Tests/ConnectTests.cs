@@ -132,6 +132,20 @@ namespace SSF_SRWF.Tests
             }
         }
 
+        [Theory]
+        [InlineData("5000000")]
+        [InlineData("@5000000")]
+        public void AnAddressWithNothingThereIsReported(string address)
+        {
+            using (Emulator emu = new Emulator())
+            using (App app = new App())
+            {
+                app.Text("Baseaddr", address);
+                Assert.Equal(new[] { "メモリの読み取りに失敗しました。" }, App.Messages(() => app.Click("button13_Click")));
+                Assert.Null(app.Get<byte[]>("bytes"));
+            }
+        }
+
         [Fact]
         public void TwoEmulatorsOfOneNameAreReported()
         {

@@ -173,6 +173,10 @@ namespace SSF_SRWF.Tests
                 app.Get<ComboBox>("guardwhereon").SelectedIndex = 2;
                 Assert.Empty(app.Get<ComboBox>("attackweapon").Items);
                 Assert.Equal(3, Figures(app).Length);
+                // Nothing selected, as in a list being refilled.
+                app.Get<ComboBox>("attacker").SelectedIndex = -1;
+                app.Get<ComboBox>("guarder").SelectedIndex = -1;
+                app.Get<ComboBox>("guardpilot").SelectedIndex = -1;
             }
         }
     }

@@ -76,16 +76,20 @@ namespace SSF_SRWF.Tests
         public void RobotCodeOutputListsChangedBytesAndLeavesRam()
         {
             using (Emulator emu = new Emulator())
-            using (App app = App.Connected(emu))
             {
                 int record = emu.Entry(Robots, 1);
+                // A transform value past the list, shown only as text, is kept.
+                emu.Write(record + 7, 0x50);
                 byte[] before = emu.Read(record, 62);
-                app.Text("hitp", 5000);     // 4200 = 10 68 -> 13 88: a pair
-                app.Text("speeds", 100);    // 90 = 00 5A -> 00 64: one byte
-                app.Click("codeOutput_Click");
-                Assert.Equal(new[] { "302" + (record + 31).ToString("X5") + " 0064", "102" + (record + 36).ToString("X5") + " 1388" },
-                    Lines(app.Codes()));
-                Assert.Equal(before, emu.Read(record, 62));
+                using (App app = App.Connected(emu))
+                {
+                    app.Text("hitp", 5000);     // 4200 = 10 68 -> 13 88: a pair
+                    app.Text("speeds", 100);    // 90 = 00 5A -> 00 64: one byte
+                    app.Click("codeOutput_Click");
+                    Assert.Equal(new[] { "302" + (record + 31).ToString("X5") + " 0064", "102" + (record + 36).ToString("X5") + " 1388" },
+                        Lines(app.Codes()));
+                    Assert.Equal(before, emu.Read(record, 62));
+                }
             }
         }
 
@@ -93,24 +97,31 @@ namespace SSF_SRWF.Tests
         public void PilotWriteAndCodeOutput()
         {
             using (Emulator emu = new Emulator())
-            using (App app = App.Connected(emu))
             {
-                app.Get<ComboBox>("pilotIndex").SelectedIndex = 1;
                 int record = emu.Entry(Pilots, 2);
+                // Values the lists lack, which the tab shows as text or not at all, are kept: music
+                // 100, vehicle class 12, spirit 40 in the last slot and skill 90.
+                emu.Write(record + 2, 100, 0x8C);
+                emu.Write(record + 27, 40);
+                emu.Write(record + 29, 90);
                 byte[] expected = emu.Read(record, 35);
-                app.Text("pilexp", 40);     // +4
-                app.Text("hit", 256);       // +13..14: 00 AA -> 01 00
-                app.Click("pilotCodeOutput_Click");
-                string[] codes = Lines(app.Codes());
-                Assert.Equal(expected, emu.Read(record, 35));
+                using (App app = App.Connected(emu))
+                {
+                    app.Get<ComboBox>("pilotIndex").SelectedIndex = 1;
+                    app.Text("pilexp", 40);     // +4
+                    app.Text("hit", 256);       // +13..14: 00 AA -> 01 00
+                    app.Click("pilotCodeOutput_Click");
+                    string[] codes = Lines(app.Codes());
+                    Assert.Equal(expected, emu.Read(record, 35));
 
-                app.Click("writepirot_Click");
-                expected[4] = 40;
-                expected[13] = 1;
-                expected[14] = 0;
-                Assert.Equal(expected, emu.Read(record, 35));
-                Assert.Equal(new[] { "302" + (record + 4).ToString("X5") + " 0028" }
-                    .Concat(Pairs(record + 13, 1, 0)).ToArray(), codes);
+                    app.Click("writepirot_Click");
+                    expected[4] = 40;
+                    expected[13] = 1;
+                    expected[14] = 0;
+                    Assert.Equal(expected, emu.Read(record, 35));
+                    Assert.Equal(new[] { "302" + (record + 4).ToString("X5") + " 0028" }
+                        .Concat(Pairs(record + 13, 1, 0)).ToArray(), codes);
+                }
             }
         }
 
@@ -201,8 +212,11 @@ namespace SSF_SRWF.Tests
                 int record = emu.Entry(Weapons, 3);
                 int name = emu.Entry(WeaponNames, 3);
                 byte[] expected = emu.Read(record, 17);
+                // A MAP weapon (bit 15) whose box is cleared is one no more.
+                emu.Write(record, (byte)(expected[0] | 0x80));
                 using (App app = App.Connected(emu))
                 {
+                    app.Get<CheckBox[,]>("weaponsAttribute")[2, 0].Checked = false;
                     app.Get<TextBox[]>("weaponsAttack")[2].Text = "3333";
                     app.Get<TextBox[]>("weaponsName")[2].Text = "大型砲\\";
                     app.Click("button9_Click");

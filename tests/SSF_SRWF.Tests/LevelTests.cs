@@ -134,6 +134,14 @@ namespace SSF_SRWF.Tests
                     // Top 2 sortied allies: (20 + 15) / 2 = 17.
                     Press(app, new[] { "sortie" }, "sortieint", 2, "underalfa", 0, "upperalfa", 0);
                     Assert.Equal(Expect(4, 17, 5, 17, 6, 17, 8, 17, 9, 17), Levels(emu));
+
+                    // With no ally sortied the average is 0.
+                    for (int k = 0; k < 3; k++)
+                    {
+                        emu.Write(6816 + k * 16 + 3, 2);
+                    }
+                    Press(app, new string[0], "underalfa", 5, "upperalfa", 5);
+                    Assert.Equal(Expect(4, 5, 5, 5, 6, 5, 8, 5, 9, 5), Levels(emu));
                 }
             }
         }

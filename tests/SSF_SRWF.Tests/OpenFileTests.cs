@@ -1,6 +1,9 @@
+using System;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using SRWF_BinaryLZSS;
 using Xunit;
 
 namespace SSF_SRWF.Tests
@@ -23,6 +26,24 @@ namespace SSF_SRWF.Tests
                 Assert.Equal("4800", app.Get<TextBox>("hitp").Text);
                 Assert.Equal("1500", app.Get<TextBox[]>("weaponsAttack")[0].Text);
             }
+        }
+
+        /// <summary>
+        /// What the codec packs comes back whole from decompressSS behind a one-entry offset table,
+        /// the form of data_lzss.bin.
+        /// </summary>
+        [Theory]
+        [InlineData(true, "41")]
+        [InlineData(true, "010203")]            // ends in literals
+        [InlineData(true, "01020304020304")]    // the last match fills its flag byte
+        [InlineData(false, "")]
+        [InlineData(false, "0102030405060708")] // eight literals fill the flag byte
+        public void PackedBytesDecodeToThemselves(bool compress, string hex)
+        {
+            byte[] input = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(2 * i, 2), 16)).ToArray();
+            LzssCodec codec = new LzssCodec();
+            byte[] packed = (compress ? codec.comp2(input) : codec.rawSave(input)).ToArray();
+            Assert.Equal(input, codec.decompressSS(new byte[] { 0, 0, 0, 4 }.Concat(packed).ToArray(), true));
         }
 
         [Fact]
