@@ -1,1294 +1,1648 @@
-using System.Windows.Forms;
-
 namespace SSF_SRWF
 {
-    public partial class Form1 : Form
+    public partial class Form1
     {
-        private void InitializeComponentPart2()
+        private System.ComponentModel.IContainer components = null;
+
+        #region Windows フォーム デザイナーで生成されたコード
+
+        /// <summary>
+        /// The head of the designer code: creates every control, lays out the connection bar and
+        /// the robot tab, starts groupBox16, then hands on to the other tabs and the tail.
+        /// </summary>
+        private void InitializeComponent()
         {
-            groupBox16.Controls.Add(x80);
-            groupBox16.Controls.Add(ENplus);
-            groupBox16.Controls.Add(groupBox17);
-            groupBox16.Controls.Add(attribute1);
-            groupBox16.Controls.Add(skills1);
-            groupBox16.Controls.Add(skills2);
-            groupBox16.Controls.Add(skills3);
-            groupBox16.Controls.Add(attribute2);
-            groupBox16.Controls.Add(attribute3);
-            groupBox16.Controls.Add(attribute4);
-            groupBox16.Controls.Add(attribute5);
-            groupBox16.Controls.Add(checkBox17);
-            groupBox16.Location = new System.Drawing.Point(19, 390);
-            groupBox16.Margin = new System.Windows.Forms.Padding(4);
-            groupBox16.Name = "groupBox16";
-            groupBox16.Padding = new System.Windows.Forms.Padding(4);
-            groupBox16.Size = new System.Drawing.Size(731, 135);
-            groupBox16.TabIndex = 175;
-            groupBox16.TabStop = false;
-            groupBox16.Text = "特殊能力2";
-            // 
-            // checkBox1
-            // 
-            checkBox1.AutoSize = true;
-            checkBox1.Location = new System.Drawing.Point(355, 22);
-            checkBox1.Margin = new System.Windows.Forms.Padding(4);
-            checkBox1.Name = "checkBox1";
-            checkBox1.Size = new System.Drawing.Size(59, 19);
-            checkBox1.TabIndex = 162;
-            checkBox1.Text = "？？";
-            checkBox1.UseVisualStyleBackColor = true;
-            // 
-            // x01
-            // 
-            x01.AutoSize = true;
-            x01.Location = new System.Drawing.Point(235, 99);
-            x01.Margin = new System.Windows.Forms.Padding(4);
-            x01.Name = "x01";
-            x01.Size = new System.Drawing.Size(74, 19);
-            x01.TabIndex = 161;
-            x01.Text = "？？？";
-            x01.UseVisualStyleBackColor = true;
-            // 
-            // x80
-            // 
-            x80.AutoSize = true;
-            x80.Location = new System.Drawing.Point(235, 76);
-            x80.Margin = new System.Windows.Forms.Padding(4);
-            x80.Name = "x80";
-            x80.Size = new System.Drawing.Size(59, 19);
-            x80.TabIndex = 160;
-            x80.Text = "？？";
-            x80.UseVisualStyleBackColor = true;
-            // 
-            // ENplus
-            // 
-            ENplus.AutoSize = true;
-            ENplus.Location = new System.Drawing.Point(235, 50);
-            ENplus.Margin = new System.Windows.Forms.Padding(4);
-            ENplus.Name = "ENplus";
-            ENplus.Size = new System.Drawing.Size(101, 19);
-            ENplus.TabIndex = 159;
-            ENplus.Text = "EN回復+15";
-            ENplus.UseVisualStyleBackColor = true;
-            // 
-            // groupBox17
-            // 
-            groupBox17.Controls.Add(radioButton4);
-            groupBox17.Controls.Add(radioButton7);
-            groupBox17.Controls.Add(radioButton5);
-            groupBox17.Controls.Add(radioButton3);
-            groupBox17.Controls.Add(radioButton2);
-            groupBox17.Controls.Add(radioButton1);
-            groupBox17.Location = new System.Drawing.Point(456, 22);
-            groupBox17.Margin = new System.Windows.Forms.Padding(4);
-            groupBox17.Name = "groupBox17";
-            groupBox17.Padding = new System.Windows.Forms.Padding(4);
-            groupBox17.Size = new System.Drawing.Size(267, 98);
-            groupBox17.TabIndex = 158;
-            groupBox17.TabStop = false;
-            groupBox17.Text = "所持バリア";
-            // 
-            // radioButton4
-            // 
-            radioButton4.AutoSize = true;
-            radioButton4.Location = new System.Drawing.Point(19, 49);
-            radioButton4.Margin = new System.Windows.Forms.Padding(4);
-            radioButton4.Name = "radioButton4";
-            radioButton4.Size = new System.Drawing.Size(99, 19);
-            radioButton4.TabIndex = 153;
-            radioButton4.TabStop = true;
-            radioButton4.Text = "イデバリア※";
-            radioButton4.UseVisualStyleBackColor = true;
-            // 
-            // radioButton7
-            // 
-            radioButton7.AutoSize = true;
-            radioButton7.Location = new System.Drawing.Point(128, 76);
-            radioButton7.Margin = new System.Windows.Forms.Padding(4);
-            radioButton7.Name = "radioButton7";
-            radioButton7.Size = new System.Drawing.Size(54, 19);
-            radioButton7.TabIndex = 156;
-            radioButton7.TabStop = true;
-            radioButton7.Text = "無し";
-            radioButton7.UseVisualStyleBackColor = true;
-            // 
-            // radioButton5
-            // 
-            radioButton5.AutoSize = true;
-            radioButton5.Location = new System.Drawing.Point(127, 49);
-            radioButton5.Margin = new System.Windows.Forms.Padding(4);
-            radioButton5.Name = "radioButton5";
-            radioButton5.Size = new System.Drawing.Size(99, 19);
-            radioButton5.TabIndex = 154;
-            radioButton5.TabStop = true;
-            radioButton5.Text = "ATフィールド";
-            radioButton5.UseVisualStyleBackColor = true;
-            // 
-            // radioButton3
-            // 
-            radioButton3.AutoSize = true;
-            radioButton3.Location = new System.Drawing.Point(19, 76);
-            radioButton3.Margin = new System.Windows.Forms.Padding(4);
-            radioButton3.Name = "radioButton3";
-            radioButton3.Size = new System.Drawing.Size(94, 19);
-            radioButton3.TabIndex = 152;
-            radioButton3.TabStop = true;
-            radioButton3.Text = "オーラバリア";
-            radioButton3.UseVisualStyleBackColor = true;
-            // 
-            // radioButton2
-            // 
-            radioButton2.AutoSize = true;
-            radioButton2.Location = new System.Drawing.Point(127, 21);
-            radioButton2.Margin = new System.Windows.Forms.Padding(4);
-            radioButton2.Name = "radioButton2";
-            radioButton2.Size = new System.Drawing.Size(85, 19);
-            radioButton2.TabIndex = 151;
-            radioButton2.TabStop = true;
-            radioButton2.Text = "Iフィールド";
-            radioButton2.UseVisualStyleBackColor = true;
-            // 
-            // radioButton1
-            // 
-            radioButton1.AutoSize = true;
-            radioButton1.Location = new System.Drawing.Point(19, 21);
-            radioButton1.Margin = new System.Windows.Forms.Padding(4);
-            radioButton1.Name = "radioButton1";
-            radioButton1.Size = new System.Drawing.Size(96, 19);
-            radioButton1.TabIndex = 150;
-            radioButton1.TabStop = true;
-            radioButton1.Text = "ビームコート";
-            radioButton1.UseVisualStyleBackColor = true;
-            // 
-            // attribute1
-            // 
-            attribute1.AutoSize = true;
-            attribute1.Location = new System.Drawing.Point(8, 22);
-            attribute1.Margin = new System.Windows.Forms.Padding(4);
-            attribute1.Name = "attribute1";
-            attribute1.Size = new System.Drawing.Size(86, 19);
-            attribute1.TabIndex = 145;
-            attribute1.Text = "戦艦扱い";
-            attribute1.UseVisualStyleBackColor = true;
-            // 
-            // skills1
-            // 
-            skills1.AutoSize = true;
-            skills1.Location = new System.Drawing.Point(8, 50);
-            skills1.Margin = new System.Windows.Forms.Padding(4);
-            skills1.Name = "skills1";
-            skills1.Size = new System.Drawing.Size(91, 19);
-            skills1.TabIndex = 136;
-            skills1.Text = "シールド有";
-            skills1.UseVisualStyleBackColor = true;
-            // 
-            // skills2
-            // 
-            skills2.AutoSize = true;
-            skills2.Location = new System.Drawing.Point(111, 50);
-            skills2.Margin = new System.Windows.Forms.Padding(4);
-            skills2.Name = "skills2";
-            skills2.Size = new System.Drawing.Size(110, 19);
-            skills2.TabIndex = 137;
-            skills2.Text = "切り払い可能";
-            skills2.UseVisualStyleBackColor = true;
-            // 
-            // skills3
-            // 
-            skills3.AutoSize = true;
-            skills3.Location = new System.Drawing.Point(8, 100);
-            skills3.Margin = new System.Windows.Forms.Padding(4);
-            skills3.Name = "skills3";
-            skills3.Size = new System.Drawing.Size(59, 19);
-            skills3.TabIndex = 138;
-            skills3.Text = "分離";
-            skills3.UseVisualStyleBackColor = true;
-            // 
-            // attribute2
-            // 
-            attribute2.AutoSize = true;
-            attribute2.Location = new System.Drawing.Point(111, 76);
-            attribute2.Margin = new System.Windows.Forms.Padding(4);
-            attribute2.Name = "attribute2";
-            attribute2.Size = new System.Drawing.Size(112, 19);
-            attribute2.TabIndex = 146;
-            attribute2.Text = "イデゲージ有り";
-            attribute2.UseVisualStyleBackColor = true;
-            // 
-            // attribute3
-            // 
-            attribute3.AutoSize = true;
-            attribute3.Location = new System.Drawing.Point(8, 76);
-            attribute3.Margin = new System.Windows.Forms.Padding(4);
-            attribute3.Name = "attribute3";
-            attribute3.Size = new System.Drawing.Size(55, 19);
-            attribute3.TabIndex = 147;
-            attribute3.Text = "EVA";
-            attribute3.UseVisualStyleBackColor = true;
-            // 
-            // attribute4
-            // 
-            attribute4.AutoSize = true;
-            attribute4.Location = new System.Drawing.Point(111, 22);
-            attribute4.Margin = new System.Windows.Forms.Padding(4);
-            attribute4.Name = "attribute4";
-            attribute4.Size = new System.Drawing.Size(109, 19);
-            attribute4.TabIndex = 148;
-            attribute4.Text = "HP回復（小）";
-            attribute4.UseVisualStyleBackColor = true;
-            // 
-            // attribute5
-            // 
-            attribute5.AutoSize = true;
-            attribute5.Location = new System.Drawing.Point(235, 22);
-            attribute5.Margin = new System.Windows.Forms.Padding(4);
-            attribute5.Name = "attribute5";
-            attribute5.Size = new System.Drawing.Size(109, 19);
-            attribute5.TabIndex = 149;
-            attribute5.Text = "HP回復（大）";
-            attribute5.UseVisualStyleBackColor = true;
-            // 
-            // checkBox17
-            // 
-            checkBox17.AutoSize = true;
-            checkBox17.Location = new System.Drawing.Point(111, 100);
-            checkBox17.Margin = new System.Windows.Forms.Padding(4);
-            checkBox17.Name = "checkBox17";
-            checkBox17.Size = new System.Drawing.Size(59, 19);
-            checkBox17.TabIndex = 157;
-            checkBox17.Text = "分身";
-            checkBox17.UseVisualStyleBackColor = true;
-            // 
-            // groupBox15
-            // 
-            groupBox15.Controls.Add(label14);
-            groupBox15.Controls.Add(special2);
-            groupBox15.Controls.Add(special33);
-            groupBox15.Controls.Add(special44);
-            groupBox15.Controls.Add(special22);
-            groupBox15.Controls.Add(special11);
-            groupBox15.Controls.Add(special4);
-            groupBox15.Controls.Add(special3);
-            groupBox15.Controls.Add(special1);
-            groupBox15.Location = new System.Drawing.Point(436, 148);
-            groupBox15.Margin = new System.Windows.Forms.Padding(4);
-            groupBox15.Name = "groupBox15";
-            groupBox15.Padding = new System.Windows.Forms.Padding(4);
-            groupBox15.Size = new System.Drawing.Size(268, 180);
-            groupBox15.TabIndex = 174;
-            groupBox15.TabStop = false;
-            groupBox15.Text = "特殊能力と表示フラグ";
-            // 
-            // label14
-            // 
-            label14.AutoSize = true;
-            label14.Location = new System.Drawing.Point(8, 152);
-            label14.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label14.Name = "label14";
-            label14.Size = new System.Drawing.Size(240, 15);
-            label14.TabIndex = 48;
-            label14.Text = "※表示フラグはおそらくS2機関のみ使用";
-            // 
-            // special2
-            // 
-            special2.FormattingEnabled = true;
-            special2.Items.AddRange(new object[] { "無し", "ビームコート", "Iフィールド", "オーラバリア", "イデバリア※", "分身", "ゲッタービジョン", "マッハスペシャル", "真・マッハスペシャル", "HP回復（小）", "HP回復（大）", "暴走※", "スーパーモード※", "バーサーカーモード※", "ATフィールド", "合体※", "分離※", "変形※", "S2機関※" });
-            special2.Location = new System.Drawing.Point(11, 54);
-            special2.Margin = new System.Windows.Forms.Padding(4);
-            special2.Name = "special2";
-            special2.Size = new System.Drawing.Size(160, 23);
-            special2.TabIndex = 41;
-            // 
-            // special33
-            // 
-            special33.FormattingEnabled = true;
-            special33.Location = new System.Drawing.Point(184, 86);
-            special33.Margin = new System.Windows.Forms.Padding(4);
-            special33.Name = "special33";
-            special33.Size = new System.Drawing.Size(59, 23);
-            special33.TabIndex = 46;
-            // 
-            // special44
-            // 
-            special44.FormattingEnabled = true;
-            special44.Location = new System.Drawing.Point(184, 119);
-            special44.Margin = new System.Windows.Forms.Padding(4);
-            special44.Name = "special44";
-            special44.Size = new System.Drawing.Size(59, 23);
-            special44.TabIndex = 47;
-            // 
-            // special22
-            // 
-            special22.FormattingEnabled = true;
-            special22.Location = new System.Drawing.Point(184, 54);
-            special22.Margin = new System.Windows.Forms.Padding(4);
-            special22.Name = "special22";
-            special22.Size = new System.Drawing.Size(59, 23);
-            special22.TabIndex = 45;
-            // 
-            // special11
-            // 
-            special11.FormattingEnabled = true;
-            special11.Location = new System.Drawing.Point(184, 21);
-            special11.Margin = new System.Windows.Forms.Padding(4);
-            special11.Name = "special11";
-            special11.Size = new System.Drawing.Size(59, 23);
-            special11.TabIndex = 44;
-            // 
-            // special4
-            // 
-            special4.FormattingEnabled = true;
-            special4.Items.AddRange(new object[] { "無し", "ビームコート", "Iフィールド", "オーラバリア", "イデバリア※", "分身", "ゲッタービジョン", "マッハスペシャル", "真・マッハスペシャル", "HP回復（小）", "HP回復（大）", "暴走※", "スーパーモード※", "バーサーカーモード※", "ATフィールド", "合体※", "分離※", "変形※", "S2機関※" });
-            special4.Location = new System.Drawing.Point(11, 119);
-            special4.Margin = new System.Windows.Forms.Padding(4);
-            special4.Name = "special4";
-            special4.Size = new System.Drawing.Size(160, 23);
-            special4.TabIndex = 43;
-            // 
-            // special3
-            // 
-            special3.FormattingEnabled = true;
-            special3.Items.AddRange(new object[] { "無し", "ビームコート", "Iフィールド", "オーラバリア", "イデバリア※", "分身", "ゲッタービジョン", "マッハスペシャル", "真・マッハスペシャル", "HP回復（小）", "HP回復（大）", "暴走※", "スーパーモード※", "バーサーカーモード※", "ATフィールド", "合体※", "分離※", "変形※", "S2機関※" });
-            special3.Location = new System.Drawing.Point(11, 86);
-            special3.Margin = new System.Windows.Forms.Padding(4);
-            special3.Name = "special3";
-            special3.Size = new System.Drawing.Size(160, 23);
-            special3.TabIndex = 42;
-            // 
-            // special1
-            // 
-            special1.FormattingEnabled = true;
-            special1.Items.AddRange(new object[] { "無し", "ビームコート", "Iフィールド", "オーラバリア", "イデバリア※", "分身", "ゲッタービジョン", "マッハスペシャル", "真・マッハスペシャル", "HP回復（小）", "HP回復（大）", "暴走※", "スーパーモード※", "バーサーカーモード※", "ATフィールド", "合体※", "分離※", "変形※", "S2機関※" });
-            special1.Location = new System.Drawing.Point(11, 21);
-            special1.Margin = new System.Windows.Forms.Padding(4);
-            special1.Name = "special1";
-            special1.Size = new System.Drawing.Size(160, 23);
-            special1.TabIndex = 40;
-            // 
-            // label3
-            // 
-            label3.AutoSize = true;
-            label3.Location = new System.Drawing.Point(60, 20);
-            label3.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label3.Name = "label3";
-            label3.Size = new System.Drawing.Size(26, 15);
-            label3.TabIndex = 21;
-            label3.Text = "HP";
-            // 
-            // label23
-            // 
-            label23.AutoSize = true;
-            label23.Location = new System.Drawing.Point(433, 116);
-            label23.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label23.Name = "label23";
-            label23.Size = new System.Drawing.Size(88, 15);
-            label23.TabIndex = 120;
-            label23.Text = "乗り換え区分";
-            // 
-            // label90
-            // 
-            label90.Location = new System.Drawing.Point(167, 332);
-            label90.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label90.Name = "label90";
-            label90.Size = new System.Drawing.Size(36, 15);
-            label90.TabIndex = 173;
-            label90.Text = "0 kg";
-            // 
-            // norikae
-            // 
-            norikae.FormattingEnabled = true;
-            norikae.Items.AddRange(new object[] { "ガンダム系", "マジンガー系", "ダンバイン系", "エルガイム系", "Wガンダム系2", "Wガンダム系", "？？", "乗り換え不可", "リアル系主人公", "スーパー系主人公" });
-            norikae.Location = new System.Drawing.Point(535, 112);
-            norikae.Margin = new System.Windows.Forms.Padding(4);
-            norikae.Name = "norikae";
-            norikae.Size = new System.Drawing.Size(168, 23);
-            norikae.TabIndex = 15;
-            // 
-            // label89
-            // 
-            label89.AutoSize = true;
-            label89.Location = new System.Drawing.Point(176, 301);
-            label89.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label89.Name = "label89";
-            label89.Size = new System.Drawing.Size(26, 15);
-            label89.TabIndex = 172;
-            label89.Text = "cm";
-            // 
-            // Enegy
-            // 
-            Enegy.Location = new System.Drawing.Point(95, 48);
-            Enegy.Margin = new System.Windows.Forms.Padding(4);
-            Enegy.Name = "Enegy";
-            Enegy.Size = new System.Drawing.Size(108, 22);
-            Enegy.TabIndex = 17;
-            Enegy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // robheavy
-            //
-            robheavy.Location = new System.Drawing.Point(95, 329);
-            robheavy.Margin = new System.Windows.Forms.Padding(4);
-            robheavy.Name = "robheavy";
-            robheavy.Size = new System.Drawing.Size(72, 22);
-            robheavy.TabIndex = 171;
-            robheavy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // speeds
-            // 
-            speeds.Location = new System.Drawing.Point(95, 78);
-            speeds.Margin = new System.Windows.Forms.Padding(4);
-            speeds.Name = "speeds";
-            speeds.Size = new System.Drawing.Size(108, 22);
-            speeds.TabIndex = 18;
-            speeds.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // robtoll
-            // 
-            robtoll.Location = new System.Drawing.Point(95, 298);
-            robtoll.Margin = new System.Windows.Forms.Padding(4);
-            robtoll.Name = "robtoll";
-            robtoll.Size = new System.Drawing.Size(72, 22);
-            robtoll.TabIndex = 170;
-            robtoll.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // armors
-            // 
-            armors.Location = new System.Drawing.Point(95, 109);
-            armors.Margin = new System.Windows.Forms.Padding(4);
-            armors.Name = "armors";
-            armors.Size = new System.Drawing.Size(108, 22);
-            armors.TabIndex = 19;
-            armors.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // label88
-            // 
-            label88.AutoSize = true;
-            label88.Location = new System.Drawing.Point(48, 332);
-            label88.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label88.Name = "label88";
-            label88.Size = new System.Drawing.Size(37, 15);
-            label88.TabIndex = 169;
-            label88.Text = "重量";
-            // 
-            // limits
-            // 
-            limits.Location = new System.Drawing.Point(95, 140);
-            limits.Margin = new System.Windows.Forms.Padding(4);
-            limits.Name = "limits";
-            limits.Size = new System.Drawing.Size(108, 22);
-            limits.TabIndex = 20;
-            limits.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // label87
-            // 
-            label87.AutoSize = true;
-            label87.Location = new System.Drawing.Point(48, 301);
-            label87.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label87.Name = "label87";
-            label87.Size = new System.Drawing.Size(37, 15);
-            label87.TabIndex = 168;
-            label87.Text = "全長";
-            // 
-            // label4
-            // 
-            label4.AutoSize = true;
-            label4.Location = new System.Drawing.Point(60, 51);
-            label4.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label4.Name = "label4";
-            label4.Size = new System.Drawing.Size(25, 15);
-            label4.TabIndex = 22;
-            label4.Text = "EN";
-            // 
-            // getexp
-            // 
-            getexp.Location = new System.Drawing.Point(95, 268);
-            getexp.Margin = new System.Windows.Forms.Padding(4);
-            getexp.Name = "getexp";
-            getexp.Size = new System.Drawing.Size(108, 22);
-            getexp.TabIndex = 167;
-            getexp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // label5
-            // 
-            label5.AutoSize = true;
-            label5.Location = new System.Drawing.Point(32, 81);
-            label5.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label5.Name = "label5";
-            label5.Size = new System.Drawing.Size(52, 15);
-            label5.TabIndex = 23;
-            label5.Text = "運動性";
-            // 
-            // label86
-            // 
-            label86.AutoSize = true;
-            label86.Location = new System.Drawing.Point(0, 271);
-            label86.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label86.Name = "label86";
-            label86.Size = new System.Drawing.Size(82, 15);
-            label86.TabIndex = 166;
-            label86.Text = "獲得経験値";
-            // 
-            // label6
-            // 
-            label6.AutoSize = true;
-            label6.Location = new System.Drawing.Point(48, 112);
-            label6.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label6.Name = "label6";
-            label6.Size = new System.Drawing.Size(37, 15);
-            label6.TabIndex = 24;
-            label6.Text = "装甲";
-            // 
-            // getmoney
-            // 
-            getmoney.Location = new System.Drawing.Point(95, 236);
-            getmoney.Margin = new System.Windows.Forms.Padding(4);
-            getmoney.Name = "getmoney";
-            getmoney.Size = new System.Drawing.Size(108, 22);
-            getmoney.TabIndex = 165;
-            getmoney.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // label7
-            // 
-            label7.AutoSize = true;
-            label7.Location = new System.Drawing.Point(48, 144);
-            label7.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label7.Name = "label7";
-            label7.Size = new System.Drawing.Size(37, 15);
-            label7.TabIndex = 25;
-            label7.Text = "限界";
-            // 
-            // label85
-            // 
-            label85.AutoSize = true;
-            label85.Location = new System.Drawing.Point(16, 240);
-            label85.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label85.Name = "label85";
-            label85.Size = new System.Drawing.Size(67, 15);
-            label85.TabIndex = 164;
-            label85.Text = "獲得資金";
-            // 
-            // air
-            // 
-            air.FormattingEnabled = true;
-            air.Items.AddRange(new object[] { "4", "3", "2", "1", "0" });
-            air.Location = new System.Drawing.Point(351, 202);
-            air.Margin = new System.Windows.Forms.Padding(4);
-            air.Name = "air";
-            air.Size = new System.Drawing.Size(57, 23);
-            air.TabIndex = 28;
-            // 
-            // ground
-            // 
-            ground.FormattingEnabled = true;
-            ground.Items.AddRange(new object[] { "4", "3", "2", "1", "0" });
-            ground.Location = new System.Drawing.Point(351, 231);
-            ground.Margin = new System.Windows.Forms.Padding(4);
-            ground.Name = "ground";
-            ground.Size = new System.Drawing.Size(56, 23);
-            ground.TabIndex = 29;
-            // 
-            // sea
-            // 
-            sea.FormattingEnabled = true;
-            sea.Items.AddRange(new object[] { "4", "3", "2", "1", "0" });
-            sea.Location = new System.Drawing.Point(351, 264);
-            sea.Margin = new System.Windows.Forms.Padding(4);
-            sea.Name = "sea";
-            sea.Size = new System.Drawing.Size(56, 23);
-            sea.TabIndex = 30;
-            // 
-            // space
-            // 
-            space.FormattingEnabled = true;
-            space.Items.AddRange(new object[] { "4", "3", "2", "1", "0" });
-            space.Location = new System.Drawing.Point(351, 296);
-            space.Margin = new System.Windows.Forms.Padding(4);
-            space.Name = "space";
-            space.Size = new System.Drawing.Size(56, 23);
-            space.TabIndex = 31;
-            // 
-            // label8
-            // 
-            label8.AutoSize = true;
-            label8.Location = new System.Drawing.Point(320, 206);
-            label8.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label8.Name = "label8";
-            label8.Size = new System.Drawing.Size(22, 15);
-            label8.TabIndex = 32;
-            label8.Text = "空";
-            // 
-            // label9
-            // 
-            label9.AutoSize = true;
-            label9.Location = new System.Drawing.Point(320, 235);
-            label9.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label9.Name = "label9";
-            label9.Size = new System.Drawing.Size(22, 15);
-            label9.TabIndex = 33;
-            label9.Text = "陸";
-            // 
-            // label10
-            // 
-            label10.AutoSize = true;
-            label10.Location = new System.Drawing.Point(320, 268);
-            label10.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label10.Name = "label10";
-            label10.Size = new System.Drawing.Size(22, 15);
-            label10.TabIndex = 34;
-            label10.Text = "海";
-            // 
-            // label11
-            // 
-            label11.AutoSize = true;
-            label11.Location = new System.Drawing.Point(304, 300);
-            label11.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label11.Name = "label11";
-            label11.Size = new System.Drawing.Size(37, 15);
-            label11.TabIndex = 35;
-            label11.Text = "宇宙";
-            // 
-            // repair
-            // 
-            repair.Location = new System.Drawing.Point(95, 171);
-            repair.Margin = new System.Windows.Forms.Padding(4);
-            repair.Name = "repair";
-            repair.Size = new System.Drawing.Size(108, 22);
-            repair.TabIndex = 36;
-            repair.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // label12
-            // 
-            label12.AutoSize = true;
-            label12.Location = new System.Drawing.Point(32, 175);
-            label12.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label12.Name = "label12";
-            label12.Size = new System.Drawing.Size(52, 15);
-            label12.TabIndex = 37;
-            label12.Text = "修理費";
-            // 
-            // label13
-            // 
-            label13.AutoSize = true;
-            label13.Location = new System.Drawing.Point(288, 175);
-            label13.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label13.Name = "label13";
-            label13.Size = new System.Drawing.Size(52, 15);
-            label13.TabIndex = 38;
-            label13.Text = "移動力";
-            // 
-            // move
-            // 
-            move.Location = new System.Drawing.Point(351, 171);
-            move.Margin = new System.Windows.Forms.Padding(4);
-            move.Name = "move";
-            move.Size = new System.Drawing.Size(56, 22);
-            move.TabIndex = 39;
-            // 
-            // type
-            // 
-            type.FormattingEnabled = true;
-            type.Items.AddRange(new object[] { "陸", "陸", "空", "空", "水陸", "宇宙", "空陸", "水空", "水陸空", "陸地中", "空陸地中", "水陸", "水", "" });
-            type.Location = new System.Drawing.Point(95, 204);
-            type.Margin = new System.Windows.Forms.Padding(4);
-            type.Name = "type";
-            type.Size = new System.Drawing.Size(108, 23);
-            type.TabIndex = 48;
-            // 
-            // partsslots
-            // 
-            partsslots.FormattingEnabled = true;
-            partsslots.Items.AddRange(new object[] { "4", "3", "2", "1" });
-            partsslots.Location = new System.Drawing.Point(351, 109);
-            partsslots.Margin = new System.Windows.Forms.Padding(4);
-            partsslots.Name = "partsslots";
-            partsslots.Size = new System.Drawing.Size(56, 23);
-            partsslots.TabIndex = 49;
-            // 
-            // size
-            // 
-            size.FormattingEnabled = true;
-            size.Items.AddRange(new object[] { "??", "??", "S", "S", "M", "M", "L", "L", "LL", "LL" });
-            size.Location = new System.Drawing.Point(351, 141);
-            size.Margin = new System.Windows.Forms.Padding(4);
-            size.Name = "size";
-            size.Size = new System.Drawing.Size(56, 23);
-            size.TabIndex = 50;
-            // 
-            // label20
-            // 
-            label20.AutoSize = true;
-            label20.Location = new System.Drawing.Point(237, 112);
-            label20.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label20.Name = "label20";
-            label20.Size = new System.Drawing.Size(99, 15);
-            label20.TabIndex = 117;
-            label20.Text = "パーツスロット数";
-            // 
-            // label21
-            // 
-            label21.AutoSize = true;
-            label21.Location = new System.Drawing.Point(297, 145);
-            label21.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label21.Name = "label21";
-            label21.Size = new System.Drawing.Size(42, 15);
-            label21.TabIndex = 118;
-            label21.Text = "サイズ";
-            // 
-            // label22
-            // 
-            label22.AutoSize = true;
-            label22.Location = new System.Drawing.Point(13, 208);
-            label22.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label22.Name = "label22";
-            label22.Size = new System.Drawing.Size(69, 15);
-            label22.TabIndex = 119;
-            label22.Text = "移動タイプ";
-            // 
-            // tabPage11
-            // 
-            tabPage11.BackColor = System.Drawing.SystemColors.Control;
-            tabPage11.Controls.Add(label79);
-            tabPage11.Controls.Add(label63);
-            tabPage11.Controls.Add(label15);
-            tabPage11.Controls.Add(label19);
-            tabPage11.Controls.Add(label18);
-            tabPage11.Controls.Add(label17);
-            tabPage11.Controls.Add(label16);
-            tabPage11.Location = new System.Drawing.Point(4, 25);
-            tabPage11.Margin = new System.Windows.Forms.Padding(4);
-            tabPage11.Name = "tabPage11";
-            tabPage11.Padding = new System.Windows.Forms.Padding(4);
-            tabPage11.Size = new System.Drawing.Size(773, 536);
-            tabPage11.TabIndex = 1;
-            tabPage11.Text = "所持武器";
-            // 
-            // label79
-            // 
-            label79.AutoSize = true;
-            label79.Location = new System.Drawing.Point(568, 16);
-            label79.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label79.Name = "label79";
-            label79.Size = new System.Drawing.Size(52, 15);
-            label79.TabIndex = 224;
-            label79.Text = "条件有";
-            // 
-            // label63
-            // 
-            label63.AutoSize = true;
-            label63.Location = new System.Drawing.Point(297, 16);
-            label63.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label63.Name = "label63";
-            label63.Size = new System.Drawing.Size(37, 15);
-            label63.TabIndex = 223;
-            label63.Text = "名称";
-            // 
-            // label15
-            // 
-            label15.AutoSize = true;
-            label15.Location = new System.Drawing.Point(45, 469);
-            label15.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label15.Name = "label15";
-            label15.Size = new System.Drawing.Size(624, 60);
-            label15.TabIndex = 222;
-            label15.Text = "格納番号・・・変形できる機体の場合、変形前後で同じ番号が割り振られていれば改造段階を共有できる\r\n弾数格納先・・・近接武器を弾数制武器に変更する場合、他と重複しない数値を新たに入れること\r\n要追加投資・・・有効だと1つ上の武器を最大改造し追加投資をしない限り使用できない\r\n必要フラグ・・・ストーリー進行などでフラグが立たない限り使用不可。数値はフラグ番号";
-            // 
-            // label19
-            // 
-            label19.AutoSize = true;
-            label19.Location = new System.Drawing.Point(705, 16);
-            label19.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label19.Name = "label19";
-            label19.Size = new System.Drawing.Size(39, 15);
-            label19.TabIndex = 187;
-            label19.Text = "フラグ";
-            // 
-            // label18
-            // 
-            label18.AutoSize = true;
-            label18.Location = new System.Drawing.Point(625, 16);
-            label18.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label18.Name = "label18";
-            label18.Size = new System.Drawing.Size(67, 15);
-            label18.TabIndex = 171;
-            label18.Text = "追加投資";
-            // 
-            // label17
-            // 
-            label17.AutoSize = true;
-            label17.Location = new System.Drawing.Point(480, 16);
-            label17.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label17.Name = "label17";
-            label17.Size = new System.Drawing.Size(82, 15);
-            label17.TabIndex = 137;
-            label17.Text = "弾数格納先";
-            // 
-            // label16
-            // 
-            label16.AutoSize = true;
-            label16.Location = new System.Drawing.Point(8, 16);
-            label16.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label16.Name = "label16";
-            label16.Size = new System.Drawing.Size(117, 15);
-            label16.TabIndex = 136;
-            label16.Text = "格納番号\u3000\u3000種類";
-            // 
-            // codeOutput
-            // 
-            codeOutput.Location = new System.Drawing.Point(529, 619);
-            codeOutput.Margin = new System.Windows.Forms.Padding(4);
-            codeOutput.Name = "codeOutput";
-            codeOutput.Size = new System.Drawing.Size(127, 52);
-            codeOutput.TabIndex = 160;
-            codeOutput.Text = "コード出力";
-            codeOutput.UseVisualStyleBackColor = true;
-            codeOutput.Click += new System.EventHandler(codeOutput_Click);
-            // 
-            // robotIndex
-            // 
-            robotIndex.FormattingEnabled = true;
-            robotIndex.Items.AddRange(new object[] { "001：ガンダム", "002：スーパーガンダム", "003：ガンダムmkⅡ", "004：Gディフェンサー", "005：Zガンダム", "006：ウェイブライダー", "007：ZZガンダム", "008：G-フォートレス", "009：νガンダム", "00A：F91", "00B：NT-1アレックス", "00C：GP-01Fb", "00D：GP-02Aサイサリス", "00E：GP-03デンドロビウム", "00F：GP-03Sステイメン", "010：ガンキャノン", "011：ガンタンク", "012：ボール", "013：ネモ", "014：GMⅢ", "015：ジェガン", "016：リ･ガズィ(BWS)", "017：リ･ガズィ", "018：ゲッター1", "019：ゲッター2", "01A：ゲッター3", "01B：ゲッタードラゴン[限界260]", "01C：ゲッターライガー", "01D：ゲッターポセイドン", "01E：マジンガーZ[HP4500]", "01F：マジンガーZ[HP4800]", "020：マジンガーZ[HP6400]", "021：グレートマジンガー", "022：アフロダイA", "023：ダイアナンA", "024：ボスボロット[HP3500]", "025：ビューナスA", "026：コン･バトラーV", "027：バトルジェット", "028：バトルクラッシャー", "029：バトルタンク", "02A：バトルマリン", "02B：バトルクラフト", "02C：ダイターン3", "02D：ダイファイター", "02E：ダイタンク", "02F：ダンバイン", "030：ビルバイン", "031：ウイングキャリバー", "032：ボチューン", "033：ゴーショーグン", "034：ダンクーガ", "035：イーグルファイターN", "036：イーグルファイターA", "037：イーグルファイターH", "038：ランドクーガーN", "039：ランドクーガーA", "03A：ランドクーガーH", "03B：ランドライガーN", "03C：ランドライガーA", "03D：ランドライガーH", "03E：ビッグモスN", "03F：ビッグモスA", "040：ビッグモスH", "041：アトールV", "042：ゴッドネロス", "043：サイバスター", "044：サイバード", "045：グランゾン", "046：ネオ･グランゾン", "047：ヴァルシオーネR", "048：ザムジード", "049：グランヴェール", "04A：ガッデス", "04B：ウィーゾル改", "04C：ノルス･レイ", "04D：ゲシュペンスト(リアル)", "04E：ゲシュペンスト(スーパー)", "04F：ゲシュペンストmkⅡ(リアル)", "050：ザク改", "051：ドムⅡ", "052：旧ザク", "053：アッザム", "054：エルメス", "055：マラサイ", "056：バーザム", "057：ハンブラビ", "058：ハンブラビ(MA)", "059：アッシマー", "05A：アッシマー(MA)", "05B：サイコガンダム", "05C：サイコガンダム(MA)", "05D：バイアラン", "05E：ガブスレイ", "05F：ガブスレイ(MA)", "060：バウンド･ドッグ", "061：バウンド･ドッグ(MA)", "062：サイコガンダムmkⅡ", "063：サイコガンダムmkⅡ(MA)", "064：百式", "065：メタス", "066：メタス(MA)", "067：ブラウ･ブロ", "068：ビグロ", "069：ケンプファー", "06A：ヴァル･ヴァロ", "06B：ガーベラ･テトラ", "06C：ノイエ･ジール", "06D：キュベレイ", "06E：キュベレイmkⅡ", "06F：ガルスＪ", "070：ズサ", "071：ハンマ･ハンマ", "072：R･ジャジャ", "073：バウ", "074：バウ(MA)", "075：ドライセン", "076：クイン･マンサ", "077：ドーベンウルフ", "078：ゲーマルク", "079：ギラ･ドーガ", "07A：ギラ･ドーガ(レズン機)", "07B：ヤクト･ドーガ", "07C：ヤクト･ドーガ(クェス機)", "07D：ヤクト･ドーガ(ギュネイ機)", "07E：サザビー", "07F：α･アジール", "080：ビギナ･ギナ", "081：ベルガ･ギロス", "082：ラフレシア", "083：メカザウルス･サキ", "084：メカザウルス･バド", "085：メカザウルス･ザイ", "086：メカザウルス･ズー", "087：メカザウルス･ゼンⅡ", "088：メカザウルス･ダイ", "089：メカザウルス･シグ", "08A：機械獣ダブラスM2", "08B：機械獣ガラダK7", "08C：機械獣トロスD7", "08D：ラインX1", "08E：機械獣ジェノバM9", "08F：機械獣スパルタンK5", "090：機械獣アブドラU6", "091：飛行要塞グール", "092：海底要塞ブード", "093：戦闘獣グラトニオス", "094：戦闘獣オベリウス", "095：光波獣ピクドロン", "096：ギルギルガン", "097：メカギルギルガン", "098：ドラゴノザウルス", "099：ヴァルシオン", "09A：ドラムロ", "09B：レプラカーン", "09C：ハイパーレプラカーン", "09D：ズワァース", "09E：ビアレス", "09F：ライネック", "0A0：ハイパーライネック", "0A1：バストール", "0A2：ガラバ", "0A3：ハイパーガラバ", "0A4：ブブリィ", "0A5：ウィル･ウィプス", "0A6：ゲア･ガリング", "0A7：スプリガン", "0A8：ゴラオン", "0A9：グラン･ガラン", "0AA：マグマ獣ガルムス", "0AB：ビッグガルーダ", "0AC：ブンドル艦", "0AD：カットナル艦", "0AE：ケルナグール艦", "0AF：ゴーナグール", "0B0：ザンジバル", "0B1：ミデア", "0B2：ガウ", "0B3：ダブデ", "0B4：トロイホース", "0B5：グラーフツェペリン", "0B6：ドゴス･ギア", "0B7：アレキサンドリア", "0B8：ムサイ改", "0B9：アーガマ", "0BA：スードリ", "0BB：ネェル･アーガマ", "0BC：エンドラ", "0BD：サダラーン", "0BE：レウルーラ", "0BF：ラー･カイラム", "0C0：ザムス･ガル", "0C1：ガロイカ", "0C2：カレイツェド", "0C3：レストレイル", "0C4：グラシドゥ＝リュ", "0C5：レストグランシュ", "0C6：ゼラニオ", "0C7：ゲイオス＝グルード", "0C8：ライグ＝ゲイオス", "0C9：バラン＝シュナイル", "0CA：エルガイム", "0CB：エルガイムmkⅡ", "0CC：ブローラー", "0CD：ディザード", "0CE：ヌーベルディザード", "0CF：オージェ", "0D0：オージ", "0D1：アシュラテンプル", "0D2：カルバリーテンプル", "0D3：バッシュ", "0D4：アトール", "0D5：グルーン", "0D6：アローン", "0D7：ガイラム", "0D8：グライア", "0D9：マジンカイザー", "0DA：真･ゲッター1", "0DB：真･ゲッター2", "0DC：真･ゲッター3", "0DD：ヒュッケバイン", "0DE：グルンガスト", "0DF：ウィングガスト", "0E0：ガストランダー", "0E1：テキサスマック", "0E2：暗黒大将軍", "0E3：戦闘獣ダンテ", "0E4：戦闘獣ズガール", "0E5：グレイドン", "0E6：ガンバスター", "0E7：ヱクセリヲン", "0E8：エヴァ零号機", "0E9：エヴァ初号機", "0EA：エヴァ弐号機", "0EB：エヴァ参号機", "0EC：イデオン", "0ED：ソロシップ", "0EE：ジグ･マック", "0EF：ドグ･マック", "0F0：ギド･マック", "0F1：ガンガ･ルブ", "0F2：ザンザ･ルブ", "0F3：アディゴ", "0F4：ガタマン･ザン", "0F5：ガブロ･ザン", "0F6：ドロワ･ザン", "0F7：ガドモア･ザン", "0F8：デッカ･バウ", "0F9：ゴンド･バウ", "0FA：シャイニングガンダム", "0FB：シャイニングガンダムS", "0FC：ゴッドガンダム", "0FD：ゴッドガンダムH", "0FE：ライジングガンダム", "0FF：ノーベルガンダム", "100：ノーベルガンダムB", "101：マスターガンダム", "102：クーロンガンダム", "103：風雲再起", "104：ガンダムヘブンズソード", "105：ガンダムヘブンズソード(変形)", "106：グランドガンダム", "107：グランドガンダム(変形)", "108：ウォルターガンダム", "109：ウォルターガンダム(変形)", "10A：ウォルターガンダムB", "10B：デビルガンダム[HP35000]", "10C：デビルガンダム[HP45000]", "10D：デビルガンダム[HP55000]", "10E：ガンダムシュピーゲル", "10F：ウイングガンダム", "110：ウイングガンダム(バード)", "111：ウイングガンダムゼロ", "112：ウイングガンダムゼロ(バード)", "113：ガンダムデスサイズ", "114：ガンダムデスサイズヘル", "115：ガンダムサンドロック", "116：ガンダムサンドロック改", "117：ガンダムヘビーアームズ", "118：ガンダムヘビーアームズ改", "119：シェンロンガンダム", "11A：アルトロンガンダム", "11B：トールギス", "11C：トールギスⅡ", "11D：ガンダムエピオン", "11E：ガンダムエピオン(MA)", "11F：エアリーズ", "120：メリクリウス", "121：ヴァイエイト", "122：トーラス", "123：トーラス(MA)", "124：オーグバリュー", "125：ゼイドラム", "126：ビュードリファー", "127：グレイターキンⅡ", "128：第3使徒サキエル", "129：第4使徒シャムシェル", "12A：第5使徒ラミエル", "12B：第6使徒ガギエル", "12C：第14使徒ゼルエル", "12D：マグマ獣デモン", "12E：ロッグ･マック", "12F：シズラー･ブラック", "130：ブラックウイングN", "131：ブラックウイングH", "132：ドモン＝カッシュ", "133：マスター＝アジア", "134：エアリーズ", "135：オレアナ", "136：アウドムラ", "137：デビルガンダム(変形)[HP55000]", "138：ドロス", "139：ジ･O", "13A：ビグザム", "13B：[キングアロー]", "13C：[ジャックナイト]", "13D：[クィーンローズ]", "13E：エヴァ初号機(暴走)", "13F：ゲシュペンストmkⅡ(スーパー)", "140：ゲッタードラゴン[限界250]", "141：ボスボロット[HP3700]", "142：アッシマー[HP13500]", "143：アッシマー(MA)", "144：ハンブラビ[HP17000]", "145：ハンブラビ(MA)", "146：レプラカーン[HP11500]", "147：ハイパーレプラカーン[HP35000]", "148：ライネック[HP10000]", "149：ハイパーライネック[HP33000]", "14A：ガラバ[HP13000]", "14B：ハイパーガラバ[HP41000]", "14C：ウィングゼロカスタム", "14D：トールギスⅢ", "14E：量産型νガンダム(フィンファンネル)", "14F：量産型νガンダム(インコム)", "150：コアブースター", "151：ザクⅢ", "152：ザクⅢ改", "153：フルアーマー百式", "154：シャア専用ザクⅡ", "155：キュベレイmkⅡ(赤)", "156：バウンド･ドッグ[HP15500]", "157：バウンド･ドッグ(MA)", "158：G･キャノン", "159：ホエール", "15A：サージェ･オーパス", "15B：ガルボ･ジック", "15C：ビルゴ", "15D：ビルゴⅡ", "15E：トーラス[HP6000]", "15F：トーラス（飛行型）", "160：ダンバイン(トッド用)", "161：ビルバイン(迷彩)", "162：ウィングキャリバー(迷彩)", "163：バウ(緑)", "164：バウ(MA)", "165：マスターガンダム(騎乗)[移動力8]", "166：ゴッドガンダム(騎乗)[移動力8]", "167：グランドマスターガンダム", "168：ネェル･アーガマ", "169：マスターガンダム[HP8000]", "16A：グール[HP32000]", "16B：グール[HP32000]", "16C：ゴラオン", "16D：第5使徒ラミエル", "16E：マスターガンダム(騎乗)[移動力10]", "16F：マスターガンダム[HP31000]", "170：ゴッドガンダム(騎乗)[移動力10]", "171：ゴッドガンダム", "172：ゴッドガンダムH", "173：ガブロ･ザン", "174：ガブロ･ザン", "175：ガンガ･ルブ", "176：ガンガ･ルブ", "177：ガザC(MS)", "178：ガザC(MA)", "179：ガザD(MS)", "17A：ガザD(MA)", "17B：ギャプラン(MS)[HP10000]", "17C：ギャプラン(MA)", "17D：ジャムルフィン(MS)[HP15000]", "17E：ジャムルフィン(MA)", "17F：ガ･ゾウム(MS)[HP17000]", "180：ガ･ゾウム(MA)", "181：ゲルググJ", "182：バウンド･ドッグ(MS)(灰色)", "183：バウンド･ドッグ(MA)(灰色)", "184：カルバリーテンプル[HP12000]", "185：暗黒大将軍", "186：暗黒大将軍", "187：アーガマ(バルーンダミー)", "188：ボール(バルーンダミー)", "189：ネモ(バルーンダミー)", "18A：GMⅢ(バルーンダミー)", "18B：GP-02Aサイサリス[HP3800]", "18C：ノイエ･ジール[HP10500]", "18D：ヌーベルディザード[HP16000]", "18E：アシュラテンプル[HP25000]", "18F：グルーン[HP20000]", "190：ハンブラビ(MS)[HP25000]", "191：ハンブラビ(MA)", "192：ヤクト･ドーガ(クェス機)", "193：サザビー[HP6200]", "194：ライネック[HP4000]", "195：アトール[HP5300]", "196：トーラス(黒)[HP15000]", "197：トーラス(黒)[HP15000]", "198：ジ･Ｏ[HP48000]", "199：ジ･Ｏ[HP48000]", "19A：ヴァルシオン[HP65000]", "19B：ヴァルシオン[HP65000]", "19C：ウォルターガンダムB", "19D：ウォルターガンダムB", "19E：メリクリウス", "19F：ヴァイエイト", "1A0：トーラス(黒)[HP5000]", "1A1：トーラス(黒)(MA)", "1A2：ビルゴ[HP5200]", "1A3：ビルゴⅡ[HP8200]", "1A4：ヱクセリオン[HP35000]", "1A5：ソロシップ[HP21000]", "1A6：ドロワ･ザン", "1A7：ザンザ･ルブ", "1A8：デビルガンダム[HP45000]", "1A9：デビルガンダム[HP65000]", "1AA：エヴァ参号機[HP48000]", "1AB：エヴァ参号機[HP48000]", "1AC：ガブスレイ(MS)[HP3300]", "1AD：ガブスレイ(MA)" });
-            robotIndex.Location = new System.Drawing.Point(13, 12);
-            robotIndex.Margin = new System.Windows.Forms.Padding(4);
-            robotIndex.Name = "robotIndex";
-            robotIndex.Size = new System.Drawing.Size(236, 23);
-            robotIndex.TabIndex = 158;
-            robotIndex.SelectedIndexChanged += new System.EventHandler(robotIndex_SelectedIndexChanged);
-            // 
-            // SAVE
-            // 
-            SAVE.Location = new System.Drawing.Point(667, 619);
-            SAVE.Margin = new System.Windows.Forms.Padding(4);
-            SAVE.Name = "SAVE";
-            SAVE.Size = new System.Drawing.Size(128, 52);
-            SAVE.TabIndex = 26;
-            SAVE.Text = "書き込み";
-            SAVE.UseVisualStyleBackColor = true;
-            SAVE.Click += new System.EventHandler(SAVE_Click);
-            // 
-            // robotNext
-            // 
-            robotNext.Location = new System.Drawing.Point(340, 11);
-            robotNext.Margin = new System.Windows.Forms.Padding(4);
-            robotNext.Name = "robotNext";
-            robotNext.Size = new System.Drawing.Size(73, 25);
-            robotNext.TabIndex = 14;
-            robotNext.Text = ">>";
-            robotNext.UseVisualStyleBackColor = true;
-            robotNext.Click += new System.EventHandler(robotNext_Click);
-            // 
-            // robotPrev
-            // 
-            robotPrev.Location = new System.Drawing.Point(259, 11);
-            robotPrev.Margin = new System.Windows.Forms.Padding(4);
-            robotPrev.Name = "robotPrev";
-            robotPrev.Size = new System.Drawing.Size(73, 25);
-            robotPrev.TabIndex = 13;
-            robotPrev.Text = "<<";
-            robotPrev.UseVisualStyleBackColor = true;
-            robotPrev.Click += new System.EventHandler(robotPrev_Click);
-            // 
-            // tabPage2
-            // 
-            tabPage2.BackColor = System.Drawing.SystemColors.Control;
-            tabPage2.Controls.Add(label107);
-            tabPage2.Controls.Add(searchPilotList);
-            tabPage2.Controls.Add(searchPilot);
-            tabPage2.Controls.Add(pilexp);
-            tabPage2.Controls.Add(label91);
-            tabPage2.Controls.Add(groupBox9);
-            tabPage2.Controls.Add(groupBox8);
-            tabPage2.Controls.Add(pilotnorikae);
-            tabPage2.Controls.Add(label55);
-            tabPage2.Controls.Add(label54);
-            tabPage2.Controls.Add(battlemusic);
-            tabPage2.Controls.Add(pilotCodeOutput);
-            tabPage2.Controls.Add(label36);
-            tabPage2.Controls.Add(groupBox3);
-            tabPage2.Controls.Add(groupBox2);
-            tabPage2.Controls.Add(writepirot);
-            tabPage2.Controls.Add(button5);
-            tabPage2.Controls.Add(button4);
-            tabPage2.Controls.Add(label25);
-            tabPage2.Controls.Add(label26);
-            tabPage2.Controls.Add(label27);
-            tabPage2.Controls.Add(label28);
-            tabPage2.Controls.Add(pilotspace);
-            tabPage2.Controls.Add(pilotsea);
-            tabPage2.Controls.Add(pilotground);
-            tabPage2.Controls.Add(pilotair);
-            tabPage2.Controls.Add(pilotgraphic);
-            tabPage2.Controls.Add(pilotIndex);
-            tabPage2.Location = new System.Drawing.Point(4, 25);
-            tabPage2.Margin = new System.Windows.Forms.Padding(4);
-            tabPage2.Name = "tabPage2";
-            tabPage2.Padding = new System.Windows.Forms.Padding(4);
-            tabPage2.Size = new System.Drawing.Size(805, 682);
-            tabPage2.TabIndex = 1;
-            tabPage2.Text = "パイロット";
-            // 
-            // label107
-            // 
-            label107.AutoSize = true;
-            label107.Location = new System.Drawing.Point(39, 606);
-            label107.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label107.Name = "label107";
-            label107.Size = new System.Drawing.Size(37, 15);
-            label107.TabIndex = 183;
-            label107.Text = "検索";
-            // 
-            // searchPilotList
-            // 
-            searchPilotList.FormattingEnabled = true;
-            searchPilotList.ItemHeight = 15;
-            searchPilotList.Location = new System.Drawing.Point(177, 606);
-            searchPilotList.Margin = new System.Windows.Forms.Padding(4);
-            searchPilotList.Name = "searchPilotList";
-            searchPilotList.Size = new System.Drawing.Size(159, 64);
-            searchPilotList.TabIndex = 182;
-            searchPilotList.SelectedIndexChanged += new System.EventHandler(searchPilotList_SelectedIndexChanged);
-            // 
-            // searchPilot
-            // 
-            searchPilot.Location = new System.Drawing.Point(36, 638);
-            searchPilot.Margin = new System.Windows.Forms.Padding(4);
-            searchPilot.Name = "searchPilot";
-            searchPilot.Size = new System.Drawing.Size(132, 22);
-            searchPilot.TabIndex = 180;
-            searchPilot.TextChanged += new System.EventHandler(searchPilot_TextChanged);
-            // 
-            // pilexp
-            // 
-            pilexp.Location = new System.Drawing.Point(448, 40);
-            pilexp.Margin = new System.Windows.Forms.Padding(4);
-            pilexp.Name = "pilexp";
-            pilexp.Size = new System.Drawing.Size(45, 22);
-            pilexp.TabIndex = 170;
-            pilexp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // label91
-            // 
-            label91.AutoSize = true;
-            label91.Location = new System.Drawing.Point(353, 44);
-            label91.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label91.Name = "label91";
-            label91.Size = new System.Drawing.Size(82, 15);
-            label91.TabIndex = 169;
-            label91.Text = "獲得経験値";
-            // 
-            // groupBox9
-            // 
-            groupBox9.Controls.Add(captain);
-            groupBox9.Controls.Add(female);
-            groupBox9.Controls.Add(male);
-            groupBox9.Location = new System.Drawing.Point(643, 212);
-            groupBox9.Margin = new System.Windows.Forms.Padding(4);
-            groupBox9.Name = "groupBox9";
-            groupBox9.Padding = new System.Windows.Forms.Padding(4);
-            groupBox9.Size = new System.Drawing.Size(139, 114);
-            groupBox9.TabIndex = 168;
-            groupBox9.TabStop = false;
-            groupBox9.Text = "性別とか";
-            // 
-            // captain
-            // 
-            captain.AutoSize = true;
-            captain.Location = new System.Drawing.Point(8, 55);
-            captain.Margin = new System.Windows.Forms.Padding(4);
-            captain.Name = "captain";
-            captain.Size = new System.Drawing.Size(110, 19);
-            captain.TabIndex = 169;
-            captain.Text = "乗り換え不可";
-            captain.UseVisualStyleBackColor = true;
-            // 
-            // female
-            // 
-            female.AutoSize = true;
-            female.Location = new System.Drawing.Point(63, 82);
-            female.Margin = new System.Windows.Forms.Padding(4);
-            female.Name = "female";
-            female.Size = new System.Drawing.Size(43, 19);
-            female.TabIndex = 168;
-            female.TabStop = true;
-            female.Text = "女";
-            female.UseVisualStyleBackColor = true;
-            // 
-            // male
-            // 
-            male.AutoSize = true;
-            male.Location = new System.Drawing.Point(8, 82);
-            male.Margin = new System.Windows.Forms.Padding(4);
-            male.Name = "male";
-            male.Size = new System.Drawing.Size(43, 19);
-            male.TabIndex = 167;
-            male.TabStop = true;
-            male.Text = "男";
-            male.UseVisualStyleBackColor = true;
-            // 
-            // groupBox8
-            // 
-            groupBox8.Controls.Add(button19);
-            groupBox8.Controls.Add(synchroplus);
-            groupBox8.Controls.Add(label57);
-            groupBox8.Controls.Add(charactor);
-            groupBox8.Controls.Add(label56);
-            groupBox8.Controls.Add(mindplus);
-            groupBox8.Controls.Add(techplus);
-            groupBox8.Controls.Add(cntplus);
-            groupBox8.Controls.Add(agiplus);
-            groupBox8.Controls.Add(hitplus);
-            groupBox8.Controls.Add(shotplus);
-            groupBox8.Controls.Add(attplus);
-            groupBox8.Controls.Add(label29);
-            groupBox8.Controls.Add(atk);
-            groupBox8.Controls.Add(shot);
-            groupBox8.Controls.Add(agi);
-            groupBox8.Controls.Add(cnt);
-            groupBox8.Controls.Add(hit);
-            groupBox8.Controls.Add(tech);
-            groupBox8.Controls.Add(label30);
-            groupBox8.Controls.Add(MaxMP);
-            groupBox8.Controls.Add(label32);
-            groupBox8.Controls.Add(label35);
-            groupBox8.Controls.Add(label33);
-            groupBox8.Controls.Add(label31);
-            groupBox8.Controls.Add(label34);
-            groupBox8.Location = new System.Drawing.Point(36, 76);
-            groupBox8.Margin = new System.Windows.Forms.Padding(4);
-            groupBox8.Name = "groupBox8";
-            groupBox8.Padding = new System.Windows.Forms.Padding(4);
-            groupBox8.Size = new System.Drawing.Size(623, 130);
-            groupBox8.TabIndex = 166;
-            groupBox8.TabStop = false;
-            groupBox8.Text = "基礎能力値とLvUp時成長タイプ";
-            // 
-            // button19
-            // 
-            button19.Location = new System.Drawing.Point(559, 31);
-            button19.Margin = new System.Windows.Forms.Padding(4);
-            button19.Name = "button19";
-            button19.Size = new System.Drawing.Size(56, 68);
-            button19.TabIndex = 171;
-            button19.Text = "成長一括変更";
-            button19.UseVisualStyleBackColor = true;
-            button19.Click += new System.EventHandler(button19_Click);
-            // 
-            // synchroplus
-            // 
-            synchroplus.Location = new System.Drawing.Point(296, 94);
-            synchroplus.Margin = new System.Windows.Forms.Padding(4);
-            synchroplus.Name = "synchroplus";
-            synchroplus.Size = new System.Drawing.Size(37, 22);
-            synchroplus.TabIndex = 82;
-            synchroplus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // label57
-            // 
-            label57.AutoSize = true;
-            label57.Location = new System.Drawing.Point(185, 98);
-            label57.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label57.Name = "label57";
-            label57.Size = new System.Drawing.Size(96, 15);
-            label57.TabIndex = 170;
-            label57.Text = "シンクロ率成長";
-            // 
-            // charactor
-            // 
-            charactor.FormattingEnabled = true;
-            charactor.Items.AddRange(new object[] { "弱気", "普通", "強気", "超強気" });
-            charactor.Location = new System.Drawing.Point(67, 94);
-            charactor.Margin = new System.Windows.Forms.Padding(4);
-            charactor.Name = "charactor";
-            charactor.Size = new System.Drawing.Size(112, 23);
-            charactor.TabIndex = 81;
-            // 
-            // label56
-            // 
-            label56.AutoSize = true;
-            label56.Location = new System.Drawing.Point(20, 98);
-            label56.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label56.Name = "label56";
-            label56.Size = new System.Drawing.Size(37, 15);
-            label56.TabIndex = 80;
-            label56.Text = "性格";
-            // 
-            // mindplus
-            // 
-            mindplus.Location = new System.Drawing.Point(511, 94);
-            mindplus.Margin = new System.Windows.Forms.Padding(4);
-            mindplus.Name = "mindplus";
-            mindplus.Size = new System.Drawing.Size(39, 22);
-            mindplus.TabIndex = 79;
-            mindplus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // techplus
-            // 
-            techplus.Location = new System.Drawing.Point(511, 62);
-            techplus.Margin = new System.Windows.Forms.Padding(4);
-            techplus.Name = "techplus";
-            techplus.Size = new System.Drawing.Size(39, 22);
-            techplus.TabIndex = 78;
-            techplus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // cntplus
-            // 
-            cntplus.Location = new System.Drawing.Point(511, 31);
-            cntplus.Margin = new System.Windows.Forms.Padding(4);
-            cntplus.Name = "cntplus";
-            cntplus.Size = new System.Drawing.Size(39, 22);
-            cntplus.TabIndex = 77;
-            cntplus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // agiplus
-            // 
-            agiplus.Location = new System.Drawing.Point(324, 31);
-            agiplus.Margin = new System.Windows.Forms.Padding(4);
-            agiplus.Name = "agiplus";
-            agiplus.Size = new System.Drawing.Size(39, 22);
-            agiplus.TabIndex = 76;
-            agiplus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // hitplus
-            // 
-            hitplus.Location = new System.Drawing.Point(324, 62);
-            hitplus.Margin = new System.Windows.Forms.Padding(4);
-            hitplus.Name = "hitplus";
-            hitplus.Size = new System.Drawing.Size(39, 22);
-            hitplus.TabIndex = 75;
-            hitplus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // shotplus
-            // 
-            shotplus.Location = new System.Drawing.Point(141, 62);
-            shotplus.Margin = new System.Windows.Forms.Padding(4);
-            shotplus.Name = "shotplus";
-            shotplus.Size = new System.Drawing.Size(39, 22);
-            shotplus.TabIndex = 74;
-            shotplus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // attplus
-            // 
-            attplus.Location = new System.Drawing.Point(141, 31);
-            attplus.Margin = new System.Windows.Forms.Padding(4);
-            attplus.Name = "attplus";
-            attplus.Size = new System.Drawing.Size(39, 22);
-            attplus.TabIndex = 73;
-            attplus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // label29
-            // 
-            label29.AutoSize = true;
-            label29.Location = new System.Drawing.Point(20, 35);
-            label29.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label29.Name = "label29";
-            label29.Size = new System.Drawing.Size(37, 15);
-            label29.TabIndex = 53;
-            label29.Text = "格闘";
-            // 
-            // atk
-            // 
-            atk.Location = new System.Drawing.Point(67, 31);
-            atk.Margin = new System.Windows.Forms.Padding(4);
-            atk.Name = "atk";
-            atk.Size = new System.Drawing.Size(65, 22);
-            atk.TabIndex = 47;
-            atk.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // shot
-            // 
-            shot.Location = new System.Drawing.Point(67, 62);
-            shot.Margin = new System.Windows.Forms.Padding(4);
-            shot.Name = "shot";
-            shot.Size = new System.Drawing.Size(65, 22);
-            shot.TabIndex = 48;
-            shot.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // agi
-            // 
-            agi.Location = new System.Drawing.Point(249, 31);
-            agi.Margin = new System.Windows.Forms.Padding(4);
-            agi.Name = "agi";
-            agi.Size = new System.Drawing.Size(65, 22);
-            agi.TabIndex = 50;
-            agi.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // cnt
-            // 
-            cnt.Location = new System.Drawing.Point(435, 31);
-            cnt.Margin = new System.Windows.Forms.Padding(4);
-            cnt.Name = "cnt";
-            cnt.Size = new System.Drawing.Size(65, 22);
-            cnt.TabIndex = 51;
-            cnt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // hit
-            // 
-            hit.Location = new System.Drawing.Point(249, 62);
-            hit.Margin = new System.Windows.Forms.Padding(4);
-            hit.Name = "hit";
-            hit.Size = new System.Drawing.Size(65, 22);
-            hit.TabIndex = 49;
-            hit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // tech
-            // 
-            tech.Location = new System.Drawing.Point(435, 62);
-            tech.Margin = new System.Windows.Forms.Padding(4);
-            tech.Name = "tech";
-            tech.Size = new System.Drawing.Size(65, 22);
-            tech.TabIndex = 52;
-            tech.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // label30
-            // 
-            label30.AutoSize = true;
-            label30.Location = new System.Drawing.Point(20, 66);
-            label30.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label30.Name = "label30";
-            label30.Size = new System.Drawing.Size(37, 15);
-            label30.TabIndex = 54;
-            label30.Text = "射撃";
-            // 
-            // MaxMP
-            // 
-            MaxMP.Location = new System.Drawing.Point(435, 94);
-            MaxMP.Margin = new System.Windows.Forms.Padding(4);
-            MaxMP.Name = "MaxMP";
-            MaxMP.Size = new System.Drawing.Size(65, 22);
-            MaxMP.TabIndex = 72;
-            MaxMP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
-            // label32
-            // 
-            label32.AutoSize = true;
-            label32.Location = new System.Drawing.Point(203, 35);
-            label32.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label32.Name = "label32";
-            label32.Size = new System.Drawing.Size(37, 15);
-            label32.TabIndex = 56;
-            label32.Text = "回避";
-            // 
-            // label35
-            // 
-            label35.AutoSize = true;
-            label35.Location = new System.Drawing.Point(340, 98);
-            label35.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label35.Name = "label35";
-            label35.Size = new System.Drawing.Size(82, 15);
-            label35.TabIndex = 71;
-            label35.Text = "精神ポイント";
-            // 
-            // label33
-            // 
-            label33.AutoSize = true;
-            label33.Location = new System.Drawing.Point(388, 36);
-            label33.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            label33.Name = "label33";
-            label33.Size = new System.Drawing.Size(37, 15);
-            label33.TabIndex = 57;
-            label33.Text = "反応";
-            // 
-            // label31
-            // 
-            label31.AutoSize = true;
+            this.components = new System.ComponentModel.Container();
+            this.AI1 = new System.Windows.Forms.TextBox();
+            this.AI2 = new System.Windows.Forms.TextBox();
+            this.AI3 = new System.Windows.Forms.TextBox();
+            this.AI4 = new System.Windows.Forms.TextBox();
+            this.ATfield = new System.Windows.Forms.CheckBox();
+            this.AutoUpdate = new System.Windows.Forms.CheckBox();
+            this.Baseaddr = new System.Windows.Forms.TextBox();
+            this.DamageFormulaBase = new System.Windows.Forms.RadioButton();
+            this.ENplus = new System.Windows.Forms.CheckBox();
+            this.Enegy = new System.Windows.Forms.TextBox();
+            this.Ffix = new System.Windows.Forms.RadioButton();
+            this.Final = new System.Windows.Forms.RadioButton();
+            this.Ifield = new System.Windows.Forms.CheckBox();
+            this.MaxMP = new System.Windows.Forms.TextBox();
+            this.NE = new System.Windows.Forms.CheckBox();
+            this.SAVE = new System.Windows.Forms.Button();
+            this.SHI = new System.Windows.Forms.CheckBox();
+            this.SYN = new System.Windows.Forms.CheckBox();
+            this.TA = new System.Windows.Forms.CheckBox();
+            this.TE = new System.Windows.Forms.CheckBox();
+            this.TabControl = new System.Windows.Forms.TabControl();
+            this.UnitEnergy = new System.Windows.Forms.TextBox();
+            this.UnitHitPoints = new System.Windows.Forms.TextBox();
+            this.UnitPosX = new System.Windows.Forms.TextBox();
+            this.UnitPosY = new System.Windows.Forms.TextBox();
+            this.VerCombo = new System.Windows.Forms.ComboBox();
+            this.aaa = new System.Windows.Forms.Label();
+            this.adressrange = new System.Windows.Forms.TextBox();
+            this.agi = new System.Windows.Forms.TextBox();
+            this.agiplus = new System.Windows.Forms.TextBox();
+            this.air = new System.Windows.Forms.ComboBox();
+            this.allEnemySpyed = new System.Windows.Forms.Button();
+            this.allchange = new System.Windows.Forms.RadioButton();
+            this.allchangelevel = new System.Windows.Forms.TextBox();
+            this.allenemy = new System.Windows.Forms.RadioButton();
+            this.allexp = new System.Windows.Forms.TextBox();
+            this.allmoney = new System.Windows.Forms.TextBox();
+            this.allplus = new System.Windows.Forms.RadioButton();
+            this.allpluslevel = new System.Windows.Forms.TextBox();
+            this.ally = new System.Windows.Forms.RadioButton();
+            this.allyint = new System.Windows.Forms.TextBox();
+            this.armors = new System.Windows.Forms.TextBox();
+            this.asukaSynchro = new System.Windows.Forms.TextBox();
+            this.atk = new System.Windows.Forms.TextBox();
+            this.attackatk = new System.Windows.Forms.TextBox();
+            this.attackdamage = new System.Windows.Forms.TextBox();
+            this.attacker = new System.Windows.Forms.ComboBox();
+            this.attackisatk = new System.Windows.Forms.CheckBox();
+            this.attackisshot = new System.Windows.Forms.CheckBox();
+            this.attacklove = new System.Windows.Forms.ComboBox();
+            this.attackpilot = new System.Windows.Forms.ComboBox();
+            this.attackpilottekisei = new System.Windows.Forms.TextBox();
+            this.attackshot = new System.Windows.Forms.TextBox();
+            this.attacksync = new System.Windows.Forms.TextBox();
+            this.attackunittekisei = new System.Windows.Forms.TextBox();
+            this.attackweapon = new System.Windows.Forms.ComboBox();
+            this.attackweptekisei = new System.Windows.Forms.ComboBox();
+            this.attackwill = new System.Windows.Forms.TextBox();
+            this.attplus = new System.Windows.Forms.TextBox();
+            this.attribute1 = new System.Windows.Forms.CheckBox();
+            this.attribute2 = new System.Windows.Forms.CheckBox();
+            this.attribute3 = new System.Windows.Forms.CheckBox();
+            this.attribute4 = new System.Windows.Forms.CheckBox();
+            this.attribute5 = new System.Windows.Forms.CheckBox();
+            this.aurabarri = new System.Windows.Forms.CheckBox();
+            this.auracheck = new System.Windows.Forms.CheckBox();
+            this.auraeff = new System.Windows.Forms.CheckBox();
+            this.aurafighter = new System.Windows.Forms.ComboBox();
+            this.averageplus = new System.Windows.Forms.RadioButton();
+            this.battleAnime = new System.Windows.Forms.CheckBox();
+            this.battleDebug = new System.Windows.Forms.CheckBox();
+            this.battleLV = new System.Windows.Forms.TextBox();
+            this.battleUnitIndex = new System.Windows.Forms.ComboBox();
+            this.battleUnitPilot = new System.Windows.Forms.TextBox();
+            this.battleUnitchange = new System.Windows.Forms.ComboBox();
+            this.battlelink = new System.Windows.Forms.TextBox();
+            this.battlemusic = new System.Windows.Forms.ComboBox();
+            this.battleunits = new System.Windows.Forms.TextBox();
+            this.battleunitsbelong = new System.Windows.Forms.ComboBox();
+            this.beam = new System.Windows.Forms.CheckBox();
+            this.beamc = new System.Windows.Forms.CheckBox();
+            this.belong1 = new System.Windows.Forms.CheckBox();
+            this.belong2 = new System.Windows.Forms.CheckBox();
+            this.belong4 = new System.Windows.Forms.CheckBox();
+            this.belong8 = new System.Windows.Forms.CheckBox();
+            this.booster = new System.Windows.Forms.CheckBox();
+            this.boosterbig = new System.Windows.Forms.CheckBox();
+            this.button1 = new System.Windows.Forms.Button();
+            this.button2 = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
+            this.button4 = new System.Windows.Forms.Button();
+            this.button5 = new System.Windows.Forms.Button();
+            this.button6 = new System.Windows.Forms.Button();
+            this.button7 = new System.Windows.Forms.Button();
+            this.button8 = new System.Windows.Forms.Button();
+            this.button9 = new System.Windows.Forms.Button();
+            this.button10 = new System.Windows.Forms.Button();
+            this.button11 = new System.Windows.Forms.Button();
+            this.button12 = new System.Windows.Forms.Button();
+            this.button13 = new System.Windows.Forms.Button();
+            this.button14 = new System.Windows.Forms.Button();
+            this.button15 = new System.Windows.Forms.Button();
+            this.button18 = new System.Windows.Forms.Button();
+            this.button19 = new System.Windows.Forms.Button();
+            this.button20 = new System.Windows.Forms.Button();
+            this.button21 = new System.Windows.Forms.Button();
+            this.captain = new System.Windows.Forms.CheckBox();
+            this.charactor = new System.Windows.Forms.ComboBox();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.checkBox4 = new System.Windows.Forms.CheckBox();
+            this.checkBox17 = new System.Windows.Forms.CheckBox();
+            this.cnt = new System.Windows.Forms.TextBox();
+            this.cntplus = new System.Windows.Forms.TextBox();
+            this.codeOutput = new System.Windows.Forms.Button();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.controlEnemy = new System.Windows.Forms.CheckBox();
+            this.crit = new System.Windows.Forms.CheckBox();
+            this.damagecalc = new System.Windows.Forms.RichTextBox();
+            this.display = new System.Windows.Forms.CheckBox();
+            this.doryoku = new System.Windows.Forms.CheckBox();
+            this.endlessPhase = new System.Windows.Forms.CheckBox();
+            this.enemyRangeOff = new System.Windows.Forms.RadioButton();
+            this.enemyRangeOn = new System.Windows.Forms.RadioButton();
+            this.female = new System.Windows.Forms.RadioButton();
+            this.firstenemy = new System.Windows.Forms.RadioButton();
+            this.gainitem = new System.Windows.Forms.ComboBox();
+            this.getexp = new System.Windows.Forms.TextBox();
+            this.getmoney = new System.Windows.Forms.TextBox();
+            this.ground = new System.Windows.Forms.ComboBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.groupBox10 = new System.Windows.Forms.GroupBox();
+            this.groupBox11 = new System.Windows.Forms.GroupBox();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.groupBox13 = new System.Windows.Forms.GroupBox();
+            this.groupBox14 = new System.Windows.Forms.GroupBox();
+            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.groupBox20 = new System.Windows.Forms.GroupBox();
+            this.groupBox22 = new System.Windows.Forms.GroupBox();
+            this.guard = new System.Windows.Forms.ComboBox();
+            this.guarder = new System.Windows.Forms.ComboBox();
+            this.guardlove = new System.Windows.Forms.ComboBox();
+            this.guardpilot = new System.Windows.Forms.ComboBox();
+            this.guardpilottekisei = new System.Windows.Forms.TextBox();
+            this.guardplus = new System.Windows.Forms.ComboBox();
+            this.guardpoint = new System.Windows.Forms.TextBox();
+            this.guardunittekisei = new System.Windows.Forms.TextBox();
+            this.guardwhereon = new System.Windows.Forms.ComboBox();
+            this.guardwill = new System.Windows.Forms.TextBox();
+            this.hicchu = new System.Windows.Forms.CheckBox();
+            this.hirameki = new System.Windows.Forms.CheckBox();
+            this.hit = new System.Windows.Forms.TextBox();
+            this.hitp = new System.Windows.Forms.TextBox();
+            this.hitplus = new System.Windows.Forms.TextBox();
+            this.ideon = new System.Windows.Forms.TextBox();
+            this.inTheGround = new System.Windows.Forms.RadioButton();
+            this.inTheSky = new System.Windows.Forms.RadioButton();
+            this.kakuran = new System.Windows.Forms.CheckBox();
+            this.kakuremi = new System.Windows.Forms.CheckBox();
+            this.kakusei = new System.Windows.Forms.CheckBox();
+            this.kasoku = new System.Windows.Forms.CheckBox();
+            this.kouun = new System.Windows.Forms.CheckBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label59 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label73 = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.label84 = new System.Windows.Forms.Label();
+            this.label85 = new System.Windows.Forms.Label();
+            this.label86 = new System.Windows.Forms.Label();
+            this.label87 = new System.Windows.Forms.Label();
+            this.label88 = new System.Windows.Forms.Label();
+            this.label89 = new System.Windows.Forms.Label();
+            this.label90 = new System.Windows.Forms.Label();
+            this.label91 = new System.Windows.Forms.Label();
+            this.label92 = new System.Windows.Forms.Label();
+            this.label93 = new System.Windows.Forms.Label();
+            this.label94 = new System.Windows.Forms.Label();
+            this.label95 = new System.Windows.Forms.Label();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label97 = new System.Windows.Forms.Label();
+            this.label98 = new System.Windows.Forms.Label();
+            this.label99 = new System.Windows.Forms.Label();
+            this.label100 = new System.Windows.Forms.Label();
+            this.label101 = new System.Windows.Forms.Label();
+            this.label103 = new System.Windows.Forms.Label();
+            this.label107 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
+            this.limits = new System.Windows.Forms.TextBox();
+            this.male = new System.Windows.Forms.RadioButton();
+            this.memoryTable = new System.Windows.Forms.TextBox();
+            this.mindplus = new System.Windows.Forms.TextBox();
+            this.movOff = new System.Windows.Forms.CheckBox();
+            this.move = new System.Windows.Forms.TextBox();
+            this.moveLimitation = new System.Windows.Forms.CheckBox();
+            this.moved = new System.Windows.Forms.CheckBox();
+            this.namechangebox = new System.Windows.Forms.ComboBox();
+            this.nazoeff = new System.Windows.Forms.CheckBox();
+            this.nekketsu = new System.Windows.Forms.CheckBox();
+            this.norikae = new System.Windows.Forms.ComboBox();
+            this.nowSP = new System.Windows.Forms.TextBox();
+            this.onGround = new System.Windows.Forms.RadioButton();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.openpilotstatus = new System.Windows.Forms.Button();
+            this.openstackpilot = new System.Windows.Forms.Button();
+            this.openstackunit = new System.Windows.Forms.Button();
+            this.openunitstatus = new System.Windows.Forms.Button();
+            this.partsslots = new System.Windows.Forms.ComboBox();
+            this.pilexp = new System.Windows.Forms.TextBox();
+            this.pilotCodeOutput = new System.Windows.Forms.Button();
+            this.pilotIndex = new System.Windows.Forms.ComboBox();
+            this.pilotair = new System.Windows.Forms.ComboBox();
+            this.pilotgraphic = new System.Windows.Forms.ComboBox();
+            this.pilotground = new System.Windows.Forms.ComboBox();
+            this.pilotif = new System.Windows.Forms.RadioButton();
+            this.pilotifif = new System.Windows.Forms.ComboBox();
+            this.pilotifint = new System.Windows.Forms.TextBox();
+            this.pilotnorikae = new System.Windows.Forms.ComboBox();
+            this.pilotsea = new System.Windows.Forms.ComboBox();
+            this.pilotspace = new System.Windows.Forms.ComboBox();
+            this.pull = new System.Windows.Forms.ComboBox();
+            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.radioButton3 = new System.Windows.Forms.RadioButton();
+            this.radioButton4 = new System.Windows.Forms.RadioButton();
+            this.radioButton5 = new System.Windows.Forms.RadioButton();
+            this.radioButton7 = new System.Windows.Forms.RadioButton();
+            this.readerbox = new System.Windows.Forms.TextBox();
+            this.readerbutton = new System.Windows.Forms.Button();
+            this.reiSynchro = new System.Windows.Forms.TextBox();
+            this.repair = new System.Windows.Forms.TextBox();
+            this.robheavy = new System.Windows.Forms.TextBox();
+            this.robot = new System.Windows.Forms.ComboBox();
+            this.robotIndex = new System.Windows.Forms.ComboBox();
+            this.robotNext = new System.Windows.Forms.Button();
+            this.robotPrev = new System.Windows.Forms.Button();
+            this.robotgraphic = new System.Windows.Forms.ComboBox();
+            this.robtoll = new System.Windows.Forms.TextBox();
+            this.sceAllOff = new System.Windows.Forms.Button();
+            this.sceAllOn = new System.Windows.Forms.Button();
+            this.screw = new System.Windows.Forms.CheckBox();
+            this.sea = new System.Windows.Forms.ComboBox();
+            this.seaWep = new System.Windows.Forms.TextBox();
+            this.seaWepList = new System.Windows.Forms.ListBox();
+            this.searchPilot = new System.Windows.Forms.TextBox();
+            this.searchPilotList = new System.Windows.Forms.ListBox();
+            this.searchprocess = new System.Windows.Forms.TextBox();
+            this.shal = new System.Windows.Forms.RadioButton();
+            this.sham = new System.Windows.Forms.RadioButton();
+            this.shas = new System.Windows.Forms.RadioButton();
+            this.shass = new System.Windows.Forms.RadioButton();
+            this.shinjiSynchro = new System.Windows.Forms.TextBox();
+            this.ship = new System.Windows.Forms.CheckBox();
+            this.shot = new System.Windows.Forms.TextBox();
+            this.shotplus = new System.Windows.Forms.TextBox();
+            this.showform3 = new System.Windows.Forms.Button();
+            this.shuchu = new System.Windows.Forms.CheckBox();
+            this.size = new System.Windows.Forms.ComboBox();
+            this.skills1 = new System.Windows.Forms.CheckBox();
+            this.skills2 = new System.Windows.Forms.CheckBox();
+            this.skills3 = new System.Windows.Forms.CheckBox();
+            this.smashed = new System.Windows.Forms.CheckBox();
+            this.sortie = new System.Windows.Forms.RadioButton();
+            this.sortieint = new System.Windows.Forms.TextBox();
+            this.space = new System.Windows.Forms.ComboBox();
+            this.special1 = new System.Windows.Forms.ComboBox();
+            this.special2 = new System.Windows.Forms.ComboBox();
+            this.special3 = new System.Windows.Forms.ComboBox();
+            this.special4 = new System.Windows.Forms.ComboBox();
+            this.special11 = new System.Windows.Forms.ComboBox();
+            this.special22 = new System.Windows.Forms.ComboBox();
+            this.special33 = new System.Windows.Forms.ComboBox();
+            this.special44 = new System.Windows.Forms.ComboBox();
+            this.speeds = new System.Windows.Forms.TextBox();
+            this.spyed = new System.Windows.Forms.CheckBox();
+            this.srp = new System.Windows.Forms.TextBox();
+            this.startAddress = new System.Windows.Forms.TextBox();
+            this.suna = new System.Windows.Forms.CheckBox();
+            this.synchroplus = new System.Windows.Forms.TextBox();
+            this.tabControl2 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.tabPage6 = new System.Windows.Forms.TabPage();
+            this.tabPage7 = new System.Windows.Forms.TabPage();
+            this.tabPage10 = new System.Windows.Forms.TabPage();
+            this.tabPage11 = new System.Windows.Forms.TabPage();
+            this.tabPage12 = new System.Windows.Forms.TabPage();
+            this.tamashii = new System.Windows.Forms.CheckBox();
+            this.tech = new System.Windows.Forms.TextBox();
+            this.techplus = new System.Windows.Forms.TextBox();
+            this.tekagen = new System.Windows.Forms.CheckBox();
+            this.teppeki = new System.Windows.Forms.CheckBox();
+            this.tranceform = new System.Windows.Forms.ComboBox();
+            this.tuned = new System.Windows.Forms.TextBox();
+            this.tunenum = new System.Windows.Forms.TextBox();
+            this.tunenumber = new System.Windows.Forms.RadioButton();
+            this.tuneplus = new System.Windows.Forms.RadioButton();
+            this.tuneplusnum = new System.Windows.Forms.TextBox();
+            this.tuneupradio = new System.Windows.Forms.RadioButton();
+            this.type = new System.Windows.Forms.ComboBox();
+            this.underalfa = new System.Windows.Forms.TextBox();
+            this.unitif = new System.Windows.Forms.RadioButton();
+            this.unitifif = new System.Windows.Forms.ComboBox();
+            this.unitifint = new System.Windows.Forms.TextBox();
+            this.unitifparam = new System.Windows.Forms.ComboBox();
+            this.upperalfa = new System.Windows.Forms.TextBox();
+            this.vigor = new System.Windows.Forms.TextBox();
+            this.wAction = new System.Windows.Forms.CheckBox();
+            this.weaponspage = new System.Windows.Forms.ComboBox();
+            this.weapontuneupnum = new System.Windows.Forms.RadioButton();
+            this.weapontuneupnumnum = new System.Windows.Forms.TextBox();
+            this.weapontuneupplus = new System.Windows.Forms.RadioButton();
+            this.weapontuneupplusnum = new System.Windows.Forms.TextBox();
+            this.weapontuneupradio = new System.Windows.Forms.RadioButton();
+            this.whereon = new System.Windows.Forms.ComboBox();
+            this.writeSys = new System.Windows.Forms.Button();
+            this.writepirot = new System.Windows.Forms.Button();
+            this.x01 = new System.Windows.Forms.CheckBox();
+            this.x80 = new System.Windows.Forms.CheckBox();
+            this.コピーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TabControl.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.groupBox7.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            this.groupBox9.SuspendLayout();
+            this.groupBox10.SuspendLayout();
+            this.groupBox11.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.groupBox13.SuspendLayout();
+            this.groupBox14.SuspendLayout();
+            this.groupBox15.SuspendLayout();
+            this.groupBox16.SuspendLayout();
+            this.groupBox17.SuspendLayout();
+            this.groupBox18.SuspendLayout();
+            this.groupBox19.SuspendLayout();
+            this.groupBox20.SuspendLayout();
+            this.groupBox22.SuspendLayout();
+            this.tabControl2.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.tabPage3.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            this.tabPage6.SuspendLayout();
+            this.tabPage7.SuspendLayout();
+            this.tabPage10.SuspendLayout();
+            this.tabPage11.SuspendLayout();
+            this.tabPage12.SuspendLayout();
+            this.contextMenuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(12, 15);
+            this.label1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(52, 15);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "プロセス";
+            // 
+            // searchprocess
+            // 
+            this.searchprocess.Location = new System.Drawing.Point(70, 12);
+            this.searchprocess.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.searchprocess.Name = "searchprocess";
+            this.searchprocess.Size = new System.Drawing.Size(60, 22);
+            this.searchprocess.TabIndex = 1;
+            this.searchprocess.Text = "SSF";
+            // 
+            // VerCombo
+            // 
+            this.VerCombo.FormattingEnabled = true;
+            this.VerCombo.Location = new System.Drawing.Point(136, 12);
+            this.VerCombo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.VerCombo.Name = "VerCombo";
+            this.VerCombo.Size = new System.Drawing.Size(120, 23);
+            this.VerCombo.TabIndex = 2;
+            this.VerCombo.SelectedIndexChanged += new System.EventHandler(this.VerCombo_SelectedIndexChanged);
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(262, 15);
+            this.label2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(52, 15);
+            this.label2.TabIndex = 3;
+            this.label2.Text = "アドレス";
+            // 
+            // Baseaddr
+            // 
+            this.Baseaddr.Location = new System.Drawing.Point(320, 12);
+            this.Baseaddr.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.Baseaddr.Name = "Baseaddr";
+            this.Baseaddr.Size = new System.Drawing.Size(110, 22);
+            this.Baseaddr.TabIndex = 4;
+            // 
+            // button2
+            // 
+            this.button2.Location = new System.Drawing.Point(436, 11);
+            this.button2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(50, 29);
+            this.button2.TabIndex = 5;
+            this.button2.Text = "登録";
+            this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
+            // 
+            // button3
+            // 
+            this.button3.Location = new System.Drawing.Point(490, 11);
+            this.button3.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.button3.Name = "button3";
+            this.button3.Size = new System.Drawing.Size(50, 29);
+            this.button3.TabIndex = 6;
+            this.button3.Text = "削除";
+            this.button3.UseVisualStyleBackColor = true;
+            this.button3.Click += new System.EventHandler(this.button3_Click);
+            // 
+            // button13
+            // 
+            this.button13.Location = new System.Drawing.Point(546, 11);
+            this.button13.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.button13.Name = "button13";
+            this.button13.Size = new System.Drawing.Size(60, 29);
+            this.button13.TabIndex = 7;
+            this.button13.Text = "接続";
+            this.button13.UseVisualStyleBackColor = true;
+            this.button13.Click += new System.EventHandler(this.button13_Click);
+            // 
+            // button15
+            // 
+            this.button15.Location = new System.Drawing.Point(610, 11);
+            this.button15.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.button15.Name = "button15";
+            this.button15.Size = new System.Drawing.Size(60, 29);
+            this.button15.TabIndex = 8;
+            this.button15.Text = "開く";
+            this.button15.UseVisualStyleBackColor = true;
+            this.button15.Click += new System.EventHandler(this.button15_Click);
+            // 
+            // showform3
+            // 
+            this.showform3.Location = new System.Drawing.Point(674, 11);
+            this.showform3.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.showform3.Name = "showform3";
+            this.showform3.Size = new System.Drawing.Size(55, 29);
+            this.showform3.TabIndex = 9;
+            this.showform3.Text = "戦場";
+            this.showform3.UseVisualStyleBackColor = true;
+            this.showform3.Click += new System.EventHandler(this.showform3_Click);
+            // 
+            // AutoUpdate
+            // 
+            this.AutoUpdate.AutoSize = true;
+            this.AutoUpdate.Location = new System.Drawing.Point(736, 14);
+            this.AutoUpdate.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.AutoUpdate.Name = "AutoUpdate";
+            this.AutoUpdate.Size = new System.Drawing.Size(89, 19);
+            this.AutoUpdate.TabIndex = 10;
+            this.AutoUpdate.Text = "自動更新";
+            this.AutoUpdate.UseVisualStyleBackColor = true;
+            // 
+            // checkBox4
+            // 
+            this.checkBox4.AutoSize = true;
+            this.checkBox4.Location = new System.Drawing.Point(12, 44);
+            this.checkBox4.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.checkBox4.Name = "checkBox4";
+            this.checkBox4.Size = new System.Drawing.Size(89, 19);
+            this.checkBox4.TabIndex = 11;
+            this.checkBox4.Text = "拡大表示";
+            this.checkBox4.UseVisualStyleBackColor = true;
+            this.checkBox4.CheckedChanged += new System.EventHandler(this.checkBox4_CheckedChanged);
+            // 
+            // namechangebox
+            // 
+            this.namechangebox.FormattingEnabled = true;
+            this.namechangebox.Location = new System.Drawing.Point(110, 42);
+            this.namechangebox.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.namechangebox.Name = "namechangebox";
+            this.namechangebox.Size = new System.Drawing.Size(150, 23);
+            this.namechangebox.TabIndex = 12;
+            // 
+            // TabControl
+            // 
+            this.TabControl.Controls.Add(this.tabPage1);
+            this.TabControl.Controls.Add(this.tabPage2);
+            this.TabControl.Controls.Add(this.tabPage7);
+            this.TabControl.Controls.Add(this.tabPage3);
+            this.TabControl.Controls.Add(this.tabPage4);
+            this.TabControl.Controls.Add(this.tabPage6);
+            this.TabControl.Controls.Add(this.tabPage12);
+            this.TabControl.Location = new System.Drawing.Point(12, 70);
+            this.TabControl.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.TabControl.Name = "TabControl";
+            this.TabControl.SelectedIndex = 0;
+            this.TabControl.Size = new System.Drawing.Size(813, 711);
+            this.TabControl.TabIndex = 13;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.BackColor = System.Drawing.SystemColors.Control;
+            this.tabPage1.Controls.Add(this.robotIndex);
+            this.tabPage1.Controls.Add(this.robotPrev);
+            this.tabPage1.Controls.Add(this.robotNext);
+            this.tabPage1.Controls.Add(this.tabControl2);
+            this.tabPage1.Controls.Add(this.codeOutput);
+            this.tabPage1.Controls.Add(this.SAVE);
+            this.tabPage1.Location = new System.Drawing.Point(4, 25);
+            this.tabPage1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.tabPage1.Size = new System.Drawing.Size(805, 682);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "ロボット";
+            // 
+            // tabControl2
+            // 
+            this.tabControl2.Controls.Add(this.tabPage10);
+            this.tabControl2.Controls.Add(this.tabPage11);
+            this.tabControl2.Location = new System.Drawing.Point(8, 45);
+            this.tabControl2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.tabControl2.Name = "tabControl2";
+            this.tabControl2.SelectedIndex = 0;
+            this.tabControl2.Size = new System.Drawing.Size(785, 565);
+            this.tabControl2.TabIndex = 3;
+            // 
+            // tabPage10
+            // 
+            this.tabPage10.BackColor = System.Drawing.SystemColors.Control;
+            this.tabPage10.Controls.Add(this.label3);
+            this.tabPage10.Controls.Add(this.hitp);
+            this.tabPage10.Controls.Add(this.label4);
+            this.tabPage10.Controls.Add(this.Enegy);
+            this.tabPage10.Controls.Add(this.label5);
+            this.tabPage10.Controls.Add(this.speeds);
+            this.tabPage10.Controls.Add(this.label6);
+            this.tabPage10.Controls.Add(this.armors);
+            this.tabPage10.Controls.Add(this.label7);
+            this.tabPage10.Controls.Add(this.limits);
+            this.tabPage10.Controls.Add(this.label12);
+            this.tabPage10.Controls.Add(this.repair);
+            this.tabPage10.Controls.Add(this.label22);
+            this.tabPage10.Controls.Add(this.type);
+            this.tabPage10.Controls.Add(this.label85);
+            this.tabPage10.Controls.Add(this.getmoney);
+            this.tabPage10.Controls.Add(this.label86);
+            this.tabPage10.Controls.Add(this.getexp);
+            this.tabPage10.Controls.Add(this.label87);
+            this.tabPage10.Controls.Add(this.robtoll);
+            this.tabPage10.Controls.Add(this.label89);
+            this.tabPage10.Controls.Add(this.label88);
+            this.tabPage10.Controls.Add(this.robheavy);
+            this.tabPage10.Controls.Add(this.label90);
+            this.tabPage10.Controls.Add(this.label20);
+            this.tabPage10.Controls.Add(this.partsslots);
+            this.tabPage10.Controls.Add(this.label21);
+            this.tabPage10.Controls.Add(this.size);
+            this.tabPage10.Controls.Add(this.label13);
+            this.tabPage10.Controls.Add(this.move);
+            this.tabPage10.Controls.Add(this.label8);
+            this.tabPage10.Controls.Add(this.air);
+            this.tabPage10.Controls.Add(this.label9);
+            this.tabPage10.Controls.Add(this.ground);
+            this.tabPage10.Controls.Add(this.label10);
+            this.tabPage10.Controls.Add(this.sea);
+            this.tabPage10.Controls.Add(this.label11);
+            this.tabPage10.Controls.Add(this.space);
+            this.tabPage10.Controls.Add(this.robot);
+            this.tabPage10.Controls.Add(this.robotgraphic);
+            this.tabPage10.Controls.Add(this.shass);
+            this.tabPage10.Controls.Add(this.shas);
+            this.tabPage10.Controls.Add(this.sham);
+            this.tabPage10.Controls.Add(this.shal);
+            this.tabPage10.Controls.Add(this.label23);
+            this.tabPage10.Controls.Add(this.norikae);
+            this.tabPage10.Controls.Add(this.groupBox15);
+            this.tabPage10.Controls.Add(this.tranceform);
+            this.tabPage10.Controls.Add(this.booster);
+            this.tabPage10.Controls.Add(this.boosterbig);
+            this.tabPage10.Controls.Add(this.auraeff);
+            this.tabPage10.Controls.Add(this.screw);
+            this.tabPage10.Controls.Add(this.suna);
+            this.tabPage10.Controls.Add(this.nazoeff);
+            this.tabPage10.Controls.Add(this.groupBox16);
+            this.tabPage10.Location = new System.Drawing.Point(4, 25);
+            this.tabPage10.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.tabPage10.Name = "tabPage10";
+            this.tabPage10.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.tabPage10.Size = new System.Drawing.Size(777, 536);
+            this.tabPage10.TabIndex = 0;
+            this.tabPage10.Text = "基本データ";
+            // 
+            // hitp
+            // 
+            this.hitp.Location = new System.Drawing.Point(95, 17);
+            this.hitp.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.hitp.Name = "hitp";
+            this.hitp.Size = new System.Drawing.Size(108, 22);
+            this.hitp.TabIndex = 1;
+            this.hitp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // robot
+            // 
+            this.robot.FormattingEnabled = true;
+            this.robot.Location = new System.Drawing.Point(436, 14);
+            this.robot.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.robot.Name = "robot";
+            this.robot.Size = new System.Drawing.Size(268, 23);
+            this.robot.TabIndex = 50;
+            // 
+            // robotgraphic
+            // 
+            this.robotgraphic.FormattingEnabled = true;
+            this.robotgraphic.Location = new System.Drawing.Point(436, 45);
+            this.robotgraphic.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.robotgraphic.Name = "robotgraphic";
+            this.robotgraphic.Size = new System.Drawing.Size(268, 23);
+            this.robotgraphic.TabIndex = 51;
+            // 
+            // shass
+            // 
+            this.shass.AutoSize = true;
+            this.shass.Location = new System.Drawing.Point(436, 80);
+            this.shass.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.shass.Name = "shass";
+            this.shass.Size = new System.Drawing.Size(45, 19);
+            this.shass.TabIndex = 52;
+            this.shass.Text = "SS";
+            this.shass.UseVisualStyleBackColor = true;
+            // 
+            // shas
+            // 
+            this.shas.AutoSize = true;
+            this.shas.Location = new System.Drawing.Point(496, 80);
+            this.shas.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.shas.Name = "shas";
+            this.shas.Size = new System.Drawing.Size(45, 19);
+            this.shas.TabIndex = 53;
+            this.shas.Text = "S";
+            this.shas.UseVisualStyleBackColor = true;
+            // 
+            // sham
+            // 
+            this.sham.AutoSize = true;
+            this.sham.Location = new System.Drawing.Point(556, 80);
+            this.sham.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.sham.Name = "sham";
+            this.sham.Size = new System.Drawing.Size(45, 19);
+            this.sham.TabIndex = 54;
+            this.sham.Text = "M";
+            this.sham.UseVisualStyleBackColor = true;
+            // 
+            // shal
+            // 
+            this.shal.AutoSize = true;
+            this.shal.Location = new System.Drawing.Point(616, 80);
+            this.shal.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.shal.Name = "shal";
+            this.shal.Size = new System.Drawing.Size(45, 19);
+            this.shal.TabIndex = 55;
+            this.shal.Text = "L";
+            this.shal.UseVisualStyleBackColor = true;
+            // 
+            // tranceform
+            // 
+            this.tranceform.FormattingEnabled = true;
+            this.tranceform.Location = new System.Drawing.Point(95, 358);
+            this.tranceform.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.tranceform.Name = "tranceform";
+            this.tranceform.Size = new System.Drawing.Size(330, 23);
+            this.tranceform.TabIndex = 56;
+            // 
+            // booster
+            // 
+            this.booster.AutoSize = true;
+            this.booster.Location = new System.Drawing.Point(436, 345);
+            this.booster.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.booster.Name = "booster";
+            this.booster.Size = new System.Drawing.Size(100, 19);
+            this.booster.TabIndex = 57;
+            this.booster.Text = "ブースター";
+            this.booster.UseVisualStyleBackColor = true;
+            // 
+            // boosterbig
+            // 
+            this.boosterbig.AutoSize = true;
+            this.boosterbig.Location = new System.Drawing.Point(541, 345);
+            this.boosterbig.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.boosterbig.Name = "boosterbig";
+            this.boosterbig.Size = new System.Drawing.Size(100, 19);
+            this.boosterbig.TabIndex = 58;
+            this.boosterbig.Text = "大ブースター";
+            this.boosterbig.UseVisualStyleBackColor = true;
+            // 
+            // auraeff
+            // 
+            this.auraeff.AutoSize = true;
+            this.auraeff.Location = new System.Drawing.Point(646, 345);
+            this.auraeff.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.auraeff.Name = "auraeff";
+            this.auraeff.Size = new System.Drawing.Size(100, 19);
+            this.auraeff.TabIndex = 59;
+            this.auraeff.Text = "オーラ";
+            this.auraeff.UseVisualStyleBackColor = true;
+            // 
+            // screw
+            // 
+            this.screw.AutoSize = true;
+            this.screw.Location = new System.Drawing.Point(436, 367);
+            this.screw.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.screw.Name = "screw";
+            this.screw.Size = new System.Drawing.Size(100, 19);
+            this.screw.TabIndex = 60;
+            this.screw.Text = "スクリュー";
+            this.screw.UseVisualStyleBackColor = true;
+            // 
+            // suna
+            // 
+            this.suna.AutoSize = true;
+            this.suna.Location = new System.Drawing.Point(541, 367);
+            this.suna.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.suna.Name = "suna";
+            this.suna.Size = new System.Drawing.Size(100, 19);
+            this.suna.TabIndex = 61;
+            this.suna.Text = "砂煙";
+            this.suna.UseVisualStyleBackColor = true;
+            // 
+            // nazoeff
+            // 
+            this.nazoeff.AutoSize = true;
+            this.nazoeff.Location = new System.Drawing.Point(646, 367);
+            this.nazoeff.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.nazoeff.Name = "nazoeff";
+            this.nazoeff.Size = new System.Drawing.Size(100, 19);
+            this.nazoeff.TabIndex = 62;
+            this.nazoeff.Text = "？？";
+            this.nazoeff.UseVisualStyleBackColor = true;
+            // 
+            // groupBox16
+            // 
+            this.groupBox16.Controls.Add(this.checkBox1);
+            this.groupBox16.Controls.Add(this.x01);
+            this.InitializeRobotAndPilotTabs();
+            this.InitializePilotWeaponSystemAndBattleTabs();
+            this.InitializeBattleLevelAndDamageTabs();
+            this.InitializeDamageTabAndForm();
         }
+
+        private void InitializeDamageTabAndForm()
+        {
+            this.attackshot.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attackshot.Name = "attackshot";
+            this.attackshot.Size = new System.Drawing.Size(60, 22);
+            this.attackshot.TabIndex = 21;
+            this.attackshot.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // attacker
+            // 
+            this.attacker.FormattingEnabled = true;
+            this.attacker.Location = new System.Drawing.Point(25, 22);
+            this.attacker.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attacker.Name = "attacker";
+            this.attacker.Size = new System.Drawing.Size(197, 23);
+            this.attacker.TabIndex = 0;
+            this.attacker.SelectedIndexChanged += new System.EventHandler(this.attacker_SelectedIndexChanged);
+            // 
+            // attackweapon
+            // 
+            this.attackweapon.FormattingEnabled = true;
+            this.attackweapon.Location = new System.Drawing.Point(235, 22);
+            this.attackweapon.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attackweapon.Name = "attackweapon";
+            this.attackweapon.Size = new System.Drawing.Size(220, 23);
+            this.attackweapon.TabIndex = 1;
+            this.attackweapon.SelectedIndexChanged += new System.EventHandler(this.attackweapon_SelectedIndexChanged);
+            // 
+            // whereon
+            // 
+            this.whereon.FormattingEnabled = true;
+            this.whereon.Items.AddRange(new object[] {
+            "空",
+            "陸",
+            "海",
+            "宇宙"});
+            this.whereon.Location = new System.Drawing.Point(513, 24);
+            this.whereon.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.whereon.Name = "whereon";
+            this.whereon.Size = new System.Drawing.Size(76, 23);
+            this.whereon.TabIndex = 2;
+            this.whereon.SelectedIndexChanged += new System.EventHandler(this.whereon_SelectedIndexChanged);
+            // 
+            // attackunittekisei
+            // 
+            this.attackunittekisei.Location = new System.Drawing.Point(675, 24);
+            this.attackunittekisei.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attackunittekisei.Name = "attackunittekisei";
+            this.attackunittekisei.Size = new System.Drawing.Size(64, 22);
+            this.attackunittekisei.TabIndex = 3;
+            this.attackunittekisei.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // attackpilot
+            // 
+            this.attackpilot.FormattingEnabled = true;
+            this.attackpilot.Location = new System.Drawing.Point(25, 55);
+            this.attackpilot.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attackpilot.Name = "attackpilot";
+            this.attackpilot.Size = new System.Drawing.Size(120, 23);
+            this.attackpilot.TabIndex = 4;
+            // 
+            // attackdamage
+            // 
+            this.attackdamage.Location = new System.Drawing.Point(240, 56);
+            this.attackdamage.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attackdamage.Name = "attackdamage";
+            this.attackdamage.Size = new System.Drawing.Size(60, 22);
+            this.attackdamage.TabIndex = 5;
+            this.attackdamage.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // tuned
+            // 
+            this.tuned.Location = new System.Drawing.Point(304, 56);
+            this.tuned.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.tuned.Name = "tuned";
+            this.tuned.Size = new System.Drawing.Size(36, 22);
+            this.tuned.TabIndex = 6;
+            this.tuned.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // attackweptekisei
+            // 
+            this.attackweptekisei.FormattingEnabled = true;
+            this.attackweptekisei.Items.AddRange(new object[] {
+            "-",
+            "C",
+            "B",
+            "A"});
+            this.attackweptekisei.Location = new System.Drawing.Point(675, 55);
+            this.attackweptekisei.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attackweptekisei.Name = "attackweptekisei";
+            this.attackweptekisei.Size = new System.Drawing.Size(64, 23);
+            this.attackweptekisei.TabIndex = 7;
+            // 
+            // label67
+            // 
+            this.label67.AutoSize = true;
+            this.label67.Location = new System.Drawing.Point(28, 89);
+            this.label67.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label67.Name = "label67";
+            this.label67.Size = new System.Drawing.Size(37, 15);
+            this.label67.TabIndex = 8;
+            this.label67.Text = "気力";
+            // 
+            // attackwill
+            // 
+            this.attackwill.Location = new System.Drawing.Point(70, 85);
+            this.attackwill.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attackwill.Name = "attackwill";
+            this.attackwill.Size = new System.Drawing.Size(48, 22);
+            this.attackwill.TabIndex = 9;
+            this.attackwill.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // label65
+            // 
+            this.label65.AutoSize = true;
+            this.label65.Location = new System.Drawing.Point(140, 89);
+            this.label65.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label65.Name = "label65";
+            this.label65.Size = new System.Drawing.Size(37, 15);
+            this.label65.TabIndex = 10;
+            this.label65.Text = "格闘";
+            // 
+            // attackatk
+            // 
+            this.attackatk.Location = new System.Drawing.Point(182, 85);
+            this.attackatk.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attackatk.Name = "attackatk";
+            this.attackatk.Size = new System.Drawing.Size(60, 22);
+            this.attackatk.TabIndex = 11;
+            this.attackatk.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // attackisshot
+            // 
+            this.attackisshot.AutoSize = true;
+            this.attackisshot.Location = new System.Drawing.Point(504, 88);
+            this.attackisshot.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attackisshot.Name = "attackisshot";
+            this.attackisshot.Size = new System.Drawing.Size(59, 19);
+            this.attackisshot.TabIndex = 12;
+            this.attackisshot.Text = "射撃";
+            this.attackisshot.UseVisualStyleBackColor = true;
+            // 
+            // attackpilottekisei
+            // 
+            this.attackpilottekisei.Location = new System.Drawing.Point(675, 87);
+            this.attackpilottekisei.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attackpilottekisei.Name = "attackpilottekisei";
+            this.attackpilottekisei.Size = new System.Drawing.Size(64, 22);
+            this.attackpilottekisei.TabIndex = 13;
+            this.attackpilottekisei.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // attacklove
+            // 
+            this.attacklove.FormattingEnabled = true;
+            this.attacklove.Items.AddRange(new object[] {
+            "特定補正Lv0",
+            "特定補正Lv1",
+            "特定補正Lv2",
+            "特定補正Lv3",
+            "特定補正Lv4",
+            "特定補正Lv5",
+            "特定補正Lv6",
+            "特定補正Lv7",
+            "特定補正Lv8",
+            "特定補正Lv9"});
+            this.attacklove.Location = new System.Drawing.Point(235, 118);
+            this.attacklove.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attacklove.Name = "attacklove";
+            this.attacklove.Size = new System.Drawing.Size(129, 23);
+            this.attacklove.TabIndex = 14;
+            // 
+            // SYN
+            // 
+            this.SYN.AutoSize = true;
+            this.SYN.Location = new System.Drawing.Point(372, 120);
+            this.SYN.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.SYN.Name = "SYN";
+            this.SYN.Size = new System.Drawing.Size(50, 19);
+            this.SYN.TabIndex = 15;
+            this.SYN.Text = "SYN";
+            this.SYN.UseVisualStyleBackColor = true;
+            // 
+            // attacksync
+            // 
+            this.attacksync.Location = new System.Drawing.Point(428, 118);
+            this.attacksync.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.attacksync.Name = "attacksync";
+            this.attacksync.Size = new System.Drawing.Size(48, 22);
+            this.attacksync.TabIndex = 16;
+            this.attacksync.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // crit
+            // 
+            this.crit.AutoSize = true;
+            this.crit.Location = new System.Drawing.Point(490, 120);
+            this.crit.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.crit.Name = "crit";
+            this.crit.Size = new System.Drawing.Size(100, 19);
+            this.crit.TabIndex = 17;
+            this.crit.Text = "クリティカル";
+            this.crit.UseVisualStyleBackColor = true;
+            // 
+            // NE
+            // 
+            this.NE.AutoSize = true;
+            this.NE.Location = new System.Drawing.Point(612, 120);
+            this.NE.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.NE.Name = "NE";
+            this.NE.Size = new System.Drawing.Size(59, 19);
+            this.NE.TabIndex = 18;
+            this.NE.Text = "熱血";
+            this.NE.UseVisualStyleBackColor = true;
+            // 
+            // TA
+            // 
+            this.TA.AutoSize = true;
+            this.TA.Location = new System.Drawing.Point(690, 120);
+            this.TA.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.TA.Name = "TA";
+            this.TA.Size = new System.Drawing.Size(44, 19);
+            this.TA.TabIndex = 19;
+            this.TA.Text = "魂";
+            this.TA.UseVisualStyleBackColor = true;
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.コピーToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.Size = new System.Drawing.Size(109, 28);
+            // 
+            // コピーToolStripMenuItem
+            // 
+            this.コピーToolStripMenuItem.Name = "コピーToolStripMenuItem";
+            this.コピーToolStripMenuItem.Size = new System.Drawing.Size(108, 24);
+            this.コピーToolStripMenuItem.Text = "コピー";
+            this.コピーToolStripMenuItem.Click += new System.EventHandler(this.コピーToolStripMenuItem_Click);
+            // 
+            // memoryTable
+            // 
+            this.memoryTable.Multiline = true;
+            this.memoryTable.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.memoryTable.Location = new System.Drawing.Point(12, 785);
+            this.memoryTable.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.memoryTable.Name = "memoryTable";
+            this.memoryTable.Size = new System.Drawing.Size(813, 34);
+            this.memoryTable.TabIndex = 14;
+            // 
+            // startAddress
+            // 
+            this.startAddress.Location = new System.Drawing.Point(12, 824);
+            this.startAddress.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.startAddress.Name = "startAddress";
+            this.startAddress.Size = new System.Drawing.Size(80, 22);
+            this.startAddress.TabIndex = 15;
+            this.startAddress.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // adressrange
+            // 
+            this.adressrange.Location = new System.Drawing.Point(98, 824);
+            this.adressrange.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adressrange.Name = "adressrange";
+            this.adressrange.Size = new System.Drawing.Size(60, 22);
+            this.adressrange.TabIndex = 16;
+            this.adressrange.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // readerbutton
+            // 
+            this.readerbutton.Location = new System.Drawing.Point(164, 823);
+            this.readerbutton.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.readerbutton.Name = "readerbutton";
+            this.readerbutton.Size = new System.Drawing.Size(75, 29);
+            this.readerbutton.TabIndex = 17;
+            this.readerbutton.Text = "読込";
+            this.readerbutton.UseVisualStyleBackColor = true;
+            this.readerbutton.Click += new System.EventHandler(this.readerbutton_Click);
+            // 
+            // readerbox
+            // 
+            this.readerbox.ContextMenuStrip = this.contextMenuStrip1;
+            this.readerbox.Multiline = true;
+            this.readerbox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.readerbox.Location = new System.Drawing.Point(245, 824);
+            this.readerbox.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.readerbox.Name = "readerbox";
+            this.readerbox.Size = new System.Drawing.Size(580, 95);
+            this.readerbox.TabIndex = 18;
+            // 
+            // openFileDialog1
+            // 
+            this.openFileDialog1.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialog1_FileOk);
+            // 
+            // Form1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(845, 816);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.searchprocess);
+            this.Controls.Add(this.VerCombo);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.Baseaddr);
+            this.Controls.Add(this.button2);
+            this.Controls.Add(this.button3);
+            this.Controls.Add(this.button13);
+            this.Controls.Add(this.button15);
+            this.Controls.Add(this.showform3);
+            this.Controls.Add(this.AutoUpdate);
+            this.Controls.Add(this.checkBox4);
+            this.Controls.Add(this.namechangebox);
+            this.Controls.Add(this.TabControl);
+            this.Controls.Add(this.memoryTable);
+            this.Controls.Add(this.startAddress);
+            this.Controls.Add(this.adressrange);
+            this.Controls.Add(this.readerbutton);
+            this.Controls.Add(this.readerbox);
+            this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.Name = "Form1";
+            this.Size = new System.Drawing.Size(863, 863);
+            this.Text = "SSF_SRWF";
+            this.Activated += new System.EventHandler(this.activate);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.form1_close);
+            this.TabControl.ResumeLayout(false);
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox3.PerformLayout();
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox4.PerformLayout();
+            this.groupBox5.ResumeLayout(false);
+            this.groupBox5.PerformLayout();
+            this.groupBox6.ResumeLayout(false);
+            this.groupBox6.PerformLayout();
+            this.groupBox7.ResumeLayout(false);
+            this.groupBox7.PerformLayout();
+            this.groupBox8.ResumeLayout(false);
+            this.groupBox8.PerformLayout();
+            this.groupBox9.ResumeLayout(false);
+            this.groupBox9.PerformLayout();
+            this.groupBox10.ResumeLayout(false);
+            this.groupBox10.PerformLayout();
+            this.groupBox11.ResumeLayout(false);
+            this.groupBox11.PerformLayout();
+            this.groupBox12.ResumeLayout(false);
+            this.groupBox12.PerformLayout();
+            this.groupBox13.ResumeLayout(false);
+            this.groupBox13.PerformLayout();
+            this.groupBox14.ResumeLayout(false);
+            this.groupBox14.PerformLayout();
+            this.groupBox15.ResumeLayout(false);
+            this.groupBox15.PerformLayout();
+            this.groupBox16.ResumeLayout(false);
+            this.groupBox16.PerformLayout();
+            this.groupBox17.ResumeLayout(false);
+            this.groupBox17.PerformLayout();
+            this.groupBox18.ResumeLayout(false);
+            this.groupBox18.PerformLayout();
+            this.groupBox19.ResumeLayout(false);
+            this.groupBox19.PerformLayout();
+            this.groupBox20.ResumeLayout(false);
+            this.groupBox20.PerformLayout();
+            this.groupBox22.ResumeLayout(false);
+            this.groupBox22.PerformLayout();
+            this.tabControl2.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage2.PerformLayout();
+            this.tabPage3.ResumeLayout(false);
+            this.tabPage3.PerformLayout();
+            this.tabPage4.ResumeLayout(false);
+            this.tabPage4.PerformLayout();
+            this.tabPage6.ResumeLayout(false);
+            this.tabPage6.PerformLayout();
+            this.tabPage7.ResumeLayout(false);
+            this.tabPage7.PerformLayout();
+            this.tabPage10.ResumeLayout(false);
+            this.tabPage10.PerformLayout();
+            this.tabPage11.ResumeLayout(false);
+            this.tabPage11.PerformLayout();
+            this.tabPage12.ResumeLayout(false);
+            this.tabPage12.PerformLayout();
+            this.contextMenuStrip1.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TextBox AI1;
+        private System.Windows.Forms.TextBox AI2;
+        private System.Windows.Forms.TextBox AI3;
+        private System.Windows.Forms.TextBox AI4;
+        private System.Windows.Forms.CheckBox ATfield;
+        private System.Windows.Forms.CheckBox AutoUpdate;
+        private System.Windows.Forms.TextBox Baseaddr;
+        private System.Windows.Forms.RadioButton DamageFormulaBase;
+        private System.Windows.Forms.CheckBox ENplus;
+        private System.Windows.Forms.TextBox Enegy;
+        private System.Windows.Forms.RadioButton Ffix;
+        private System.Windows.Forms.RadioButton Final;
+        private System.Windows.Forms.CheckBox Ifield;
+        private System.Windows.Forms.TextBox MaxMP;
+        private System.Windows.Forms.CheckBox NE;
+        private System.Windows.Forms.Button SAVE;
+        private System.Windows.Forms.CheckBox SHI;
+        private System.Windows.Forms.CheckBox SYN;
+        private System.Windows.Forms.CheckBox TA;
+        private System.Windows.Forms.CheckBox TE;
+        private System.Windows.Forms.TabControl TabControl;
+        private System.Windows.Forms.TextBox UnitEnergy;
+        private System.Windows.Forms.TextBox UnitHitPoints;
+        private System.Windows.Forms.TextBox UnitPosX;
+        private System.Windows.Forms.TextBox UnitPosY;
+        private System.Windows.Forms.ComboBox VerCombo;
+        private System.Windows.Forms.Label aaa;
+        private System.Windows.Forms.TextBox adressrange;
+        private System.Windows.Forms.TextBox agi;
+        private System.Windows.Forms.TextBox agiplus;
+        private System.Windows.Forms.ComboBox air;
+        private System.Windows.Forms.Button allEnemySpyed;
+        private System.Windows.Forms.RadioButton allchange;
+        private System.Windows.Forms.TextBox allchangelevel;
+        private System.Windows.Forms.RadioButton allenemy;
+        private System.Windows.Forms.TextBox allexp;
+        private System.Windows.Forms.TextBox allmoney;
+        private System.Windows.Forms.RadioButton allplus;
+        private System.Windows.Forms.TextBox allpluslevel;
+        private System.Windows.Forms.RadioButton ally;
+        private System.Windows.Forms.TextBox allyint;
+        private System.Windows.Forms.TextBox armors;
+        private System.Windows.Forms.TextBox asukaSynchro;
+        private System.Windows.Forms.TextBox atk;
+        private System.Windows.Forms.TextBox attackatk;
+        private System.Windows.Forms.TextBox attackdamage;
+        private System.Windows.Forms.ComboBox attacker;
+        private System.Windows.Forms.CheckBox attackisatk;
+        private System.Windows.Forms.CheckBox attackisshot;
+        private System.Windows.Forms.ComboBox attacklove;
+        private System.Windows.Forms.ComboBox attackpilot;
+        private System.Windows.Forms.TextBox attackpilottekisei;
+        private System.Windows.Forms.TextBox attackshot;
+        private System.Windows.Forms.TextBox attacksync;
+        private System.Windows.Forms.TextBox attackunittekisei;
+        private System.Windows.Forms.ComboBox attackweapon;
+        private System.Windows.Forms.ComboBox attackweptekisei;
+        private System.Windows.Forms.TextBox attackwill;
+        private System.Windows.Forms.TextBox attplus;
+        private System.Windows.Forms.CheckBox attribute1;
+        private System.Windows.Forms.CheckBox attribute2;
+        private System.Windows.Forms.CheckBox attribute3;
+        private System.Windows.Forms.CheckBox attribute4;
+        private System.Windows.Forms.CheckBox attribute5;
+        private System.Windows.Forms.CheckBox aurabarri;
+        private System.Windows.Forms.CheckBox auracheck;
+        private System.Windows.Forms.CheckBox auraeff;
+        private System.Windows.Forms.ComboBox aurafighter;
+        private System.Windows.Forms.RadioButton averageplus;
+        private System.Windows.Forms.CheckBox battleAnime;
+        private System.Windows.Forms.CheckBox battleDebug;
+        private System.Windows.Forms.TextBox battleLV;
+        private System.Windows.Forms.ComboBox battleUnitIndex;
+        private System.Windows.Forms.TextBox battleUnitPilot;
+        private System.Windows.Forms.ComboBox battleUnitchange;
+        private System.Windows.Forms.TextBox battlelink;
+        private System.Windows.Forms.ComboBox battlemusic;
+        private System.Windows.Forms.TextBox battleunits;
+        private System.Windows.Forms.ComboBox battleunitsbelong;
+        private System.Windows.Forms.CheckBox beam;
+        private System.Windows.Forms.CheckBox beamc;
+        private System.Windows.Forms.CheckBox belong1;
+        private System.Windows.Forms.CheckBox belong2;
+        private System.Windows.Forms.CheckBox belong4;
+        private System.Windows.Forms.CheckBox belong8;
+        private System.Windows.Forms.CheckBox booster;
+        private System.Windows.Forms.CheckBox boosterbig;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Button button8;
+        private System.Windows.Forms.Button button9;
+        private System.Windows.Forms.Button button10;
+        private System.Windows.Forms.Button button11;
+        private System.Windows.Forms.Button button12;
+        private System.Windows.Forms.Button button13;
+        private System.Windows.Forms.Button button14;
+        private System.Windows.Forms.Button button15;
+        private System.Windows.Forms.Button button18;
+        private System.Windows.Forms.Button button19;
+        private System.Windows.Forms.Button button20;
+        private System.Windows.Forms.Button button21;
+        private System.Windows.Forms.CheckBox captain;
+        private System.Windows.Forms.ComboBox charactor;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox checkBox4;
+        private System.Windows.Forms.CheckBox checkBox17;
+        private System.Windows.Forms.TextBox cnt;
+        private System.Windows.Forms.TextBox cntplus;
+        private System.Windows.Forms.Button codeOutput;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.CheckBox controlEnemy;
+        private System.Windows.Forms.CheckBox crit;
+        private System.Windows.Forms.RichTextBox damagecalc;
+        private System.Windows.Forms.CheckBox display;
+        private System.Windows.Forms.CheckBox doryoku;
+        private System.Windows.Forms.CheckBox endlessPhase;
+        private System.Windows.Forms.RadioButton enemyRangeOff;
+        private System.Windows.Forms.RadioButton enemyRangeOn;
+        private System.Windows.Forms.RadioButton female;
+        private System.Windows.Forms.RadioButton firstenemy;
+        private System.Windows.Forms.ComboBox gainitem;
+        private System.Windows.Forms.TextBox getexp;
+        private System.Windows.Forms.TextBox getmoney;
+        private System.Windows.Forms.ComboBox ground;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.GroupBox groupBox7;
+        private System.Windows.Forms.GroupBox groupBox8;
+        private System.Windows.Forms.GroupBox groupBox9;
+        private System.Windows.Forms.GroupBox groupBox10;
+        private System.Windows.Forms.GroupBox groupBox11;
+        private System.Windows.Forms.GroupBox groupBox12;
+        private System.Windows.Forms.GroupBox groupBox13;
+        private System.Windows.Forms.GroupBox groupBox14;
+        private System.Windows.Forms.GroupBox groupBox15;
+        private System.Windows.Forms.GroupBox groupBox16;
+        private System.Windows.Forms.GroupBox groupBox17;
+        private System.Windows.Forms.GroupBox groupBox18;
+        private System.Windows.Forms.GroupBox groupBox19;
+        private System.Windows.Forms.GroupBox groupBox20;
+        private System.Windows.Forms.GroupBox groupBox22;
+        private System.Windows.Forms.ComboBox guard;
+        private System.Windows.Forms.ComboBox guarder;
+        private System.Windows.Forms.ComboBox guardlove;
+        private System.Windows.Forms.ComboBox guardpilot;
+        private System.Windows.Forms.TextBox guardpilottekisei;
+        private System.Windows.Forms.ComboBox guardplus;
+        private System.Windows.Forms.TextBox guardpoint;
+        private System.Windows.Forms.TextBox guardunittekisei;
+        private System.Windows.Forms.ComboBox guardwhereon;
+        private System.Windows.Forms.TextBox guardwill;
+        private System.Windows.Forms.CheckBox hicchu;
+        private System.Windows.Forms.CheckBox hirameki;
+        private System.Windows.Forms.TextBox hit;
+        private System.Windows.Forms.TextBox hitp;
+        private System.Windows.Forms.TextBox hitplus;
+        private System.Windows.Forms.TextBox ideon;
+        private System.Windows.Forms.RadioButton inTheGround;
+        private System.Windows.Forms.RadioButton inTheSky;
+        private System.Windows.Forms.CheckBox kakuran;
+        private System.Windows.Forms.CheckBox kakuremi;
+        private System.Windows.Forms.CheckBox kakusei;
+        private System.Windows.Forms.CheckBox kasoku;
+        private System.Windows.Forms.CheckBox kouun;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.TextBox limits;
+        private System.Windows.Forms.RadioButton male;
+        private System.Windows.Forms.TextBox memoryTable;
+        private System.Windows.Forms.TextBox mindplus;
+        private System.Windows.Forms.CheckBox movOff;
+        private System.Windows.Forms.TextBox move;
+        private System.Windows.Forms.CheckBox moveLimitation;
+        private System.Windows.Forms.CheckBox moved;
+        private System.Windows.Forms.ComboBox namechangebox;
+        private System.Windows.Forms.CheckBox nazoeff;
+        private System.Windows.Forms.CheckBox nekketsu;
+        private System.Windows.Forms.ComboBox norikae;
+        private System.Windows.Forms.TextBox nowSP;
+        private System.Windows.Forms.RadioButton onGround;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.Button openpilotstatus;
+        private System.Windows.Forms.Button openstackpilot;
+        private System.Windows.Forms.Button openstackunit;
+        private System.Windows.Forms.Button openunitstatus;
+        private System.Windows.Forms.ComboBox partsslots;
+        private System.Windows.Forms.TextBox pilexp;
+        private System.Windows.Forms.Button pilotCodeOutput;
+        internal System.Windows.Forms.ComboBox pilotIndex;
+        private System.Windows.Forms.ComboBox pilotair;
+        private System.Windows.Forms.ComboBox pilotgraphic;
+        private System.Windows.Forms.ComboBox pilotground;
+        private System.Windows.Forms.RadioButton pilotif;
+        private System.Windows.Forms.ComboBox pilotifif;
+        private System.Windows.Forms.TextBox pilotifint;
+        private System.Windows.Forms.ComboBox pilotnorikae;
+        private System.Windows.Forms.ComboBox pilotsea;
+        private System.Windows.Forms.ComboBox pilotspace;
+        private System.Windows.Forms.ComboBox pull;
+        private System.Windows.Forms.RadioButton radioButton1;
+        private System.Windows.Forms.RadioButton radioButton2;
+        private System.Windows.Forms.RadioButton radioButton3;
+        private System.Windows.Forms.RadioButton radioButton4;
+        private System.Windows.Forms.RadioButton radioButton5;
+        private System.Windows.Forms.RadioButton radioButton7;
+        private System.Windows.Forms.TextBox readerbox;
+        private System.Windows.Forms.Button readerbutton;
+        private System.Windows.Forms.TextBox reiSynchro;
+        private System.Windows.Forms.TextBox repair;
+        private System.Windows.Forms.TextBox robheavy;
+        private System.Windows.Forms.ComboBox robot;
+        internal System.Windows.Forms.ComboBox robotIndex;
+        private System.Windows.Forms.Button robotNext;
+        private System.Windows.Forms.Button robotPrev;
+        private System.Windows.Forms.ComboBox robotgraphic;
+        private System.Windows.Forms.TextBox robtoll;
+        private System.Windows.Forms.Button sceAllOff;
+        private System.Windows.Forms.Button sceAllOn;
+        private System.Windows.Forms.CheckBox screw;
+        private System.Windows.Forms.ComboBox sea;
+        private System.Windows.Forms.TextBox seaWep;
+        private System.Windows.Forms.ListBox seaWepList;
+        private System.Windows.Forms.TextBox searchPilot;
+        private System.Windows.Forms.ListBox searchPilotList;
+        private System.Windows.Forms.TextBox searchprocess;
+        private System.Windows.Forms.RadioButton shal;
+        private System.Windows.Forms.RadioButton sham;
+        private System.Windows.Forms.RadioButton shas;
+        private System.Windows.Forms.RadioButton shass;
+        private System.Windows.Forms.TextBox shinjiSynchro;
+        private System.Windows.Forms.CheckBox ship;
+        private System.Windows.Forms.TextBox shot;
+        private System.Windows.Forms.TextBox shotplus;
+        private System.Windows.Forms.Button showform3;
+        private System.Windows.Forms.CheckBox shuchu;
+        private System.Windows.Forms.ComboBox size;
+        private System.Windows.Forms.CheckBox skills1;
+        private System.Windows.Forms.CheckBox skills2;
+        private System.Windows.Forms.CheckBox skills3;
+        private System.Windows.Forms.CheckBox smashed;
+        private System.Windows.Forms.RadioButton sortie;
+        private System.Windows.Forms.TextBox sortieint;
+        private System.Windows.Forms.ComboBox space;
+        private System.Windows.Forms.ComboBox special1;
+        private System.Windows.Forms.ComboBox special2;
+        private System.Windows.Forms.ComboBox special3;
+        private System.Windows.Forms.ComboBox special4;
+        private System.Windows.Forms.ComboBox special11;
+        private System.Windows.Forms.ComboBox special22;
+        private System.Windows.Forms.ComboBox special33;
+        private System.Windows.Forms.ComboBox special44;
+        private System.Windows.Forms.TextBox speeds;
+        private System.Windows.Forms.CheckBox spyed;
+        private System.Windows.Forms.TextBox srp;
+        private System.Windows.Forms.TextBox startAddress;
+        private System.Windows.Forms.CheckBox suna;
+        private System.Windows.Forms.TextBox synchroplus;
+        private System.Windows.Forms.TabControl tabControl2;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.TabPage tabPage4;
+        private System.Windows.Forms.TabPage tabPage6;
+        private System.Windows.Forms.TabPage tabPage7;
+        private System.Windows.Forms.TabPage tabPage10;
+        private System.Windows.Forms.TabPage tabPage11;
+        private System.Windows.Forms.TabPage tabPage12;
+        private System.Windows.Forms.CheckBox tamashii;
+        private System.Windows.Forms.TextBox tech;
+        private System.Windows.Forms.TextBox techplus;
+        private System.Windows.Forms.CheckBox tekagen;
+        private System.Windows.Forms.CheckBox teppeki;
+        private System.Windows.Forms.ComboBox tranceform;
+        private System.Windows.Forms.TextBox tuned;
+        private System.Windows.Forms.TextBox tunenum;
+        private System.Windows.Forms.RadioButton tunenumber;
+        private System.Windows.Forms.RadioButton tuneplus;
+        private System.Windows.Forms.TextBox tuneplusnum;
+        private System.Windows.Forms.RadioButton tuneupradio;
+        private System.Windows.Forms.ComboBox type;
+        private System.Windows.Forms.TextBox underalfa;
+        private System.Windows.Forms.RadioButton unitif;
+        private System.Windows.Forms.ComboBox unitifif;
+        private System.Windows.Forms.TextBox unitifint;
+        private System.Windows.Forms.ComboBox unitifparam;
+        private System.Windows.Forms.TextBox upperalfa;
+        private System.Windows.Forms.TextBox vigor;
+        private System.Windows.Forms.CheckBox wAction;
+        private System.Windows.Forms.ComboBox weaponspage;
+        private System.Windows.Forms.RadioButton weapontuneupnum;
+        private System.Windows.Forms.TextBox weapontuneupnumnum;
+        private System.Windows.Forms.RadioButton weapontuneupplus;
+        private System.Windows.Forms.TextBox weapontuneupplusnum;
+        private System.Windows.Forms.RadioButton weapontuneupradio;
+        private System.Windows.Forms.ComboBox whereon;
+        private System.Windows.Forms.Button writeSys;
+        private System.Windows.Forms.Button writepirot;
+        private System.Windows.Forms.CheckBox x01;
+        private System.Windows.Forms.CheckBox x80;
+        private System.Windows.Forms.ToolStripMenuItem コピーToolStripMenuItem;
     }
 }

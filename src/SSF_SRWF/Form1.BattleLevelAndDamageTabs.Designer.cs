@@ -5,7 +5,7 @@ namespace SSF_SRWF
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4() {
+        private void InitializeBattleLevelAndDamageTabs() {
             this.tekagen.Size = new System.Drawing.Size(77, 19);
             this.tekagen.TabIndex = 49;
             this.tekagen.Text = "てかげん";

@@ -5,7 +5,7 @@ namespace SSF_SRWF
 
         #region Windows フォーム デザイナーで生成されたコード
 
-        private void InitializeComponentPart3()
+        private void InitializePilotWeaponSystemAndBattleTabs()
         {
             this.label31.Location = new System.Drawing.Point(203, 66);
             this.label31.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
