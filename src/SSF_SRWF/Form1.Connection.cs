@@ -26,66 +26,66 @@ namespace SSF_SRWF
 				if (i + this.weaponspage.SelectedIndex * 3 < this.weaponsList.Count)
 				{
 					this.group[i].Enabled = true;
-					Form1.weaponsclass weaponsclass = this.weaponsList[i + this.weaponspage.SelectedIndex * 3];
-					this.group[i].Text = "武器" + weaponsclass.No;
-					memoryText = memoryText + (weaponsclass.bytes + this.weaponsbytes.offset).ToString("X") + "   ";
+					Form1.weaponsclass weapon = this.weaponsList[i + this.weaponspage.SelectedIndex * 3];
+					this.group[i].Text = "武器" + weapon.No;
+					memoryText = memoryText + (weapon.bytes + this.weaponsbytes.offset).ToString("X") + "   ";
 					for (int j = 0; j < 17; j++)
 					{
-						// weaponsclass.bytes is an offset into the weapon block; 17 bytes from it
+						// weapon.bytes is an offset into the weapon block; 17 bytes from it
 						// are dumped in hex.
-						memoryText += this.weaponsbytes.bytes[weaponsclass.bytes + j].ToString("X2") + " ";
+						memoryText += this.weaponsbytes.bytes[weapon.bytes + j].ToString("X2") + " ";
 					}
 					memoryText += "\n";
-					this.weaponsName[i].Text = weaponsclass.weaponsName.ToString();
-					this.weaponsVoices[i].Text = weaponsclass.weaponsVoice.ToString();
+					this.weaponsName[i].Text = weapon.weaponsName.ToString();
+					this.weaponsVoices[i].Text = weapon.weaponsVoice.ToString();
 					// The map number is bits 8–13 of the attribute word. For example, 0x8A40 >> 8
 					// = 138, and 138 % 64 = 10. Bit 15 is set in that value, so box 0 is checked.
-					this.weaponMapNum[i].Text = ((weaponsclass.weaponsAttribute >> 8) % 64).ToString();
+					this.weaponMapNum[i].Text = ((weapon.weaponsAttribute >> 8) % 64).ToString();
 					// Checkbox indexes do not follow bit order (box 0 = bit 15, 4 = 14, 2 = 7, 1 =
 					// 6, 3 = 4, 5 = 5). weaponsclassupdate uses the same pairing, so change both
 					// together.
-					this.weaponsAttribute[i, 0].Checked = this.intIsON(weaponsclass.weaponsAttribute, 15);
-					this.weaponsAttribute[i, 4].Checked = this.intIsON(weaponsclass.weaponsAttribute, 14);
-					this.weaponsAttribute[i, 2].Checked = this.intIsON(weaponsclass.weaponsAttribute, 7);
-					this.weaponsAttribute[i, 1].Checked = this.intIsON(weaponsclass.weaponsAttribute, 6);
-					this.weaponsAttribute[i, 3].Checked = this.intIsON(weaponsclass.weaponsAttribute, 4);
-					this.weaponsAttribute[i, 5].Checked = this.intIsON(weaponsclass.weaponsAttribute, 5);
-					this.weaponsAnime[i].Text = weaponsclass.weaponsAnime.ToString();
-					this.weaponsAttack[i].Text = weaponsclass.weaponsAttack.ToString();
-					this.hitAjust[i].Text = weaponsclass.hitAjust.ToString();
+					this.weaponsAttribute[i, 0].Checked = this.intIsON(weapon.weaponsAttribute, 15);
+					this.weaponsAttribute[i, 4].Checked = this.intIsON(weapon.weaponsAttribute, 14);
+					this.weaponsAttribute[i, 2].Checked = this.intIsON(weapon.weaponsAttribute, 7);
+					this.weaponsAttribute[i, 1].Checked = this.intIsON(weapon.weaponsAttribute, 6);
+					this.weaponsAttribute[i, 3].Checked = this.intIsON(weapon.weaponsAttribute, 4);
+					this.weaponsAttribute[i, 5].Checked = this.intIsON(weapon.weaponsAttribute, 5);
+					this.weaponsAnime[i].Text = weapon.weaponsAnime.ToString();
+					this.weaponsAttack[i].Text = weapon.weaponsAttack.ToString();
+					this.hitAjust[i].Text = weapon.hitAjust.ToString();
 					// An out-of-range value leaves the combo showing the selection from the
 					// previous page.
-					if ((int)weaponsclass.critAjust < this.critAjust[i].Items.Count)
+					if (weapon.critAjust < this.critAjust[i].Items.Count)
 					{
-						this.critAjust[i].SelectedIndex = (int)weaponsclass.critAjust;
+						this.critAjust[i].SelectedIndex = weapon.critAjust;
 					}
-					if ((int)weaponsclass.weapon10tune < this.weapon10tune[i].Items.Count)
+					if (weapon.weapon10tune < this.weapon10tune[i].Items.Count)
 					{
-						this.weapon10tune[i].SelectedIndex = (int)weaponsclass.weapon10tune;
+						this.weapon10tune[i].SelectedIndex = weapon.weapon10tune;
 					}
-					this.minLength[i].Text = weaponsclass.minLength.ToString();
-					this.maxLength[i].Text = weaponsclass.maxLength.ToString();
+					this.minLength[i].Text = weapon.minLength.ToString();
+					this.maxLength[i].Text = weapon.maxLength.ToString();
 					// Four 2-bit fields are packed high to low into combos 1, 2, 0 and 3. For
 					// example, 0xE4 gives 3, 2, 1, 0.
-					this.weaponTekisei[i, 1].SelectedIndex = (int)((weaponsclass.weaponsTekisei >> 6) % 4);
-					this.weaponTekisei[i, 2].SelectedIndex = (int)((weaponsclass.weaponsTekisei >> 4) % 4);
-					this.weaponTekisei[i, 0].SelectedIndex = (int)((weaponsclass.weaponsTekisei >> 2) % 4);
-					this.weaponTekisei[i, 3].SelectedIndex = (int)(weaponsclass.weaponsTekisei % 4);
-					this.havebullet[i].Text = weaponsclass.havebullet.ToString();
-					this.spendEN1[i].Text = weaponsclass.spentEN1.ToString();
-					this.needVigors[i].Text = weaponsclass.needVigors.ToString();
+					this.weaponTekisei[i, 1].SelectedIndex = (weapon.weaponsTekisei >> 6) % 4;
+					this.weaponTekisei[i, 2].SelectedIndex = (weapon.weaponsTekisei >> 4) % 4;
+					this.weaponTekisei[i, 0].SelectedIndex = (weapon.weaponsTekisei >> 2) % 4;
+					this.weaponTekisei[i, 3].SelectedIndex = weapon.weaponsTekisei % 4;
+					this.havebullet[i].Text = weapon.havebullet.ToString();
+					this.spendEN1[i].Text = weapon.spentEN1.ToString();
+					this.needVigors[i].Text = weapon.needVigors.ToString();
 					// needskill is 0 for none, or list index + 32. A value whose index is 0 or
 					// past the list leaves the previous selection in place.
-					if (weaponsclass.needskill == 0)
+					if (weapon.needskill == 0)
 					{
-						this.needskill[i].SelectedIndex = (int)weaponsclass.needskill;
+						this.needskill[i].SelectedIndex = weapon.needskill;
 					}
 					else
 					{
-						int num = (int)(weaponsclass.needskill - 32);
-						if (this.needskill[i].Items.Count > num && num > 0)
+						int index = weapon.needskill - 32;
+						if (this.needskill[i].Items.Count > index && index > 0)
 						{
-							this.needskill[i].SelectedIndex = ((int)weaponsclass.needskill - 32);
+							this.needskill[i].SelectedIndex = index;
 						}
 					}
 				}
@@ -109,21 +109,21 @@ namespace SSF_SRWF
 				temp[i].weaponsAttack = int.Parse(this.weaponsAttack[i].Text);
 				temp[i].weaponsVoice = byte.Parse(this.weaponsVoices[i].Text);
 				// Starts from the stored word so bits without a checkbox are kept.
-				int num = temp[i].weaponsAttribute;
+				int attribute = temp[i].weaponsAttribute;
 				if (this.weaponsAttribute[i, 0].Checked)
 				{
 					// The low byte is kept and bits 8–13 take the map number; bit 15 follows the box.
-					int num2 = temp[i].weaponsAttribute % 256;
-					num = ((int)byte.Parse(this.weaponMapNum[i].Text) % 64 << 8);
-					num += num2;
+					int lowByte = temp[i].weaponsAttribute % 256;
+					attribute = byte.Parse(this.weaponMapNum[i].Text) % 64 << 8;
+					attribute += lowByte;
 				}
-				this.intOnOffBit(ref num, 15, this.weaponsAttribute[i, 0].Checked);
-				this.intOnOffBit(ref num, 7, this.weaponsAttribute[i, 2].Checked);
-				this.intOnOffBit(ref num, 6, this.weaponsAttribute[i, 1].Checked);
-				this.intOnOffBit(ref num, 4, this.weaponsAttribute[i, 3].Checked);
-				this.intOnOffBit(ref num, 5, this.weaponsAttribute[i, 5].Checked);
-				this.intOnOffBit(ref num, 14, this.weaponsAttribute[i, 4].Checked);
-				temp[i].weaponsAttribute = num;
+				this.intOnOffBit(ref attribute, 15, this.weaponsAttribute[i, 0].Checked);
+				this.intOnOffBit(ref attribute, 7, this.weaponsAttribute[i, 2].Checked);
+				this.intOnOffBit(ref attribute, 6, this.weaponsAttribute[i, 1].Checked);
+				this.intOnOffBit(ref attribute, 4, this.weaponsAttribute[i, 3].Checked);
+				this.intOnOffBit(ref attribute, 5, this.weaponsAttribute[i, 5].Checked);
+				this.intOnOffBit(ref attribute, 14, this.weaponsAttribute[i, 4].Checked);
+				temp[i].weaponsAttribute = attribute;
 				temp[i].hitAjust = sbyte.Parse(this.hitAjust[i].Text);
 				temp[i].critAjust = (byte)this.critAjust[i].SelectedIndex;
 				temp[i].weapon10tune = (byte)this.weapon10tune[i].SelectedIndex;
@@ -150,16 +150,16 @@ namespace SSF_SRWF
 
 		private void scewrite()
 		{
-			Label[] array = new Label[4];
-			for (int i = 0; i < array.Length; i++)
+			Label[] rowLabels = new Label[4];
+			for (int i = 0; i < rowLabels.Length; i++)
 			{
-				array[i] = new Label();
+				rowLabels[i] = new Label();
 				// The text is the decimal 550 + i after "0x", one label per row of eight flags.
-				array[i].Text = "0x" + (i + 550).ToString();
-				array[i].Location = new Point(18, 20 + i * 20);
-				array[i].AutoSize = true;
+				rowLabels[i].Text = "0x" + (i + 550).ToString();
+				rowLabels[i].Location = new Point(18, 20 + i * 20);
+				rowLabels[i].AutoSize = true;
 			}
-			this.groupBox22.Controls.AddRange(array);
+			this.groupBox22.Controls.AddRange(rowLabels);
 			this.sceFlugs = new CheckBox[32];
 			for (int j = 0; j < this.sceFlugs.Length; j++)
 			{
@@ -171,14 +171,14 @@ namespace SSF_SRWF
 				this.sceFlugs[j].AutoSize = true;
 			}
 			this.groupBox22.Controls.AddRange(this.sceFlugs);
-			this.sceAllOn.Click += delegate(object param0, EventArgs param1)
+			this.sceAllOn.Click += delegate(object sender, EventArgs e)
 			{
 				for (int k = 0; k < this.sceFlugs.Length; k++)
 				{
 					this.sceFlugs[k].Checked = true;
 				}
 			};
-			this.sceAllOff.Click += delegate(object param0, EventArgs param1)
+			this.sceAllOff.Click += delegate(object sender, EventArgs e)
 			{
 				for (int k = 0; k < this.sceFlugs.Length; k++)
 				{
@@ -366,11 +366,11 @@ namespace SSF_SRWF
 			// same entry.
 			for (int v = 0; v < SSF_SRWF.Properties.Settings.Default.SSFVer.Count; v++)
 			{
-				Form1.veraddress item2 = default(Form1.veraddress);
-				item2.ssfver = SSF_SRWF.Properties.Settings.Default.SSFVer[v];
+				Form1.veraddress version = default(Form1.veraddress);
+				version.ssfver = SSF_SRWF.Properties.Settings.Default.SSFVer[v];
 				this.VerCombo.Items.Add(SSF_SRWF.Properties.Settings.Default.SSFVer[v]);
-				item2.baseaddress = SSF_SRWF.Properties.Settings.Default.BaseAddress[v];
-				this.VeradressList.Add(item2);
+				version.baseaddress = SSF_SRWF.Properties.Settings.Default.BaseAddress[v];
+				this.VeradressList.Add(version);
 			}
 			if (SSF_SRWF.Properties.Settings.Default.SSFVer.Count > 0)
 			{
@@ -424,19 +424,18 @@ namespace SSF_SRWF
 					break;
 				}
 			}
-			string[,] array = new string[3, 2];
-			array[0, 0] = "0";
-			array[0, 1] = "自軍（青）";
-			array[1, 0] = "2";
-			array[1, 1] = "敵軍（赤）";
-			array[2, 0] = "4";
-			array[2, 1] = "敵軍（黄）";
-			string[,] array2 = array;
-			for (int j = 0; j < array2.GetLength(0); j++)
+			string[,] sides = new string[3, 2];
+			sides[0, 0] = "0";
+			sides[0, 1] = "自軍（青）";
+			sides[1, 0] = "2";
+			sides[1, 1] = "敵軍（赤）";
+			sides[2, 0] = "4";
+			sides[2, 1] = "敵軍（黄）";
+			for (int j = 0; j < sides.GetLength(0); j++)
 			{
 				DataRow dataRow = dataTable.NewRow();
-				dataRow["ID"] = int.Parse(array2[j, 0]);
-				dataRow["NAME"] = array2[j, 1];
+				dataRow["ID"] = int.Parse(sides[j, 0]);
+				dataRow["NAME"] = sides[j, 1];
 				dataTable.Rows.Add(dataRow);
 			}
 			dataTable.AcceptChanges();
@@ -474,69 +473,69 @@ namespace SSF_SRWF
 		{
 			if (this.TabControl.Enabled)
 			{
-				uint num = 0u;
-				List<byte> list = new List<byte>();
-				byte[] read = this.Read(this.handle, this.adBase, 1048576u, out num);
+				uint bytesRead = 0u;
+				List<byte> ram = new List<byte>();
+				byte[] read = this.Read(this.handle, this.adBase, 1048576u, out bytesRead);
 				if (this.reverseEndian)
 				{
 					this.swapPairs(read);
 				}
-				list.AddRange(read);
-				if (list.Count == 0)
+				ram.AddRange(read);
+				if (ram.Count == 0)
 				{
 					return false;
 				}
-				byte[] array = list.GetRange(1332, 2).ToArray();
+				byte[] systemBytes = ram.GetRange(1332, 2).ToArray();
 				// This span runs from the first robot's offset to 50 bytes past the last one, so
 				// the list must be in ascending offset order. The pilot span below works the same
 				// way, with 24 bytes.
-				byte[] buffer = list.GetRange(this.robotsList[0].bytes, this.robotsList[this.robotsList.Count - 1].bytes - this.robotsList[0].bytes + 50).ToArray();
-				byte[] buffer2 = list.GetRange(this.pilots[0].basead, this.pilots[this.pilots.Count - 1].basead - this.pilots[0].basead + 24).ToArray();
-				byte[] buffer3 = list.GetRange(this.bat[0].bytes, 10).ToArray();
-				bool flag = this.bytesCheck(array, 1332);
-				bool flag2 = this.bytesCheck(buffer, this.robotsList[0].bytes);
-				bool flag3 = this.bytesCheck(buffer2, this.pilots[0].basead);
-				bool flag4 = this.bytesCheck(buffer3, this.bat[0].bytes);
-				bool flag5 = false;
-				if (flag)
+				byte[] robotBytes = ram.GetRange(this.robotsList[0].bytes, this.robotsList[this.robotsList.Count - 1].bytes - this.robotsList[0].bytes + 50).ToArray();
+				byte[] pilotBytes = ram.GetRange(this.pilots[0].basead, this.pilots[this.pilots.Count - 1].basead - this.pilots[0].basead + 24).ToArray();
+				byte[] battleUnitBytes = ram.GetRange(this.bat[0].bytes, 10).ToArray();
+				bool systemChanged = this.bytesCheck(systemBytes, 1332);
+				bool robotsChanged = this.bytesCheck(robotBytes, this.robotsList[0].bytes);
+				bool pilotsChanged = this.bytesCheck(pilotBytes, this.pilots[0].basead);
+				bool battleUnitsChanged = this.bytesCheck(battleUnitBytes, this.bat[0].bytes);
+				bool cacheReplaced = false;
+				if (systemChanged)
 				{
-					if (!flag5)
+					if (!cacheReplaced)
 					{
 						// The cache is replaced once, before the first reload, so every loader
 						// after it sees the new snapshot.
-						this.bytes = list.ToArray();
-						flag5 = true;
+						this.bytes = ram.ToArray();
+						cacheReplaced = true;
 					}
 					this.loadsystem();
 				}
-				if (flag2)
+				if (robotsChanged)
 				{
-					if (!flag5)
+					if (!cacheReplaced)
 					{
-						this.bytes = list.ToArray();
-						flag5 = true;
+						this.bytes = ram.ToArray();
+						cacheReplaced = true;
 					}
 					this.robotsload(this.robotsname, this.robotsbytes);
 				}
-				if (flag3)
+				if (pilotsChanged)
 				{
-					if (!flag5)
+					if (!cacheReplaced)
 					{
-						this.bytes = list.ToArray();
-						flag5 = true;
+						this.bytes = ram.ToArray();
+						cacheReplaced = true;
 					}
 					this.pilotsload(this.pilotsAllname, this.pilotsbytes);
 				}
-				if (flag4)
+				if (battleUnitsChanged)
 				{
-					if (!flag5)
+					if (!cacheReplaced)
 					{
-						this.bytes = list.ToArray();
-						flag5 = true;
+						this.bytes = ram.ToArray();
+						cacheReplaced = true;
 					}
 					this.battleunitsload();
 				}
-				if (flag5 && !this.form3.IsDisposed)
+				if (cacheReplaced && !this.form3.IsDisposed)
 				{
 					this.form3.form3update(this.bytes);
 				}
@@ -573,32 +572,32 @@ namespace SSF_SRWF
 
 		private bool isON(byte aaa, int bit)
 		{
-			return (aaa & (byte)Math.Pow(2.0, (double)bit)) != 0;
+			return (aaa & (byte)Math.Pow(2.0, bit)) != 0;
 		}
 
 		private bool intIsON(int aaa, int bit)
 		{
-			return (aaa & (int)Math.Pow(2.0, (double)bit)) != 0;
+			return (aaa & (int)Math.Pow(2.0, bit)) != 0;
 		}
 
 		private void intOnOffBit(ref int by, int bit, bool boo)
 		{
 			if (boo)
 			{
-				by |= (int)Math.Pow(2.0, (double)bit);
+				by |= (int)Math.Pow(2.0, bit);
 				return;
 			}
-			by &= ~(int)Math.Pow(2.0, (double)bit);
+			by &= ~(int)Math.Pow(2.0, bit);
 		}
 
 		private void onoffBit(ref byte by, int bit, bool boo)
 		{
 			if (boo)
 			{
-				by |= (byte)Math.Pow(2.0, (double)bit);
+				by |= (byte)Math.Pow(2.0, bit);
 				return;
 			}
-			by &= (byte)(~(byte)Math.Pow(2.0, (double)bit));
+			by &= (byte)(~(byte)Math.Pow(2.0, bit));
 		}
 
 		/// <summary>
@@ -606,17 +605,17 @@ namespace SSF_SRWF
 		/// </summary>
 		public int intunderxBit(int by, int x)
 		{
-			int num = 0;
-			int num2 = 1;
+			int result = 0;
+			int bitValue = 1;
 			for (int i = 0; i <= x; i++)
 			{
 				if (this.intIsON(by, i))
 				{
-					num += num2;
+					result += bitValue;
 				}
-				num2 *= 2;
+				bitValue *= 2;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -625,17 +624,17 @@ namespace SSF_SRWF
 		/// </summary>
 		public int intupperxBit(int by, int x)
 		{
-			int num = 0;
-			int num2 = (int)Math.Pow(2.0, (double)x);
+			int result = 0;
+			int bitValue = (int)Math.Pow(2.0, x);
 			for (int i = x; i < 8; i++)
 			{
 				if (this.intIsON(by, i))
 				{
-					num += num2;
+					result += bitValue;
 				}
-				num2 *= 2;
+				bitValue *= 2;
 			}
-			return (int)(byte)num;
+			return (byte)result;
 		}
 
 		/// <summary>
@@ -643,9 +642,7 @@ namespace SSF_SRWF
 		/// </summary>
 		public byte byte2(int a, int b)
 		{
-			int num = 0;
-			num = a * 8 + b;
-			return (byte)num;
+			return (byte)(a * 8 + b);
 		}
 
 		/// <summary>
@@ -654,12 +651,7 @@ namespace SSF_SRWF
 		/// </summary>
 		public int byte4(int a, int b, int c, int d)
 		{
-			int num = 0;
-			num = a << 12;
-			num += b << 8;
-			num += c << 4;
-			num += d;
-			return num;
+			return (a << 12) + (b << 8) + (c << 4) + d;
 		}
 
 		/// <summary>
@@ -682,25 +674,25 @@ namespace SSF_SRWF
 			StringBuilder stringBuilder = new StringBuilder();
 			for (int i = 0; i < 20; i++)
 			{
-				int num = (int)this.bytes[address];
-				if (num == 255)
+				int code = this.bytes[address];
+				if (code == 255)
 				{
 					stringBuilder.Append("\\");
 					break;
 				}
-				if (num < 235)
+				if (code < 235)
 				{
-					stringBuilder.Append(this.Charactor2Code.CharList[0][num]);
+					stringBuilder.Append(this.Charactor2Code.CharList[0][code]);
 				}
 				else
 				{
-					int num2 = num - 234;
-					int i2 = (int)this.bytes[++address];
-					if (num2 == 1)
+					int table = code - 234;
+					int index = this.bytes[++address];
+					if (table == 1)
 					{
-						if (this.Charactor2Code.CharList[num2].Count > i2 && i2 >= 0)
+						if (this.Charactor2Code.CharList[table].Count > index && index >= 0)
 						{
-							stringBuilder.Append(this.Charactor2Code.CharList[num2][i2]);
+							stringBuilder.Append(this.Charactor2Code.CharList[table][index]);
 						}
 						else
 						{
@@ -709,11 +701,11 @@ namespace SSF_SRWF
 							address--;
 						}
 					}
-					else if (num2 <= 11)
+					else if (table <= 11)
 					{
-						if (this.Charactor2Code.CharList[num2].Count > i2)
+						if (this.Charactor2Code.CharList[table].Count > index)
 						{
-							stringBuilder.Append(this.Charactor2Code.CharList[num2][i2]);
+							stringBuilder.Append(this.Charactor2Code.CharList[table][index]);
 						}
 						else
 						{
@@ -732,15 +724,15 @@ namespace SSF_SRWF
 		/// </summary>
 		private void form1_close(object sender, FormClosingEventArgs e)
 		{
-			StringCollection stringCollection = new StringCollection();
-			StringCollection stringCollection2 = new StringCollection();
-			foreach (Form1.veraddress veraddress in this.VeradressList)
+			StringCollection versions = new StringCollection();
+			StringCollection addresses = new StringCollection();
+			foreach (Form1.veraddress version in this.VeradressList)
 			{
-				stringCollection.Add(veraddress.ssfver);
-				stringCollection2.Add(veraddress.baseaddress);
+				versions.Add(version.ssfver);
+				addresses.Add(version.baseaddress);
 			}
-			SSF_SRWF.Properties.Settings.Default.SSFVer = stringCollection;
-			SSF_SRWF.Properties.Settings.Default.BaseAddress = stringCollection2;
+			SSF_SRWF.Properties.Settings.Default.SSFVer = versions;
+			SSF_SRWF.Properties.Settings.Default.BaseAddress = addresses;
 			if (this.VerCombo.SelectedIndex >= 0)
 			{
 				SSF_SRWF.Properties.Settings.Default.verdef = this.VerCombo.SelectedIndex;
@@ -754,10 +746,10 @@ namespace SSF_SRWF
 			// both the combo and the list so their indexes stay aligned.
 			if (this.VerCombo.Items.IndexOf(this.VerCombo.Text) >= 0)
 			{
-				Form1.veraddress veraddress = default(Form1.veraddress);
-				veraddress.ssfver = this.VerCombo.Text;
-				veraddress.baseaddress = this.Baseaddr.Text;
-				this.VeradressList[this.VerCombo.Items.IndexOf(this.VerCombo.Text)] = veraddress;
+				Form1.veraddress version = default(Form1.veraddress);
+				version.ssfver = this.VerCombo.Text;
+				version.baseaddress = this.Baseaddr.Text;
+				this.VeradressList[this.VerCombo.Items.IndexOf(this.VerCombo.Text)] = version;
 				return;
 			}
 			this.VerCombo.Items.Add(this.VerCombo.Text);
@@ -791,11 +783,11 @@ namespace SSF_SRWF
 				this.VeradressList = new List<Form1.veraddress>();
 				for (int v = 0; v < SSF_SRWF.Properties.Settings.Default.SSFVer.Count; v++)
 				{
-					Form1.veraddress item2 = default(Form1.veraddress);
-					item2.ssfver = SSF_SRWF.Properties.Settings.Default.SSFVer[v];
+					Form1.veraddress version = default(Form1.veraddress);
+					version.ssfver = SSF_SRWF.Properties.Settings.Default.SSFVer[v];
 					this.VerCombo.Items.Add(SSF_SRWF.Properties.Settings.Default.SSFVer[v]);
-					item2.baseaddress = SSF_SRWF.Properties.Settings.Default.BaseAddress[v];
-					this.VeradressList.Add(item2);
+					version.baseaddress = SSF_SRWF.Properties.Settings.Default.BaseAddress[v];
+					this.VeradressList.Add(version);
 				}
 				if (SSF_SRWF.Properties.Settings.Default.SSFVer.Count > 0)
 				{
@@ -848,13 +840,13 @@ namespace SSF_SRWF
 			// reads from it. A failed read is retried once after re-resolving the process. On
 			// failure an empty array is returned.
 			this.adBase = address;
-			byte[] array = new byte[size];
-			bool flag = Form1.ReadProcessMemory(handle, address, array, size, out bytes);
-			if (!flag)
+			byte[] buffer = new byte[size];
+			bool done = Form1.ReadProcessMemory(handle, address, buffer, size, out bytes);
+			if (!done)
 			{
 				if (this.gethandle())
 				{
-					flag = Form1.ReadProcessMemory(this.handle, address, array, size, out bytes);
+					done = Form1.ReadProcessMemory(this.handle, address, buffer, size, out bytes);
 				}
 				else
 				{
@@ -866,9 +858,9 @@ namespace SSF_SRWF
 			{
 				this.TabControl.Enabled = true;
 			}
-			if (flag)
+			if (done)
 			{
-				return array;
+				return buffer;
 			}
 			return new byte[0];
 		}
@@ -889,12 +881,12 @@ namespace SSF_SRWF
 				writebyte = pairs;
 				size = (uint)pairs.Length;
 			}
-			bool flag = Form1.WriteProcessMemory(handle, address, writebyte, size, out bytes);
-			if (!flag && this.gethandle())
+			bool done = Form1.WriteProcessMemory(handle, address, writebyte, size, out bytes);
+			if (!done && this.gethandle())
 			{
-				IntPtr intPtr = this.getahandle();
-				flag = Form1.WriteProcessMemory(intPtr, address, writebyte, size, out bytes);
-				if (!flag)
+				IntPtr newHandle = this.getahandle();
+				done = Form1.WriteProcessMemory(newHandle, address, writebyte, size, out bytes);
+				if (!done)
 				{
 					int lastWin32Error = Marshal.GetLastWin32Error();
 					Console.WriteLine("Win32エラー・コード：" + string.Format("{0:X8}", lastWin32Error));
@@ -904,7 +896,7 @@ namespace SSF_SRWF
 					MessageBox.Show("書き込みに失敗しました");
 					return;
 				}
-				handle = intPtr;
+				handle = newHandle;
 			}
 		}
 
@@ -922,8 +914,7 @@ namespace SSF_SRWF
 
 		private IntPtr getahandle()
 		{
-			string text = this.searchprocess.Text;
-			Process[] processesByName = Process.GetProcessesByName(text);
+			Process[] processesByName = Process.GetProcessesByName(this.searchprocess.Text);
 			if (processesByName.Length == 1)
 			{
 				return processesByName[0].Handle;
@@ -933,42 +924,40 @@ namespace SSF_SRWF
 
 		private void button13_Click(object sender, EventArgs e)
 		{
-			string text = this.searchprocess.Text;
-			Process[] processesByName = Process.GetProcessesByName(text);
+			string processName = this.searchprocess.Text;
+			Process[] processesByName = Process.GetProcessesByName(processName);
 			if (processesByName.Length == 1)
 			{
-				string text2 = this.Baseaddr.Text.ToLower();
+				string address = this.Baseaddr.Text.ToLower();
 				// The base address is hex, optionally prefixed by one or more "@" and by "base+".
 				// "base+" adds the main module's base address. Each leading "@" then dereferences
 				// a 4-byte pointer. For example, "@base+1000" reads a pointer at module base +
 				// 0x1000.
-				IntPtr intPtr = (IntPtr)int.Parse(text2.Replace("@", "").Replace("base+", ""), NumberStyles.AllowHexSpecifier);
-				if (text2.StartsWith("@"))
+				IntPtr pointer = (IntPtr)int.Parse(address.Replace("@", "").Replace("base+", ""), NumberStyles.AllowHexSpecifier);
+				if (address.StartsWith("@"))
 				{
-					if (text2.StartsWith("@base+"))
+					if (address.StartsWith("@base+"))
 					{
 						IntPtr baseAddress = processesByName[0].MainModule.BaseAddress;
-						intPtr = (IntPtr)((int)baseAddress + (int)intPtr);
+						pointer = (IntPtr)((int)baseAddress + (int)pointer);
 					}
-					for (int i = 0; text2[i].Equals('@'); i++)
+					for (int i = 0; address[i].Equals('@'); i++)
 					{
 						this.handle = processesByName[0].Handle;
-						uint num = 0u;
-						uint size = 4u;
-						byte[] array = this.Read(this.handle, intPtr, size, out num);
-						if (array.Length == 0)
+						uint bytesRead;
+						byte[] pointerBytes = this.Read(this.handle, pointer, 4u, out bytesRead);
+						if (pointerBytes.Length == 0)
 						{
 							MessageBox.Show("メモリの読み取りに失敗しました。");
 							return;
 						}
 						// Pointer bytes are assembled little-endian: 78 56 34 12 gives 0x12345678.
-						intPtr = (IntPtr)((int)(array[0] + (array[1] << 8)) + ((int)array[2] << 16) + ((int)array[3] << 24));
+						pointer = (IntPtr)(pointerBytes[0] + (pointerBytes[1] << 8) + (pointerBytes[2] << 16) + (pointerBytes[3] << 24));
 					}
 				}
 				this.handle = processesByName[0].Handle;
-				uint num2 = 0u;
-				uint size2 = 1048576u;
-				byte[] read = this.Read(this.handle, intPtr, size2, out num2);
+				uint ramBytesRead;
+				byte[] read = this.Read(this.handle, pointer, 1048576u, out ramBytesRead);
 				// A failed read leaves the cache and the tabs as they were.
 				if (read.Length == 0)
 				{
@@ -977,7 +966,7 @@ namespace SSF_SRWF
 				}
 				this.bytes = read;
 				// For process names containing "abause", every 16-bit pair is byte-swapped.
-				if (text.Contains("abause"))
+				if (processName.Contains("abause"))
 				{
 					this.swapPairs(this.bytes);
 					this.reverseEndian = true;
@@ -991,10 +980,10 @@ namespace SSF_SRWF
 			}
 			if (processesByName.Length > 1)
 			{
-				MessageBox.Show(text + "が含まれるプロセスが多数起動しています");
+				MessageBox.Show(processName + "が含まれるプロセスが多数起動しています");
 				return;
 			}
-			MessageBox.Show(text + "が含まれるプロセスは起動していません。");
+			MessageBox.Show(processName + "が含まれるプロセスは起動していません。");
 		}
 
 		/// <summary>
@@ -1019,32 +1008,32 @@ namespace SSF_SRWF
 			// The data offset is picked by probing 0x30000 (196608), 0x2B000 (176128) and 0x1D000
 			// (118784) for three zero bytes followed by a marker byte. If none match, voffset
 			// keeps whatever value it already had.
-			if (list[196608] == 0 && list[196609] == 0 && list[196610] == 0 && list[196611] == 172)
+			if (list[this.versionoffset[0]] == 0 && list[this.versionoffset[0] + 1] == 0 && list[this.versionoffset[0] + 2] == 0 && list[this.versionoffset[0] + 3] == 172)
 			{
-				this.voffset = 196608;
+				this.voffset = this.versionoffset[0];
 			}
-			else if (list[176128] == 0 && list[176129] == 0 && list[176130] == 0 && list[176131] == 164)
+			else if (list[this.versionoffset[1]] == 0 && list[this.versionoffset[1] + 1] == 0 && list[this.versionoffset[1] + 2] == 0 && list[this.versionoffset[1] + 3] == 164)
 			{
-				this.voffset = 176128;
+				this.voffset = this.versionoffset[1];
 			}
-			else if (list[118784] == 0 && list[118785] == 0 && list[118786] == 0 && list[118787] == 164)
+			else if (list[this.versionoffset[2]] == 0 && list[this.versionoffset[2] + 1] == 0 && list[this.versionoffset[2] + 2] == 0 && list[this.versionoffset[2] + 3] == 164)
 			{
-				this.voffset = 118784;
+				this.voffset = this.versionoffset[2];
 			}
-			else if (list[196608] == 0 && list[196609] == 0 && list[196610] == 0 && list[196611] == 168)
+			else if (list[this.versionoffset[0]] == 0 && list[this.versionoffset[0] + 1] == 0 && list[this.versionoffset[0] + 2] == 0 && list[this.versionoffset[0] + 3] == 168)
 			{
-				this.voffset = 196608;
+				this.voffset = this.versionoffset[0];
 			}
 			// splitBinary sees data starting at voffset. Its offsets are relative to that, so
 			// voffset is added back below to make them indexes into this.bytes.
 			list.RemoveRange(0, this.voffset);
-			int[] array;
-			List<byte[]> list2 = this.util.splitBinary(list.ToArray(), out array);
-			for (int i = 0; i < array.Length; i++)
+			int[] offsets;
+			List<byte[]> blocks = this.util.splitBinary(list.ToArray(), out offsets);
+			for (int i = 0; i < offsets.Length; i++)
 			{
 				Form1.bytesAndAddress item = default(Form1.bytesAndAddress);
-				item.offset = array[i] + this.voffset;
-				item.bytes = list2[i];
+				item.offset = offsets[i] + this.voffset;
+				item.bytes = blocks[i];
 				this.bytesandAddressList.Add(item);
 			}
 			this.iroiroLoad(this.bytesandAddressList);
