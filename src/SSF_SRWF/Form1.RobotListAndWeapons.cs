@@ -71,8 +71,8 @@ namespace SSF_SRWF
                 List<int> bullet = new List<int>();
                 List<int> weaponNo = new List<int>();
                 List<int> weaponsflug = new List<int>();
-                List<bool> flg1 = new List<bool>();
-                List<bool> flg2 = new List<bool>();
+                List<bool> needsFlags = new List<bool>();
+                List<bool> moneyFlags = new List<bool>();
                 for (int j = 0; j < 16; j++)
                 {
                     // This peeks at the next two bytes without advancing. A zero pair ends the
@@ -83,28 +83,28 @@ namespace SSF_SRWF
                         thisoffset += 2;
                         break;
                     }
-                    flg1.Add(util.isON(robotbytes[++thisoffset], 7));
+                    needsFlags.Add(util.isON(robotbytes[++thisoffset], 7));
                     weaponNo.Add((robotbytes[thisoffset] >> 3) % 16 + 1);
-                    // Bit 7 of this byte is flg1 and bits 3-6 are weaponNo, so weaponNo is always
+                    // Bit 7 of this byte is needsFlags and bits 3-6 are weaponNo, so weaponNo is always
                     // in 1..16. The bits kept by util.intunderxBit become the high byte of the
                     // weapon id, and the next byte is its low byte.
                     weapon.Add((util.intunderxBit(robotbytes[thisoffset], 2) * 0x100) + robotbytes[++thisoffset]);
                     bullet.Add(robotbytes[++thisoffset]);
-                    // Bit 7 of the bullet byte is also kept as flg2, but bullet stores the whole
+                    // Bit 7 of the bullet byte is also kept as moneyFlags, but bullet stores the whole
                     // byte with that bit still set.
-                    flg2.Add(util.isON(robotbytes[thisoffset], 7));
+                    moneyFlags.Add(util.isON(robotbytes[thisoffset], 7));
                     weaponsflug.Add(robotbytes[++thisoffset]);
                     // With a full 16 entries there is no peek, so this skips the two bytes where
                     // the terminator sits.
                     if (j == 15)
                     { thisoffset += 2; }
                 }
-                temp.weaponneedsflg = flg1.ToArray();
+                temp.weaponneedsflg = needsFlags.ToArray();
                 temp.weapon = weapon.ToArray();
                 temp.bullet = bullet.ToArray();
                 temp.weaponNo = weaponNo.ToArray();
                 temp.weaponsflug = weaponsflug.ToArray();
-                temp.weaponsflug2 = flg2.ToArray();
+                temp.weaponsflug2 = moneyFlags.ToArray();
                 robotsList.Add(temp);
             }
         }
@@ -554,8 +554,8 @@ namespace SSF_SRWF
         private void weaponsstructlist(byte[] weaponsname, byte[] weaponsbytes, int startoffsets)
         {
             List<int> offsets = util.returnOffsets(weaponsbytes);
-            string[] hoge = util.returnRenamableNamestrings(weaponsname, startoffsets);
-            for (int i = startoffsets; i < hoge.Length; i++)
+            string[] names = util.returnRenamableNamestrings(weaponsname, startoffsets);
+            for (int i = startoffsets; i < names.Length; i++)
             {
                 // Page labels are added every three entries counted from startoffsets. With
                 // startoffsets 1, this gives "1～3" and then "4～6". Page N therefore covers
@@ -564,7 +564,7 @@ namespace SSF_SRWF
                 { weaponspage.Items.Add(i.ToString() + "～" + (i + 2).ToString()); }
                 int thisoffset = offsets[i];
                 weaponsclass temp = new weaponsclass() {
-                    weaponsName = hoge[i - startoffsets],
+                    weaponsName = names[i - startoffsets],
                     No = i,
                     bytes = thisoffset };
                 // Each record is 17 bytes, in the same order weaponsbyteupdate writes them back. A
@@ -595,27 +595,25 @@ namespace SSF_SRWF
         }
         private int returnnameaddress(int num,int offsetaddress)
         {
-            int temp = 0;
             // Each weapon has one 4-byte table entry.
             int thisoffset = offsetaddress + num * 4;
             // The table entry is a 4-byte big-endian offset relative to its own position. For
             // example, with offsetaddress 0x1000 and num 2, the entry is at 0x1008. A value of
             // 0x40 there gives 0x1048.
             int tempaddress = (bytes[thisoffset] << 24) + (bytes[thisoffset + 1] << 16) + (bytes[thisoffset + 2] << 8) + bytes[thisoffset + 3];
-            temp = offsetaddress + num * 4 + tempaddress;
-            return temp;
+            return offsetaddress + num * 4 + tempaddress;
         }
         private void weaponsnamesave(string s,int num)
         {
             object[] temp = Charactor2Code.chara2byte(s);
             byte[] cod = (byte[])temp[0];
             uint size = (uint)cod.Length;
-            uint dammy = 0;
+            uint written = 0;
             int thisaddress = returnnameaddress(num, weaponsname.offset);
             // The encoded name is written in place at the address the pointer table gives. Exactly
             // cod.Length bytes are written, and whatever follows in memory is left as it was.
-            IntPtr adbase = adBase + thisaddress;
-            Write(handle, adbase, cod, size, ref dammy);
+            IntPtr address = adBase + thisaddress;
+            Write(handle, address, cod, size, ref written);
             // The snapshot in bytes is kept in step with process memory, so later pointer lookups
             // and patch output see the new name.
             for (int i = 0; i < size; i++)
@@ -630,7 +628,7 @@ namespace SSF_SRWF
             object[] temp = Charactor2Code.chara2byte(s);
             byte[] cod = (byte[])temp[0];
             int thisaddress = returnnameaddress(num, weaponsname.offset);
-            int nobe = thisaddress;
+            int address = thisaddress;
             StringBuilder sb = new StringBuilder();
             int j = cod.Length;
             for (int i = 0; j > 0; i++)
@@ -638,17 +636,17 @@ namespace SSF_SRWF
                 // A two-byte write is used only when the address is even and at least two bytes
                 // remain. Otherwise one byte goes out as a 302 line. For example, address 0x12345
                 // with bytes AA BB CC gives "30212345 00AA" and then "10212346 BBCC".
-                if (nobe % 2 == 0 && j > 1)
+                if (address % 2 == 0 && j > 1)
                 {
                     // X5 gives exactly five hex digits only for addresses below 0x100000.
-                    sb.AppendLine("102" + nobe.ToString("X5") + " " + cod[i].ToString("X2") + cod[++i].ToString("X2"));
-                    nobe+=2;
+                    sb.AppendLine("102" + address.ToString("X5") + " " + cod[i].ToString("X2") + cod[++i].ToString("X2"));
+                    address+=2;
                     j-=2;
                 }
                 else
                 {
-                    sb.AppendLine("302" + nobe.ToString("X5") + " 00" + cod[i].ToString("X2"));
-                    nobe++;
+                    sb.AppendLine("302" + address.ToString("X5") + " 00" + cod[i].ToString("X2"));
+                    address++;
                     j--;
                 }
             }
@@ -662,27 +660,27 @@ namespace SSF_SRWF
             // end.
             for (int i=pageinnum*3;i<weaponsList.Count && i <= pageinnum * 3 + 2; i++)
             { temp.Add(weaponsList[i]); }
-            weaponsclass[] beforewc = temp.ToArray();
-            beforewc = weaponsclassupdate(beforewc);
+            weaponsclass[] page = temp.ToArray();
+            page = weaponsclassupdate(page);
 
-            for (int i = 0; i < beforewc.Length; i++)
+            for (int i = 0; i < page.Length; i++)
             {
                 // A name is written only when the text box differs from the stored name. The
                 // stored name is then updated, so a second click does not write it again.
-                if (!beforewc[i].weaponsName.Equals(weaponsName[i].Text))
+                if (!page[i].weaponsName.Equals(weaponsName[i].Text))
                 {
-                    beforewc[i].weaponsName = weaponsName[i].Text;
-                    weaponsnamesave(beforewc[i].weaponsName, beforewc[i].No);
+                    page[i].weaponsName = weaponsName[i].Text;
+                    weaponsnamesave(page[i].weaponsName, page[i].No);
                 }
                 // Text box i maps to list index pageinnum * 3 + i, the same mapping used to gather
                 // the page.
-                weaponsList[pageinnum * 3 + i] = beforewc[i];
+                weaponsList[pageinnum * 3 + i] = page[i];
             }
             // The page is written as one block from the first entry's offset. This relies on the
             // page's records being consecutive 17-byte records in memory.
-            uint fsize = (uint)(17 * beforewc.Length);
-            byte[] u = weaponsbyteupdate(beforewc);
-            savewithoffset(weaponsbytes, u, beforewc[0].bytes, fsize);
+            uint fsize = (uint)(17 * page.Length);
+            byte[] data = weaponsbyteupdate(page);
+            savewithoffset(weaponsbytes, data, page[0].bytes, fsize);
         }
         private void button12_Click(object sender, EventArgs e)
         {
@@ -690,22 +688,22 @@ namespace SSF_SRWF
             List<weaponsclass> temp = new List<weaponsclass>();
             for (int i = pageinnum * 3; i < weaponsList.Count && i <= pageinnum * 3 + 2; i++)
             { temp.Add(weaponsList[i]); }
-            weaponsclass[] wc = temp.ToArray();
-            wc = weaponsclassupdate(wc);
+            weaponsclass[] page = temp.ToArray();
+            page = weaponsclassupdate(page);
             StringBuilder weaponsnamebuilder = new StringBuilder();
-            for (int i = 0; i < wc.Length; i++)
+            for (int i = 0; i < page.Length; i++)
             {
                 // Unlike the save button, this does not update the stored name. Every click
                 // produces name lines again for any name that still differs from the stored one.
-                if (!wc[i].weaponsName.Equals(weaponsName[i].Text))
+                if (!page[i].weaponsName.Equals(weaponsName[i].Text))
                 {
-                    weaponsnamebuilder.Append(weaponsnamecode(weaponsName[i].Text, wc[i].No));
+                    weaponsnamebuilder.Append(weaponsnamecode(weaponsName[i].Text, page[i].No));
                 }
             }
-            int aftersize = 17 * wc.Length;
-            byte[] cs = weaponsbyteupdate(wc);
+            int aftersize = 17 * page.Length;
+            byte[] data = weaponsbyteupdate(page);
             // Record patch lines come first, and name patch lines are added after them.
-            form2create(codeoutputer(weaponsbytes, wc[0].bytes, cs, aftersize));
+            form2create(codeoutputer(weaponsbytes, page[0].bytes, data, aftersize));
             form2plus(weaponsnamebuilder.ToString());
         }
         private byte[] weaponsbyteupdate(weaponsclass[] temp)
@@ -723,7 +721,7 @@ namespace SSF_SRWF
                 // hitAjust is stored as its two's-complement byte, so -10 becomes 0xF6.
                 updatebyte[index] = (byte)(temp[i].weaponsAttribute / 0x100);
                 updatebyte[++index] = (byte)(temp[i].weaponsAttribute % 0x100);
-                updatebyte[++index] = (byte)temp[i].weaponsVoice;
+                updatebyte[++index] = temp[i].weaponsVoice;
                 updatebyte[++index] = (byte)(temp[i].weaponsAnime / 0x100);
                 updatebyte[++index] = (byte)(temp[i].weaponsAnime % 0x100);
                 updatebyte[++index] = (byte)(temp[i].weaponsAttack / 0x100);
@@ -732,14 +730,14 @@ namespace SSF_SRWF
                 // The tune value must stay within 0..15. A larger value would carry into the crit
                 // nibble, because the two are added, not masked.
                 updatebyte[++index] = (byte)((temp[i].critAjust << 4) + temp[i].weapon10tune);
-                updatebyte[++index] = (byte)(temp[i].minLength);
-                updatebyte[++index] = (byte)(temp[i].maxLength);
-                updatebyte[++index] = (byte)(temp[i].weaponsTekisei);
-                updatebyte[++index] = (byte)(temp[i].havebullet);
+                updatebyte[++index] = temp[i].minLength;
+                updatebyte[++index] = temp[i].maxLength;
+                updatebyte[++index] = temp[i].weaponsTekisei;
+                updatebyte[++index] = temp[i].havebullet;
                 updatebyte[++index] = (byte)(temp[i].spentEN1 / 0x100);
                 updatebyte[++index] = (byte)(temp[i].spentEN1 % 0x100);
-                updatebyte[++index] = (byte)(temp[i].needVigors);
-                updatebyte[++index] = (byte)(temp[i].needskill);
+                updatebyte[++index] = temp[i].needVigors;
+                updatebyte[++index] = temp[i].needskill;
                 // This moves to the first byte of the next 17-byte record.
                 ++index;
             }

@@ -12,11 +12,11 @@ namespace SSF_SRWF
             // The dump shows the absolute address (record position plus the table's offset) in
             // hex, then every record byte.
             SSF_SRWF.Form1.robotstruct robot = robotsList[robotIndex.SelectedIndex];
-            UInt32 length2 = Convert.ToUInt32(robot.weapon.Length * 4);
-            length2 = length2 + 0x32;
+            UInt32 recordLength = Convert.ToUInt32(robot.weapon.Length * 4);
+            recordLength = recordLength + 0x32;
             string debug = "";
             debug = debug + (robot.bytes + robotsbytes.offset).ToString("X") + "\n";
-            for (int i =0; i < length2; i++)
+            for (int i =0; i < recordLength; i++)
             {
                 debug = debug + robotsbytes.bytes[robot.bytes + i].ToString("X2") + " ";
             }
@@ -78,16 +78,16 @@ namespace SSF_SRWF
             x80.Checked = util.intIsON(robot.attribute, 7);
             x01.Checked = util.intIsON(robot.attribute, 0);
             // The low two bits pick one of four size options; bits 2-7 are separate flags.
-            int sham = robot.tranceform[1] % 4;
-            if (sham == 3)
+            int sizeOption = robot.tranceform[1] % 4;
+            if (sizeOption == 3)
             {
                shal.Checked = true;
             }
-            else if (sham == 2)
+            else if (sizeOption == 2)
             {
                this.sham.Checked = true;
             }
-            else if (sham == 1)
+            else if (sizeOption == 1)
             {
                 shas.Checked = true;
             }
@@ -107,8 +107,8 @@ namespace SSF_SRWF
             robotSkills[2].Checked = util.intIsON(robot.skills, 7);
             checkBox1.Checked = util.intIsON(robot.skills, 6);
             checkBox17.Checked = util.intIsON(robot.skills, 3);
-            int mm = util.intunderxBit(robot.skills, 2);
-            switch (mm)
+            int barrier = util.intunderxBit(robot.skills, 2);
+            switch (barrier)
             {
                 case 1:
                     radioButton1.Checked = true;
@@ -173,18 +173,18 @@ namespace SSF_SRWF
             // wrapped back to the start.
             if (robot.No + 9 >= 256)
             {
-                int zz = 2;
+                int slot = 2;
                 for (int i = robot.No - 10; i < robot.No + 10; i++)
                 {
                     if (i - 256 >= 0)
                     {
-                        robots[zz] = robotIndex.Items[i - 256].ToString().Substring(4);
+                        robots[slot] = robotIndex.Items[i - 256].ToString().Substring(4);
                     }
                     else if (i < robotIndex.Items.Count)
                     {
-                        robots[zz] = robotIndex.Items[i].ToString().Substring(4);
+                        robots[slot] = robotIndex.Items[i].ToString().Substring(4);
                     }
-                    zz++;
+                    slot++;
                 }
             }
             // z points at the current unit's entry, so z-1 and z+1 are its neighbours in the
@@ -397,10 +397,9 @@ namespace SSF_SRWF
             // 0, which robotload shows as radioButton7.
             for (byte j = 0x01; j < 0x06; j = (byte)(j + 1))
             {
-                if (this.radio[(int)(j - 1)].Checked)
+                if (this.radio[j - 1].Checked)
                 {
-                    byte num = j;
-                    temp.skills = (byte)(temp.skills + num);
+                    temp.skills = (byte)(temp.skills + j);
                 }
             }
                 
@@ -413,12 +412,12 @@ namespace SSF_SRWF
         /// </summary>
         private void codeOutput_Click(object sender, EventArgs e)
         {
-            SSF_SRWF.Form1.robotstruct struct2 = this.robotsList[this.robotIndex.SelectedIndex];
-            struct2 = this.robotstructupdate(struct2);
-            int bytenum = (struct2.weapon.Length * 4);
+            SSF_SRWF.Form1.robotstruct robot = this.robotsList[this.robotIndex.SelectedIndex];
+            robot = this.robotstructupdate(robot);
+            int bytenum = (robot.weapon.Length * 4);
             bytenum += 0x32;
-            byte[] bytes = this.robotbytesupdate(struct2);
-            this.form2create(codeoutputer(this.robotsbytes, struct2.bytes, bytes, bytenum));
+            byte[] data = this.robotbytesupdate(robot);
+            this.form2create(codeoutputer(this.robotsbytes, robot.bytes, data, bytenum));
         }
 
         /// <summary>
@@ -446,12 +445,12 @@ namespace SSF_SRWF
             bytes[++j] = (byte)(temp.graphic / 256);
             bytes[++j] = (byte)(temp.graphic % 256);
             bytes[++j] = 0x00;
-            bytes[++j] = (byte)temp.norikae;
-            bytes[++j] = (byte)temp.size;
-            bytes[++j] = (byte)temp.tranceform[0];
-            bytes[++j] = (byte)temp.attribute;
-            bytes[++j] = (byte)temp.skills;
-            bytes[++j] = (byte)temp.tranceform[1];
+            bytes[++j] = temp.norikae;
+            bytes[++j] = temp.size;
+            bytes[++j] = temp.tranceform[0];
+            bytes[++j] = temp.attribute;
+            bytes[++j] = temp.skills;
+            bytes[++j] = temp.tranceform[1];
             // Multi-byte values are written high byte first. toll and heavy take 4 bytes each;
             // money, repair and the stats take 2, so anything above 16 bits is lost for them.
             bytes[++j] = (byte)(temp.toll >> 0x18);
@@ -462,13 +461,13 @@ namespace SSF_SRWF
             bytes[++j] = (byte)((temp.heavy >> 0x10) % 256);
             bytes[++j] = (byte)((temp.heavy >> 0x08) % 256);
             bytes[++j] = (byte)(temp.heavy % 256);
-            bytes[++j] = (byte)temp.exp;
+            bytes[++j] = temp.exp;
             bytes[++j] = (byte)(temp.money >> 0x08);
             bytes[++j] = (byte)(temp.money % 256);
             bytes[++j] = (byte)(temp.repair / 256);
             bytes[++j] = (byte)(temp.repair % 256);
-            bytes[++j] = (byte)temp.move;
-            bytes[++j] = (byte)(temp.partsSlot);
+            bytes[++j] = temp.move;
+            bytes[++j] = temp.partsSlot;
             bytes[++j] = (byte)(temp.tekisei / 256);
             bytes[++j] = (byte)(temp.tekisei % 256);
             bytes[++j] = (byte)(temp.armor / 256);
@@ -483,11 +482,11 @@ namespace SSF_SRWF
             bytes[++j] = (byte)(temp.hp % 256);
             for (int z = 0; z < 4; z++)
             {
-                bytes[++j] = (byte)temp.special[z];
-                bytes[++j] = (byte)temp.special2[z];
+                bytes[++j] = temp.special[z];
+                bytes[++j] = temp.special2[z];
             }
             bytes[++j] = (byte)(temp.weapon.Length);
-            bytes[++j] = (byte)0x00;
+            bytes[++j] = 0x00;
             // j is still on byte 47, so this counts the weapons whose bullet value has nonzero low
             // 7 bits.
             for (int i=0; i < temp.bullet.Length; i++) {
@@ -519,7 +518,7 @@ namespace SSF_SRWF
             // the final two bytes.
             while (bytenum > j+1)
             {
-                bytes[++j] = (byte)0x00;
+                bytes[++j] = 0x00;
             }
             return bytes;
         }

@@ -268,16 +268,16 @@ namespace SSF_SRWF
 				item.cnt = pilotbytes[++pos] * 256 + pilotbytes[++pos];
 				item.mind = new byte[1];
 				item.levelmind = new byte[1];
-				bool flag = false;
+				bool noSkills = false;
 				// A 00 01 pair is read as a single spirit entry, and the pilot then gets no
 				// skills.
 				if (pilotbytes[pos + 1] == 0 && pilotbytes[pos + 2] == 1)
 				{
 					item.mind[0] = pilotbytes[++pos];
 					item.levelmind[0] = pilotbytes[++pos];
-					flag = true;
+					noSkills = true;
 				}
-				if (!flag)
+				if (!noSkills)
 				{
 					List<byte> minds = new List<byte>();
 					List<byte> mindLevels = new List<byte>();
@@ -289,7 +289,7 @@ namespace SSF_SRWF
 						{
 							if (pilotbytes[pos + 2] == 0)
 							{
-								flag = true;
+								noSkills = true;
 								break;
 							}
 						}
@@ -303,7 +303,7 @@ namespace SSF_SRWF
 					item.mind = minds.ToArray();
 					item.levelmind = mindLevels.ToArray();
 				}
-				if (!flag)
+				if (!noSkills)
 				{
 					List<byte> skills = new List<byte>();
 					List<byte> skillLevels = new List<byte>();
@@ -390,7 +390,7 @@ namespace SSF_SRWF
 			this.tech.Text = temp.tech.ToString();
 			this.cnt.Text = temp.cnt.ToString();
 			this.MaxMP.Text = temp.mp.ToString();
-			int selectedIndex = (temp.character >> 4) % 4;
+			int personality = (temp.character >> 4) % 4;
 			if (this.util.isON(temp.character, 7))
 			{
 				this.female.Checked = true;
@@ -407,7 +407,7 @@ namespace SSF_SRWF
 			{
 				this.captain.Checked = false;
 			}
-			this.charactor.SelectedIndex = selectedIndex;
+			this.charactor.SelectedIndex = personality;
 			// Each of these bytes packs two bonuses, high nibble first.
 			this.attplus.Text = (temp.attshot >> 4).ToString();
 			this.shotplus.Text = (temp.attshot % 16).ToString();
