@@ -189,9 +189,9 @@ namespace SSF_SRWF
                     int i = 0;
                     // Steps are added in table order, so entry i is the sum of the first i+1
                     // steps. Reordering a row changes every later total.
-                    foreach (int itdu in types[type])
+                    foreach (int step in types[type])
                     {
-                        i += itdu;
+                        i += step;
                         tunedamageup.Add(i);
                     }
                 }

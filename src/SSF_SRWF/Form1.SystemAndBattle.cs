@@ -48,20 +48,20 @@ namespace SSF_SRWF
         /// </summary>
         /// <param name="bytesandoffsets">byte基準とオフセットを格納する構造体</param>
         /// <param name="write">入力されたbyte配列</param>
-        /// <param name="temp">個別一塊が始まる位置</param>
+        /// <param name="start">個別一塊が始まる位置</param>
         /// <param name="size">byte配列のサイズ</param>
-        private void savewithoffset(bytesAndAddress bytesandoffsets, byte[] write, int temp, uint size)
+        private void savewithoffset(bytesAndAddress bytesandoffsets, byte[] write, int start, uint size)
         {
-            uint test = 0;
-            // temp is relative to the block, while bytesandoffsets.offset is the block's place in
-            // the whole image. So the process and bytes get temp + offset, and the block's own
-            // copy gets temp alone. write must hold at least size bytes.
-            IntPtr offset = (IntPtr)(adBase + temp + bytesandoffsets.offset);
-            Write(handle, offset, write, size, ref test);
+            uint written = 0;
+            // start is relative to the block, while bytesandoffsets.offset is the block's place in
+            // the whole image. So the process and bytes get start + offset, and the block's own
+            // copy gets start alone. write must hold at least size bytes.
+            IntPtr offset = adBase + start + bytesandoffsets.offset;
+            Write(handle, offset, write, size, ref written);
             for (int i = 0; i < size; i++)
             {
-                bytes[temp + bytesandoffsets.offset + i] = write[i];
-                bytesandoffsets.bytes[temp + i] = write[i];
+                bytes[start + bytesandoffsets.offset + i] = write[i];
+                bytesandoffsets.bytes[start + i] = write[i];
             }
         }
         #endregion
@@ -69,37 +69,37 @@ namespace SSF_SRWF
         private void loadsystem()     //system
         {
             //シェモデバッグは内部では下から3と4がそれぞれ使われなかった
-            int temp = 1332;
-            byte[] debugByte = new byte[3] { bytes[temp], bytes[++temp], bytes[++temp] };
+            int pos = 1332;
+            byte[] debugByte = new byte[3] { bytes[pos], bytes[++pos], bytes[++pos] };
             debugcheck(debugByte);
             synclist.Clear();
             synchro[] sync = new synchro[3] { new synchro(), new synchro(), new synchro() };
-            temp = 22;
-            sync[0].Dock = (byte)(bytes[temp] >> 5);
+            pos = 22;
+            sync[0].Dock = (byte)(bytes[pos] >> 5);
             // Each synchro record is two bytes. The top 3 bits of the first byte are Dock, the
             // next 10 bits are Synchroper and the low 3 bits of the second byte are Amari. For
             // 0x4B 0x2D: Dock is 2, ((11 << 8) + 45) >> 3 gives 357, and Amari is 5.
-            sync[0].Synchroper = (((bytes[temp] % 32) << 8) + bytes[++temp]) >> 3;
-            // After the ++ above, temp already points at the second byte, so Amari comes from that
+            sync[0].Synchroper = (((bytes[pos] % 32) << 8) + bytes[++pos]) >> 3;
+            // After the ++ above, pos already points at the second byte, so Amari comes from that
             // byte.
-            sync[0].Amari = ((byte)(bytes[temp] % 8));
-            // The ++ above has already moved temp on by one, so this puts each record 4 bytes
+            sync[0].Amari = (byte)(bytes[pos] % 8);
+            // The ++ above has already moved pos on by one, so this puts each record 4 bytes
             // after the previous one. The records start at 22, 26 and 30.
-            temp += 3;
-            sync[1].Dock = (byte)(bytes[temp] >> 5);
-            sync[1].Synchroper = (((bytes[temp] % 32) << 8) + bytes[++temp]) >> 3;
-            sync[1].Amari = ((byte)(bytes[temp] % 8));
-            temp += 3;
-            sync[2].Dock = (byte)(bytes[temp] >> 5);
-            sync[2].Synchroper = (((bytes[temp] % 32) << 8) + bytes[++temp]) >> 3;
-            sync[2].Amari = ((byte)(bytes[temp] % 8));
+            pos += 3;
+            sync[1].Dock = (byte)(bytes[pos] >> 5);
+            sync[1].Synchroper = (((bytes[pos] % 32) << 8) + bytes[++pos]) >> 3;
+            sync[1].Amari = (byte)(bytes[pos] % 8);
+            pos += 3;
+            sync[2].Dock = (byte)(bytes[pos] >> 5);
+            sync[2].Synchroper = (((bytes[pos] % 32) << 8) + bytes[++pos]) >> 3;
+            sync[2].Amari = (byte)(bytes[pos] % 8);
 
             synclist.AddRange(sync);
             synchrowrite(sync);
-            temp = 18;
+            pos = 18;
             // Only the low 3 bits of byte 18 and bits 1 to 7 of byte 19 count; bit 0 of byte 19 is
             // dropped. For 0x05 0x7B the result is (1280 + 122) / 2 = 701.
-            ideon.Text = (((bytes[temp] % 8) * 256 + ((bytes[++temp] >> 1) << 1)) / 2).ToString();
+            ideon.Text = (((bytes[pos] % 8) * 256 + ((bytes[++pos] >> 1) << 1)) / 2).ToString();
 
             for (int i = 0; i < sceFlugs.Length; i++)
             {
@@ -159,9 +159,9 @@ namespace SSF_SRWF
             if (updated)
             {
                 uint size = 1;
-                uint adout = 0;
-                IntPtr adress2 = (IntPtr)(adBase + 1344);
-                Write(handle, adress2, temp, size, ref adout);
+                uint written = 0;
+                IntPtr address = adBase + 1344;
+                Write(handle, address, temp, size, ref written);
 
                 bytes[1344] = temp[0];
             }
@@ -188,9 +188,9 @@ namespace SSF_SRWF
             if (updated)
             {
                 uint size = 4;
-                uint adout = 0;
-                IntPtr adress2 = (IntPtr)(adBase + 1360);
-                Write(handle, adress2, temp, size, ref adout);
+                uint written = 0;
+                IntPtr address = adBase + 1360;
+                Write(handle, address, temp, size, ref written);
                 for (int j = 0; j < temp.Length; j++)
                 {
                     bytes[1360 + j] = temp[j];
@@ -200,45 +200,45 @@ namespace SSF_SRWF
 
         private void synchroupdate()
         {
-            int temp = 22;
+            int pos = 22;
             byte[] tempbyte = new byte[10];
             for (int i = 0; i < tempbyte.Length; i++)
             {
-                tempbyte[i] = bytes[temp + i];
+                tempbyte[i] = bytes[pos + i];
             }
             int[] oldsync = new int[3];
-            oldsync[0] = (bytes[temp] << 8) + bytes[++temp]; //0~2
-            temp += 3;
-            oldsync[1] = (bytes[temp] << 8) + bytes[++temp];//3~5
-            temp += 3;
-            oldsync[2] = (bytes[temp] << 8) + bytes[++temp];//6~8
+            oldsync[0] = (bytes[pos] << 8) + bytes[++pos]; //0~2
+            pos += 3;
+            oldsync[1] = (bytes[pos] << 8) + bytes[++pos];//3~5
+            pos += 3;
+            oldsync[2] = (bytes[pos] << 8) + bytes[++pos];//6~8
             // Each 16-bit record is rebuilt as Dock << 13, plus Synchroper << 3, plus Amari.
             // Synchroper must stay within 0 to 1023, because larger values carry into the Dock
             // bits. Dock 2, Synchroper 357 and Amari 5 give 0x4B2D.
-            int[] nonos = new int[3]{ (synclist[0].Dock << 13) + (synclist[0].Synchroper << 3) + synclist[0].Amari, //0~2
+            int[] newsync = new int[3]{ (synclist[0].Dock << 13) + (synclist[0].Synchroper << 3) + synclist[0].Amari, //0~2
             (synclist[1].Dock << 13) + (synclist[1].Synchroper << 3) + synclist[1].Amari,//3~5
             (synclist[2].Dock << 13) + (synclist[2].Synchroper << 3) + synclist[2].Amari};//6~8
 
-            bool bit = false;
+            bool changed = false;
             for (int i = 0; i < 3; i++)
             {
-                if (oldsync[i] != nonos[i])
+                if (oldsync[i] != newsync[i])
                 {
-                    bit = true;//更新する個所があった
+                    changed = true;//更新する個所があった
                     // Records are 4 bytes apart, so record i fills tempbyte[i*4] and
                     // tempbyte[i*4+1]. The bytes between records keep their cached values.
-                    tempbyte[i * 4] = (byte)(nonos[i] / 256);//上の7ビット
-                    tempbyte[i * 4 + 1] = (byte)(nonos[i] % 256);
+                    tempbyte[i * 4] = (byte)(newsync[i] / 256);//上の7ビット
+                    tempbyte[i * 4 + 1] = (byte)(newsync[i] % 256);
                 }
             }
-            if (bit)
+            if (changed)
             {
                 // All 10 bytes from 22 are written together, including the untouched gap bytes
                 // copied from the cache.
                 uint size = 10;
-                uint adout = 0;
-                IntPtr adress2 = (IntPtr)(adBase + 22);
-                Write(handle, adress2, tempbyte, size, ref adout);
+                uint written = 0;
+                IntPtr address = adBase + 22;
+                Write(handle, address, tempbyte, size, ref written);
                 for (int j = 0;j < tempbyte.Length;j++)
                 {
                     bytes[22 + j] = tempbyte[j];
@@ -256,36 +256,35 @@ namespace SSF_SRWF
         }
         private void debugupdate()
         {
-            byte[] nonos = new byte[3] { bytes[1332], bytes[1333], bytes[1334] };
+            byte[] debugBytes = new byte[3] { bytes[1332], bytes[1333], bytes[1334] };
             
-            int i = 0;
             // These are the same bits as in debugcheck: 6, 4, 3 and 2 of byte 1332, and bit 1 of
             // byte 1334. Byte 1333 is written back unchanged.
-            onoffBit(ref nonos[i], 4,controlEnemy.Checked);
-            onoffBit(ref nonos[i], 6, battleAnime.Checked);
-            onoffBit(ref nonos[i], 2, battleDebug.Checked);
-            onoffBit(ref nonos[i], 3, endlessPhase.Checked);
-            onoffBit(ref nonos[2], 1, movOff.Checked);
-            bool yosiau = false;
-            for (int j = 0; j < nonos.Length; j++)
+            onoffBit(ref debugBytes[0], 4,controlEnemy.Checked);
+            onoffBit(ref debugBytes[0], 6, battleAnime.Checked);
+            onoffBit(ref debugBytes[0], 2, battleDebug.Checked);
+            onoffBit(ref debugBytes[0], 3, endlessPhase.Checked);
+            onoffBit(ref debugBytes[2], 1, movOff.Checked);
+            bool changed = false;
+            for (int j = 0; j < debugBytes.Length; j++)
             {
-                if (nonos[j] != bytes[1332 + j])
+                if (debugBytes[j] != bytes[1332 + j])
                 {
-                    yosiau = true;
+                    changed = true;
                     break;
                 }
             }
             // The process and the cache are written only when some byte differs. Updating the
             // cache afterwards keeps later comparisons correct.
-            if (yosiau)
+            if (changed)
             {
                 uint size = 3;
-                uint adout = 0;
-                IntPtr adress2 = (IntPtr)(adBase + 1332);
-                Write(handle, adress2, nonos, size, ref adout);
-                for (int j = 0; j < nonos.Length; j++)
+                uint written = 0;
+                IntPtr address = adBase + 1332;
+                Write(handle, address, debugBytes, size, ref written);
+                for (int j = 0; j < debugBytes.Length; j++)
                 {
-                    bytes[1332 + j] = nonos[j];
+                    bytes[1332 + j] = debugBytes[j];
                 }
             }
         }
@@ -512,17 +511,16 @@ namespace SSF_SRWF
             List<List<int>> tempList = returnList();
             // tempList[0] holds pilot numbers taken from onPilot, and tempList[1] holds unit
             // indices. Levels are set per pilot; tunes are set per unit.
-            List<int> unitlist = tempList[0];
-            if(unitlist.Count > 0)
+            List<int> pilotlist = tempList[0];
+            if(pilotlist.Count > 0)
             {
                 #region "レベルセット"
                 byte level = average_m();
 
                 if (allplus.Checked)
                 {
-                    form3.plusLevel(unitlist, level);
-                    var tunelist = tempList[1];
-                    settunes(tunelist);
+                    form3.plusLevel(pilotlist, level);
+                    settunes(tempList[1]);
                 }
                 else if (averageplus.Checked)
                 //最低レベルを底上げする
@@ -530,22 +528,19 @@ namespace SSF_SRWF
                     if (enemyRangeOff.Checked)
                     {
                         // The upper bound is passed one above the typed value.
-                        form3.setLevel(unitlist, level, int.Parse(underalfa.Text), int.Parse(upperalfa.Text) + 1);
-                        var tunelist = tempList[1];
-                        settunes(tunelist);
+                        form3.setLevel(pilotlist, level, int.Parse(underalfa.Text), int.Parse(upperalfa.Text) + 1);
+                        settunes(tempList[1]);
                     }
                     else
                     {
-                        form3.setLevelRange(unitlist, level, int.Parse(underalfa.Text), int.Parse(upperalfa.Text) + 1);
-                        var tunelist = tempList[1];
-                        settunes(tunelist);
+                        form3.setLevelRange(pilotlist, level, int.Parse(underalfa.Text), int.Parse(upperalfa.Text) + 1);
+                        settunes(tempList[1]);
                     }
                 }
                 else
                 {
-                    form3.setLevel(unitlist, level, 0, 0);
-                    var tunelist = tempList[1];
-                    settunes(tunelist);
+                    form3.setLevel(pilotlist, level, 0, 0);
+                    settunes(tempList[1]);
                 }
                 #endregion "レベルセット終わり"
 
@@ -581,11 +576,11 @@ namespace SSF_SRWF
 
         private List<List<int>> returnList()
         {
-            List<int> unitList = new List<int>();
             List<int> pilotList = new List<int>();
+            List<int> unitList = new List<int>();
             List<List<int>> list = new List<List<int>>();
-            list.Add(unitList);
             list.Add(pilotList);
+            list.Add(unitList);
             firstornotListCheck();
             if (allenemy.Checked) // 敵全体
             {
@@ -595,24 +590,24 @@ namespace SSF_SRWF
                     if (form3.units[i].unitExist == 8 || form3.units[i].unitExist == 16)
                     {
 
-                        firstunitListadded(unitList, i);
-                        firstunitadded(pilotList, i);
+                        firstpilotadded(pilotList, i);
+                        firstunitadded(unitList, i);
                     }
                 }
             }
             else if (pilotif.Checked) // 条件付き
             {
-                int inttemp = int.Parse(pilotifint.Text);
+                int limit = int.Parse(pilotifint.Text);
                 if (pilotifif.SelectedIndex == 0)//pilotif　以上
                 {
                     for (int i = 0; i < 128; i++)
                     {
                         if (form3.units[i].unitExist == 8 || form3.units[i].unitExist == 16)
                         {
-                            if (inttemp <= form3.pilots[form3.units[i].onPilot].level)
+                            if (limit <= form3.pilots[form3.units[i].onPilot].level)
                             {
-                                firstunitListadded(unitList, i);
-                                firstunitadded(pilotList, i);
+                                firstpilotadded(pilotList, i);
+                                firstunitadded(unitList, i);
                             }
                         }
                     }
@@ -623,10 +618,10 @@ namespace SSF_SRWF
                     {
                         if (form3.units[i].unitExist == 8 || form3.units[i].unitExist == 16)
                         {
-                            if (inttemp > form3.pilots[form3.units[i].onPilot].level)
+                            if (limit > form3.pilots[form3.units[i].onPilot].level)
                             {
-                                firstunitListadded(unitList, i);
-                                firstunitadded(pilotList, i);
+                                firstpilotadded(pilotList, i);
+                                firstunitadded(unitList, i);
                             }
                         }
                     }
@@ -634,17 +629,17 @@ namespace SSF_SRWF
             }
             else if (unitif.Checked) // 条件付き
             {
-                int inttemp = int.Parse(unitifint.Text);
+                int limit = int.Parse(unitifint.Text);
                 if (unitifif.SelectedIndex == 0)//unitif　以上
                 {
                     for (int i = 0; i < 128; i++)
                     {
                         if (form3.units[i].unitExist == 8 || form3.units[i].unitExist == 16)
                         {
-                            if (inttemp <= form3.units[i].HP)
+                            if (limit <= form3.units[i].HP)
                             {
-                                firstunitListadded(unitList, i);
-                                firstunitadded(pilotList, i);
+                                firstpilotadded(pilotList, i);
+                                firstunitadded(unitList, i);
                             }
                         }
                     }
@@ -655,10 +650,10 @@ namespace SSF_SRWF
                     {
                         if (form3.units[i].unitExist == 8 || form3.units[i].unitExist == 16)
                         {
-                            if (inttemp > form3.units[i].HP)
+                            if (limit > form3.units[i].HP)
                             {
-                                firstunitListadded(unitList, i);
-                                firstunitadded(pilotList, i);
+                                firstpilotadded(pilotList, i);
+                                firstunitadded(unitList, i);
                             }
                         }
                     }
@@ -672,8 +667,8 @@ namespace SSF_SRWF
                     {
                         if (firstornot[i] == false)
                         {
-                            firstunitListadded(unitList, i);
-                            firstunitadded(pilotList, i);
+                            firstpilotadded(pilotList, i);
+                            firstunitadded(unitList, i);
                         }
                     }
                 }
@@ -682,14 +677,14 @@ namespace SSF_SRWF
         }
 
         /// <summary>
-        /// This uses the same HP &gt; 0 test as firstunitListadded, so both lists gain entries for
+        /// This uses the same HP &gt; 0 test as firstpilotadded, so both lists gain entries for
         /// the same units.
         /// </summary>
-        private void firstunitadded(List<int> abc, int i)
+        private void firstunitadded(List<int> units, int i)
         {
             if (form3.units[i].HP > 0)
             {
-                abc.Add(i);
+                units.Add(i);
             }
         }
 
@@ -697,12 +692,12 @@ namespace SSF_SRWF
         /// This adds the pilot number, not the unit index. It also marks the unit as handled, so
         /// firstenemy mode skips it on later runs until button14 clears the marks.
         /// </summary>
-        private void firstunitListadded(List<int> aaa, int i)
+        private void firstpilotadded(List<int> pilotList, int i)
         {
             if (form3.units[i].HP > 0)
             {
                 firstornot[i] = true;
-                aaa.Add(form3.units[i].onPilot);
+                pilotList.Add(form3.units[i].onPilot);
             }
         }
         private void firstornotListCheck()
@@ -725,7 +720,6 @@ namespace SSF_SRWF
             if (averageplus.Checked)//自軍平均加算。自軍平均＋平均レベルxx。
             //自軍平均計算
             {
-                int alllevels = 0;
                 List<int> getlevels = new List<int>();
                 if (ally.Checked)
                 {
@@ -749,7 +743,7 @@ namespace SSF_SRWF
                         }
                     }
                 }
-                int y = 0;
+                int count = 0;
                 #region "ソート"
                 int upperlimit = 0;
                 if (ally.Checked)
@@ -765,17 +759,17 @@ namespace SSF_SRWF
                 foreach (int x in getlevels)
                 {
                     average += x;
-                    y++;
+                    count++;
                     // The typed number of top levels is summed ("上位 n 人の平均"). For levels 30,
                     // 25, 20 and 10 with limit 2, the sum is 55 over 2, giving 27. A limit of 0
                     // counts only the highest level.
-                    if (y >= upperlimit)
+                    if (count >= upperlimit)
                     {
                         break;
                     }
                 }
-                // An empty level list leaves y at 0; the average is then 0.
-                average = y > 0 ? average / y : 0;
+                // An empty level list leaves count at 0; the average is then 0.
+                average = count > 0 ? average / count : 0;
                 #endregion
             }
             else if (allchange.Checked)//一律変更。
@@ -822,24 +816,24 @@ namespace SSF_SRWF
             for(int i = start; i < start+length; i++)
             {
                 if (i >= 0x100000 || i < 0) break;
-                int temp = bytes[i];
+                int code = bytes[i];
                 // 0xff is a line break. Bytes below 0xeb index table 0 directly. Bytes from 0xeb
                 // up start a two-byte code.
-                if (temp == 0xff) builder.Append("\n");//改行
-                else if (temp < 0xeb) builder.Append(Charactor2Code.CharList[0][temp]);//ciも日本語も、容量たんないわよ
+                if (code == 0xff) builder.Append("\n");//改行
+                else if (code < 0xeb) builder.Append(Charactor2Code.CharList[0][code]);//ciも日本語も、容量たんないわよ
                 else
                 //改行が混じっていない、容量が十分な時
                 {
                     // The lead byte picks the table: 0xeb is table 1, up to 0xf5 for table 11.
                     // Higher lead bytes send the second byte to table 0. For example, 0xec 0x05 is
                     // entry 5 of table 2.
-                    int list = temp - 0xeb + 1;
-                    int charactor = bytes[++i];
-                    if (list == 1)
+                    int table = code - 0xeb + 1;
+                    int index = bytes[++i];
+                    if (table == 1)
                     {
-                        if (Charactor2Code.CharList[list].Count > charactor && charactor >= 0)
+                        if (Charactor2Code.CharList[table].Count > index && index >= 0)
                         {
-                            builder.Append(Charactor2Code.CharList[list][charactor]);
+                            builder.Append(Charactor2Code.CharList[table][index]);
                         }
                         else
                         {
@@ -850,11 +844,11 @@ namespace SSF_SRWF
                             continue;
                         }
                     }
-                    else if (list <= 11)
+                    else if (table <= 11)
                     {
-                        if (Charactor2Code.CharList[list].Count > charactor)
+                        if (Charactor2Code.CharList[table].Count > index)
                         {
-                            builder.Append(Charactor2Code.CharList[list][charactor]);
+                            builder.Append(Charactor2Code.CharList[table][index]);
                         }
                         else
                         {
@@ -862,9 +856,9 @@ namespace SSF_SRWF
                             continue;
                         }
                     }
-                    else if (charactor < 0xeb)
+                    else if (index < 0xeb)
                     {
-                        builder.Append(Charactor2Code.CharList[0][charactor]);
+                        builder.Append(Charactor2Code.CharList[0][index]);
                     }
                     else
                     {
@@ -890,30 +884,30 @@ namespace SSF_SRWF
 
         private void button19_Click(object sender, EventArgs e)
         {
-            byte[] tan = new byte[7]
+            byte[] plus = new byte[7]
             {byte.Parse(attplus.Text),byte.Parse(shotplus.Text),byte.Parse(hitplus.Text),byte.Parse(techplus.Text),
             byte.Parse(agiplus.Text),byte.Parse(cntplus.Text),byte.Parse(mindplus.Text)};
             // Stats are packed two per byte, with the first in the upper nibble; att 3 and shot 5
             // give 0x35. Each value must be 0 to 15, or it spills into its neighbour or wraps in
             // the byte cast.
-            byte[] cabu = new byte[4]
-            { (byte)((tan[0] << 4) + tan[1]),(byte)((tan[2] << 4) + tan[3]),(byte)((tan[4] << 4) + tan[5]),0};
+            byte[] packed = new byte[4]
+            { (byte)((plus[0] << 4) + plus[1]),(byte)((plus[2] << 4) + plus[3]),(byte)((plus[4] << 4) + plus[5]),0};
 
             for (int j = 0; j < pilots.Count; j++)
             {
 
-                pilotstruct pil = pilots[j];
-                pil.attshot = cabu[0];
-                pil.hittech = cabu[1];
-                pil.agicnt = cabu[2];
+                pilotstruct pilot = pilots[j];
+                pilot.attshot = packed[0];
+                pilot.hittech = packed[1];
+                pilot.agicnt = packed[2];
                 // Only the upper nibble is replaced; each pilot keeps its own lower nibble of
                 // mindnazo.
-                pil.mindnazo = (byte)((tan[6] << 4) + pil.mindnazo % 16);
-                cabu[3] = pil.mindnazo;
+                pilot.mindnazo = (byte)((plus[6] << 4) + pilot.mindnazo % 16);
+                packed[3] = pilot.mindnazo;
                 // The four bytes start 5 bytes into the pilot's record.
-                savewithoffset(pilotsbytes, cabu, pilots[j].basead + 5, 4);
-                // Storing pil back keeps the list in step with what was written.
-                pilots[j] = pil;
+                savewithoffset(pilotsbytes, packed, pilots[j].basead + 5, 4);
+                // Storing pilot back keeps the list in step with what was written.
+                pilots[j] = pilot;
             }
         }
 
@@ -922,9 +916,9 @@ namespace SSF_SRWF
         /// </summary>
         private void changemini(byte[] write, int offset, int size)
         {
-            uint test = 0;
-            IntPtr offsets = (IntPtr)(adBase + offset);
-            Write(handle, offsets, write, (uint)size, ref test);
+            uint written = 0;
+            IntPtr address = adBase + offset;
+            Write(handle, address, write, (uint)size, ref written);
             for (int i = 0; i < size; i++)
             {
                 bytes[offset + i] = write[i];
@@ -951,22 +945,22 @@ namespace SSF_SRWF
 
         private void damageload()
         {
-            int temp = attacker.SelectedIndex;
-            int temp2 = attackweapon.SelectedIndex;
+            int selected = attacker.SelectedIndex;
+            int weaponIndex = attackweapon.SelectedIndex;
             attacker.Items.Clear();
             attacker.Items.AddRange(form3.unitnamea());
             attacker.Items.Add("無し");
             // Selections are restored by index after refilling. "無し" is appended after the form3
             // names.
-            attacker.SelectedIndex = temp;
+            attacker.SelectedIndex = selected;
 
             if(attackweapon.Items.Count > 0)
             {
                 // The weapon selection is kept if still in range; otherwise it falls back to the
                 // first weapon.
-                if(temp2 < attackweapon.Items.Count)
+                if(weaponIndex < attackweapon.Items.Count)
                 {
-                    attackweapon.SelectedIndex = temp2;
+                    attackweapon.SelectedIndex = weaponIndex;
                 }
                 else
                 {
@@ -974,23 +968,23 @@ namespace SSF_SRWF
                 }
             }
 
-            temp = guarder.SelectedIndex;
+            selected = guarder.SelectedIndex;
             guarder.Items.Clear();
             guarder.Items.AddRange(form3.unitnamea());
             guarder.Items.Add("無し");
-            guarder.SelectedIndex = temp;
+            guarder.SelectedIndex = selected;
 
-            temp = guardpilot.SelectedIndex;
+            selected = guardpilot.SelectedIndex;
             guardpilot.Items.Clear();
             guardpilot.Items.AddRange(form3.pilotnamea());
             guardpilot.Items.Add("無し");
-            guardpilot.SelectedIndex = temp;
+            guardpilot.SelectedIndex = selected;
 
-            temp = attackpilot.SelectedIndex;
+            selected = attackpilot.SelectedIndex;
             attackpilot.Items.Clear();
             attackpilot.Items.AddRange(form3.pilotnamea());
             attackpilot.Items.Add("無し");
-            attackpilot.SelectedIndex = temp;
+            attackpilot.SelectedIndex = selected;
 
         }
 
@@ -1105,23 +1099,23 @@ namespace SSF_SRWF
             if (attacker.SelectedIndex >= 0 && attacker.SelectedIndex < 128 && form3.units[attacker.SelectedIndex].unit > 0)
             {
                 attackunit.tekisei = robotsList[form3.units[attacker.SelectedIndex].unit - 1].tekisei;
-                int temps = 0;
+                int slot = 0;
                 List<string> wepname = new List<string>();
                 foreach (int i in robotsList[form3.units[attacker.SelectedIndex].unit - 1].weapon)
                 {
-                    weaponanddamage wan = new weaponanddamage();
+                    weaponanddamage entry = new weaponanddamage();
                     // The last character of the stored name is dropped for display.
-                    wan.weapon = weaponsList[i - 1].weaponsName.Remove(weaponsList[i - 1].weaponsName.Length - 1);
-                    wan.damage = weaponsList[i - 1].weaponsAttack;
-                    // temps walks weaponNo in step with weapon, so both arrays must list the
+                    entry.weapon = weaponsList[i - 1].weaponsName.Remove(weaponsList[i - 1].weaponsName.Length - 1);
+                    entry.damage = weaponsList[i - 1].weaponsAttack;
+                    // slot walks weaponNo in step with weapon, so both arrays must list the
                     // unit's weapons in the same order.
-                    wan.tune = form3.units[attacker.SelectedIndex].WeaponTune[robotsList[form3.units[attacker.SelectedIndex].unit - 1].weaponNo[temps] - 1];
-                    wan.tuneupdamage = new weapontunedamageup(weaponsList[i - 1].weapon10tune);
-                    wan.syurui = weaponsList[i - 1].weaponsAttribute;
-                    wan.tekisei = weaponsList[i - 1].weaponsTekisei;
+                    entry.tune = form3.units[attacker.SelectedIndex].WeaponTune[robotsList[form3.units[attacker.SelectedIndex].unit - 1].weaponNo[slot] - 1];
+                    entry.tuneupdamage = new weapontunedamageup(weaponsList[i - 1].weapon10tune);
+                    entry.syurui = weaponsList[i - 1].weaponsAttribute;
+                    entry.tekisei = weaponsList[i - 1].weaponsTekisei;
                     wepname.Add(weaponsList[i - 1].weaponsName.Remove(weaponsList[i - 1].weaponsName.Length - 1));
-                    wep.Add(wan);
-                    temps++;
+                    wep.Add(entry);
+                    slot++;
                 }
                 // wep and the list items are filled in the same order, so a list index is also a
                 // wep index.
@@ -1151,10 +1145,10 @@ namespace SSF_SRWF
             {
                 // The shown damage is the base attack plus the tune-up bonus for the unit's
                 // current tune level.
-                int temps = wep[attackweapon.SelectedIndex].damage;
-                temps += wep[attackweapon.SelectedIndex].tuneupdamage.returndamage((byte)wep[attackweapon.SelectedIndex].tune);
+                int damage = wep[attackweapon.SelectedIndex].damage;
+                damage += wep[attackweapon.SelectedIndex].tuneupdamage.returndamage((byte)wep[attackweapon.SelectedIndex].tune);
                 tuned.Text = (wep[attackweapon.SelectedIndex].tune).ToString();
-                attackdamage.Text = temps.ToString();
+                attackdamage.Text = damage.ToString();
                 attackweptekisei.SelectedIndex = whereon_wep(whereon.SelectedIndex, wep[attackweapon.SelectedIndex].tekisei);
                 // Bits 4, 14 and 7 of the attribute set attackisshot, attackisatk and beam.
                 checkCheck(intIsON(wep[attackweapon.SelectedIndex].syurui, 4), ref attackisshot);
