@@ -570,14 +570,14 @@ namespace SSF_SRWF
 			ch.Checked = false;
 		}
 
-		private bool isON(byte aaa, int bit)
+		private bool isON(byte value, int bit)
 		{
-			return (aaa & (byte)Math.Pow(2.0, bit)) != 0;
+			return (value & (byte)Math.Pow(2.0, bit)) != 0;
 		}
 
-		private bool intIsON(int aaa, int bit)
+		private bool intIsON(int value, int bit)
 		{
-			return (aaa & (int)Math.Pow(2.0, bit)) != 0;
+			return (value & (int)Math.Pow(2.0, bit)) != 0;
 		}
 
 		private void intOnOffBit(ref int by, int bit, bool boo)

@@ -318,48 +318,48 @@ namespace SSF_SRWF
             // span is compared.
             size += (uint)(temp.mind.Length * 2 + temp.skill.Length * 2);
 
-            byte[] tob = pilotbytesupdate(temp);
-            List<string> cabuopcodes = new List<string>();
-            bool pat = false;
+            byte[] data = pilotbytesupdate(temp);
+            List<string> codes = new List<string>();
+            bool pending = false;
             for (int i = 0; i < size; i++)
             {
                 // If the previous byte changed at an even address, its single-byte line is
                 // replaced by one line holding both bytes as a big-endian 16-bit value. For
                 // example, 0x12 at 0x1A0 and 0x34 at 0x1A1 become "102001A0 1234".
-                if (bytes[temp.basead + i] != tob[i] && pat != false)//コピーしてあって16bytesブロックが更新された
+                if (bytes[temp.basead + i] != data[i] && pending != false)//コピーしてあって16bytesブロックが更新された
                 {
 
-                    cabuopcodes.RemoveAt(cabuopcodes.Count - 1);
-                    cabuopcodes.Add("102" + (temp.basead + i - 1).ToString("X5") + " " + ((tob[i - 1] << 8) + tob[i]).ToString("X4") + "\n");
-                    pat = false;
+                    codes.RemoveAt(codes.Count - 1);
+                    codes.Add("102" + (temp.basead + i - 1).ToString("X5") + " " + ((data[i - 1] << 8) + data[i]).ToString("X4") + "\n");
+                    pending = false;
                 }
-                else if (bytes[temp.basead + i] != tob[i] && (temp.basead + i) % 2 == 0)//単にその一塊の書き換わったものを示す場合と新しく16bytesブロックを書き換える場合
+                else if (bytes[temp.basead + i] != data[i] && (temp.basead + i) % 2 == 0)//単にその一塊の書き換わったものを示す場合と新しく16bytesブロックを書き換える場合
                 {
                     // A changed byte at an even address gets a single-byte line, which the next
                     // byte may merge into.
-                    cabuopcodes.Add("302" + (temp.basead + i).ToString("X5") + " " + tob[i].ToString("X4") + "\n");
-                    pat = true;
+                    codes.Add("302" + (temp.basead + i).ToString("X5") + " " + data[i].ToString("X4") + "\n");
+                    pending = true;
                 }
-                else if (bytes[temp.basead + i ] != tob[i])
+                else if (bytes[temp.basead + i ] != data[i])
                 {
                     // A changed odd-address byte whose even neighbour did not change stays a
                     // single-byte line.
-                    cabuopcodes.Add("302" + (temp.basead + i).ToString("X5") + " " + tob[i].ToString("X4") + "\n");
-                    pat = false;
+                    codes.Add("302" + (temp.basead + i).ToString("X5") + " " + data[i].ToString("X4") + "\n");
+                    pending = false;
                 }
                 else
                 {
                     // An unchanged byte ends any pending pair.
-                    pat = false;
+                    pending = false;
                 }
             }
-            string sasa = "";
-            foreach (string tempsasa in cabuopcodes)
+            string text = "";
+            foreach (string code in codes)
             {
-                sasa += tempsasa;
+                text += code;
             }
             
-            form2create(sasa);
+            form2create(text);
         }
         #endregion
         
