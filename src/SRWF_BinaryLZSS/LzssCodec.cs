@@ -42,14 +42,11 @@ namespace SRWF_BinaryLZSS
         /// </summary>
         private byte OnBit(byte b,int c)
         {
-            b = (byte)((int)b | (1 << c));
-            return b;
+            return (byte)(b | (1 << c));
         }
         private byte OffBit(byte b,int c)
         {
-            int pointer = (0xFF ^ (1 << c));
-            b = (byte)((int)b & pointer);
-            return b;
+            return (byte)(b & (0xFF ^ (1 << c)));
         }
         /// <summary>
         /// True when a distance lies beyond -0x100 and cannot fit the one offset byte of the short
@@ -229,41 +226,41 @@ namespace SRWF_BinaryLZSS
                 // out as a literal and that match is taken instead. A far current match also gives
                 // way to a near next match of equal length.
                 bool flag = false;
-                int index1 = H[i].matchlength;
-                int index2 = H[i + step].matchlength;
-                bool index1f = over0xFF(H[i].matchaddress);
-                bool index2f = over0xFF(H[i + step].matchaddress);
+                int curLength = H[i].matchlength;
+                int nextLength = H[i + step].matchlength;
+                bool curFar = over0xFF(H[i].matchaddress);
+                bool nextFar = over0xFF(H[i + step].matchaddress);
                 if (i + step < H.Length)
                 {
-                    if (!index1f && !index2f)
+                    if (!curFar && !nextFar)
                     {
-                        if (index1 < index2)
+                        if (curLength < nextLength)
                         {
                             flag = true;
                         }
                     }
-                    else if (index1f && !index2f)
+                    else if (curFar && !nextFar)
                     {
-                        if (index1 <= index2)
+                        if (curLength <= nextLength)
                         {
                             flag = true;
                         }
                     }
-                    else if (index1f == true && index2f == true)
+                    else if (curFar == true && nextFar == true)
                     {
-                        if (index1 < index2)
+                        if (curLength < nextLength)
                         {
                             flag = true;
                         }
                     }
-                    else if (index1 < index2)
+                    else if (curLength < nextLength)
                     {
                         flag = true;
                     }
                     // The current match is kept after all when the match right after it is at
                     // least as long as the one the deferral would gain.
-                    if (flag && i + index1 + step < H.Length &&
-                        H[i + index1 + step].matchlength >= index2)
+                    if (flag && i + curLength + step < H.Length &&
+                        H[i + curLength + step].matchlength >= nextLength)
                     {
                         flag = false;
                     }
@@ -328,20 +325,20 @@ namespace SRWF_BinaryLZSS
                     // top 13 bits and the length field in its low 3. For distance -0x200 and
                     // matchlength 6: (0x1E00 << 3) + 5 = 0xF005, written F0 05 and decoded as 5+2
                     // = 7 bytes.
-                    var height = H[i].matchaddress & 0x1FFF;
-                    height <<= 3;
+                    var tokenWord = H[i].matchaddress & 0x1FFF;
+                    tokenWord <<= 3;
                     outputs[index] = OnBit(outputs[index], buffer--);
                     if (H[i].matchlength <= 0x8)   //0x8-0x1
                     {
-                        height += H[i].matchlength - 1;
-                        var address = new byte[] { (byte)(height / 0x100), (byte)(height % 0x100) };
+                        tokenWord += H[i].matchlength - 1;
+                        var address = new byte[] { (byte)(tokenWord / 0x100), (byte)(tokenWord % 0x100) };
                         outputs.AddRange(address);
                     }
                     else
                     {
                         // Longer matches leave the length field at 0 and add the count as a third
                         // byte. The decoder copies that value plus one, so 0x20 gives 33 bytes.
-                        var address = new byte[] { (byte)(height / 0x100), (byte)(height % 0x100) };
+                        var address = new byte[] { (byte)(tokenWord / 0x100), (byte)(tokenWord % 0x100) };
                         outputs.AddRange(address);
                         outputs.Add((byte)H[i].matchlength);
                     }
@@ -367,10 +364,10 @@ namespace SRWF_BinaryLZSS
         }
 
         /// <summary>
-        /// F_address holds the current flag byte shifted left once per consumed bit, so bit 0x100
+        /// flagBits holds the current flag byte shifted left once per consumed bit, so bit 0x100
         /// is always the bit being read. buffpointer counts the bits used, from 1 to 8.
         /// </summary>
-        private int F_address;
+        private int flagBits;
         private byte buffpointer;
 
         private bool retAt(int b,int c)
@@ -393,7 +390,7 @@ namespace SRWF_BinaryLZSS
         /// </summary>
         private bool fukugou()
         {
-            if (retAt(F_address,0x100))
+            if (retAt(flagBits,0x100))
             {
                 return true;
             }
@@ -406,7 +403,7 @@ namespace SRWF_BinaryLZSS
         private void bufferplus()
         {
             buffpointer++;
-            F_address <<= 1;
+            flagBits <<= 1;
         }
 
         /// <summary>
@@ -416,15 +413,15 @@ namespace SRWF_BinaryLZSS
         private bool newbuffer(byte newF)
         {
             buffpointer = 0x1;
-            F_address = newF;
-            if (F_address == 0xFF)
+            flagBits = newF;
+            if (flagBits == 0xFF)
             {
-                F_address = newF << 1;
+                flagBits = newF << 1;
                 return true;
             }
             else
             {
-                F_address = newF << 1;
+                flagBits = newF << 1;
                 return false;
             }
         }
@@ -433,7 +430,7 @@ namespace SRWF_BinaryLZSS
         {
             // 0x10 makes the first bufferplus exceed 8, so the first flag byte is read at once.
             buffpointer = 0x10;
-            F_address = 0xFF;
+            flagBits = 0xFF;
             int read = 0;
             var outputs = new List<byte>();
             var headeroffset = new List<int>();
@@ -447,10 +444,10 @@ namespace SRWF_BinaryLZSS
                 do
                 {
                     int r = l * 4;
-                    var hatai = compBinary[r] + (compBinary[1 + r] << 8) + (compBinary[2 + r] << 16) + (compBinary[3 + r] << 24) + r;
-                    if (!headeroffset.Contains(hatai))
+                    var entryOffset = compBinary[r] + (compBinary[1 + r] << 8) + (compBinary[2 + r] << 16) + (compBinary[3 + r] << 24) + r;
+                    if (!headeroffset.Contains(entryOffset))
                     {
-                        headeroffset.Add(hatai);
+                        headeroffset.Add(entryOffset);
                     }
                     l++;
                 } while ((4 + (l - 1) * 4) < headeroffset[0]);
@@ -596,7 +593,7 @@ namespace SRWF_BinaryLZSS
         {
             // Same decoder as decompressPS, except that the offset table is read big-endian.
             buffpointer = 0x10;
-            F_address = 0xFF;
+            flagBits = 0xFF;
             int read = 0;
             var outputs = new List<byte>();
             var headeroffset = new List<int>();
@@ -606,10 +603,10 @@ namespace SRWF_BinaryLZSS
                 do
                 {
                     int r = l * 4;
-                    var hatai = (compBinary[r] << 24) + (compBinary[1 + r] << 16) + (compBinary[2 + r] << 8) + compBinary[3 + r] + r;
-                    if (!headeroffset.Contains(hatai))
+                    var entryOffset = (compBinary[r] << 24) + (compBinary[1 + r] << 16) + (compBinary[2 + r] << 8) + compBinary[3 + r] + r;
+                    if (!headeroffset.Contains(entryOffset))
                     {
-                        headeroffset.Add(hatai);
+                        headeroffset.Add(entryOffset);
                     }
                     l++;
                 } while ((4 + (l - 1) * 4) < headeroffset[0]);
@@ -732,7 +729,7 @@ namespace SRWF_BinaryLZSS
             // bytes followed by the raw stream from its start through the end code. If the data
             // ends before an end code, the stream part is empty.
             buffpointer = 0x10;
-            F_address = 0xFF;
+            flagBits = 0xFF;
             header = new byte[offset];
             for (int i = 0; i < header.Length; i++)
             {
@@ -758,10 +755,10 @@ namespace SRWF_BinaryLZSS
                 do
                 {
                     int r = l * 4;
-                    var hatai = (compBinary[r] << 24) + (compBinary[1 + r] << 16) + (compBinary[2 + r] << 8) + compBinary[3 + r] + r;
-                    if (!headeroffset.Contains(hatai))
+                    var entryOffset = (compBinary[r] << 24) + (compBinary[1 + r] << 16) + (compBinary[2 + r] << 8) + compBinary[3 + r] + r;
+                    if (!headeroffset.Contains(entryOffset))
                     {
-                        headeroffset.Add(hatai);
+                        headeroffset.Add(entryOffset);
                     }
                     l++;
                 } while ((4 + (l - 1) * 4) < headeroffset[0]);
@@ -776,8 +773,8 @@ namespace SRWF_BinaryLZSS
             var bytes = System.Linq.Enumerable.ToArray(compBinary);
             int max = bytes.Length;
             byte flag = 8;
-            int step_A = read;
-            int step_B = read;
+            int cutStart = read;
+            int cutEnd = read;
             {
 
                 while (read < max)
@@ -826,7 +823,7 @@ namespace SRWF_BinaryLZSS
                                 {
                                     // read already points past the zero extension byte, so the end
                                     // code stays inside the cut.
-                                    step_B = read;
+                                    cutEnd = read;
                                     break;
                                 }
                                 else
@@ -887,10 +884,10 @@ namespace SRWF_BinaryLZSS
 
             // With a table, the cut runs from the first block to the end code of the last one,
             // including any bytes lying between blocks.
-            byte[] result = new byte[step_B - step_A];
+            byte[] result = new byte[cutEnd - cutStart];
             for (int i = 0; i < result.Length; i++)
             {
-                result[i] = compBinary[step_A + i];
+                result[i] = compBinary[cutStart + i];
             }
 
             headeroffsetbytes.AddRange(result);
@@ -903,7 +900,7 @@ namespace SRWF_BinaryLZSS
             // Like decompressSS, but decoding starts after the first offset bytes, which are
             // returned as header. An offset table, when used, overrides that start.
             buffpointer = 0x10;
-            F_address = 0xFF;
+            flagBits = 0xFF;
             header = new byte[offset];
             for (int i = 0; i < header.Length; i++)
             {
@@ -919,10 +916,10 @@ namespace SRWF_BinaryLZSS
                 do
                 {
                     int r = l * 4;
-                    var hatai = (compBinary[r] << 24) + (compBinary[1 + r] << 16) + (compBinary[2 + r] << 8) + compBinary[3 + r] + r;
-                    if (!headeroffset.Contains(hatai))
+                    var entryOffset = (compBinary[r] << 24) + (compBinary[1 + r] << 16) + (compBinary[2 + r] << 8) + compBinary[3 + r] + r;
+                    if (!headeroffset.Contains(entryOffset))
                     {
-                        headeroffset.Add(hatai);
+                        headeroffset.Add(entryOffset);
                     }
                     l++;
                 } while ((4 + (l - 1) * 4) < headeroffset[0]);

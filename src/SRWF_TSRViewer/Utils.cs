@@ -33,19 +33,19 @@ namespace SRWF_TSRViewer
             List<int> returns = new List<int>();
             
             int i = 0;
-            int aaa = 0;
+            int entryPos = 0;
             do
             {
-                aaa = i * 4;
+                entryPos = i * 4;
                 int a = 0;
                 if(SS)
-                    a = (bytes[0 + aaa] << 24) + (bytes[1+aaa] << 16) + (bytes[2+aaa] << 8) +bytes[3+aaa];
+                    a = (bytes[0 + entryPos] << 24) + (bytes[1+entryPos] << 16) + (bytes[2+entryPos] << 8) +bytes[3+entryPos];
                 else
-                    a = bytes[0 + aaa] + (bytes[1 + aaa] << 8) + (bytes[2 + aaa] << 16) + (bytes[3 + aaa] << 24);
+                    a = bytes[0 + entryPos] + (bytes[1 + entryPos] << 8) + (bytes[2 + entryPos] << 16) + (bytes[3 + entryPos] << 24);
                 returns.Add(a);
                 i++;
             }
-            while (returns.Count <= returns[0] / 4 || 4+aaa < returns[returns[0]/4] + 20);
+            while (returns.Count <= returns[0] / 4 || 4+entryPos < returns[returns[0]/4] + 20);
 
             return returns;
         }
@@ -58,19 +58,19 @@ namespace SRWF_TSRViewer
             List<int> returns = new List<int>();
             
             int i = 0;
-            int aaa = 0;
+            int entryPos = 0;
             do
             {
-                aaa = i * 4;
+                entryPos = i * 4;
                 int a = 0;
                 if(SS)
-                    a = (bytes[0 + aaa] << 24) + (bytes[1+aaa] << 16) + (bytes[2+aaa] << 8) +bytes[3+aaa];
+                    a = (bytes[0 + entryPos] << 24) + (bytes[1+entryPos] << 16) + (bytes[2+entryPos] << 8) +bytes[3+entryPos];
                 else
-                    a = bytes[0 + aaa] + (bytes[1 + aaa] << 8) + (bytes[2 + aaa] << 16) + (bytes[3 + aaa] << 24);
+                    a = bytes[0 + entryPos] + (bytes[1 + entryPos] << 8) + (bytes[2 + entryPos] << 16) + (bytes[3 + entryPos] << 24);
                 returns.Add(a);
                 i++;
             }
-            while (returns.Count <= returns[0] / 4 || 4+aaa < returns[returns[0]/4]);
+            while (returns.Count <= returns[0] / 4 || 4+entryPos < returns[returns[0]/4]);
 
             return returns;
         }
@@ -84,15 +84,15 @@ namespace SRWF_TSRViewer
             List<int> returns = new List<int>();
             
             int i = 0;
-            int aaa = 0;
+            int entryPos = 0;
             do
             {
-                aaa = i * 4;
-                int a= (bytes[0+aaa] << 24) + (bytes[1+aaa] << 16) + (bytes[2+aaa] << 8) +bytes[3+aaa];
+                entryPos = i * 4;
+                int a= (bytes[0+entryPos] << 24) + (bytes[1+entryPos] << 16) + (bytes[2+entryPos] << 8) +bytes[3+entryPos];
                 returns.Add(a);
                 i++;
             }
-            while (4+aaa < returns[0]);
+            while (4+entryPos < returns[0]);
 
             return returns;
         }
@@ -105,17 +105,17 @@ namespace SRWF_TSRViewer
             List<int> returns = new List<int>();
             
             int i = 0;
-            int aaa = 0, less8 = Int32.MaxValue;
+            int entryPos = 0, smallest = Int32.MaxValue;
             do
             {
-                aaa = i * 4;
-                int a = bytes[0 + aaa] + (bytes[1 + aaa] << 8) + (bytes[2 + aaa] << 16) + (bytes[3 + aaa] << 24);
+                entryPos = i * 4;
+                int a = bytes[0 + entryPos] + (bytes[1 + entryPos] << 8) + (bytes[2 + entryPos] << 16) + (bytes[3 + entryPos] << 24);
                 returns.Add(a);
-                if (returns[i] < less8)
-                    less8 = returns[i];
+                if (returns[i] < smallest)
+                    smallest = returns[i];
                 i++;
             }
-            while (4 + aaa < less8);
+            while (4 + entryPos < smallest);
             
             return returns;
         }
@@ -132,7 +132,7 @@ namespace SRWF_TSRViewer
             return c;
         }
         /// <summary>
-        /// Big-endian offsets stored relative to their own entry; adding aaa makes them absolute.
+        /// Big-endian offsets stored relative to their own entry; adding entryPos makes them absolute.
         /// E.g. 0x1C stored at position 4 gives 0x20. Reading stops at the smallest absolute
         /// offset, where data begins.
         /// </summary>
@@ -141,17 +141,17 @@ namespace SRWF_TSRViewer
             List<int> returns = new List<int>();
             
             int i = 0;
-            int aaa = 0,less8=Int32.MaxValue;
+            int entryPos = 0,smallest=Int32.MaxValue;
             do
             {
-                aaa = i * 4;
-                int a= (bytes[0+aaa] << 24) + (bytes[1+aaa] << 16) + (bytes[2+aaa] << 8) +bytes[3+aaa] + aaa;
+                entryPos = i * 4;
+                int a= (bytes[0+entryPos] << 24) + (bytes[1+entryPos] << 16) + (bytes[2+entryPos] << 8) +bytes[3+entryPos] + entryPos;
                 returns.Add(a);
                 i++;
-                if (less8 > a)
-                    less8 = a;
+                if (smallest > a)
+                    smallest = a;
             }
-            while (4+aaa<less8);
+            while (4+entryPos<smallest);
             
             return returns;
         }
@@ -165,17 +165,17 @@ namespace SRWF_TSRViewer
             List<int> returns = new List<int>();
             
             int i = 0;
-            int aaa = 0, less8 = Int32.MaxValue;
+            int entryPos = 0, smallest = Int32.MaxValue;
             do
             {
-                aaa = i * 4;
-                int a = bytes[0 + aaa] + (bytes[1 + aaa] << 8) + (bytes[2 + aaa] << 16) + (bytes[3 + aaa] << 24) + aaa;
+                entryPos = i * 4;
+                int a = bytes[0 + entryPos] + (bytes[1 + entryPos] << 8) + (bytes[2 + entryPos] << 16) + (bytes[3 + entryPos] << 24) + entryPos;
                 returns.Add(a);
-                if (returns[i] < less8)
-                    less8 = returns[i];
+                if (returns[i] < smallest)
+                    smallest = returns[i];
                 i++;
             }
-            while (4 + aaa < less8);
+            while (4 + entryPos < smallest);
 
             return returns;
         }
@@ -188,33 +188,33 @@ namespace SRWF_TSRViewer
         {
             StringBuilder returnans = new StringBuilder();
             int i;
-            int ii = 0;
-            // i only counts passes, while ii is the read position. Two-byte codes put ii ahead of
+            int readPos = 0;
+            // i only counts passes, while readPos is the read position. Two-byte codes put readPos ahead of
             // i, so input without 0xFF can index past the end. A lead byte in the last position
-            // makes bytes[++ii] throw.
+            // makes bytes[++readPos] throw.
             for (i = 0; i < bytes.Length; i++)
             {
-                int iii = bytes[ii];
-                if (iii == 0xff)
+                int code = bytes[readPos];
+                if (code == 0xff)
                     break;
-                if (iii < 0xEB)//list[0]
+                if (code < 0xEB)//list[0]
                 {
-                    returnans.Append(c2c.CharList[0][iii]);
+                    returnans.Append(c2c.CharList[0][code]);
                 }
                 else //list[1-11]
                 {
-                    // p runs from 1 to 21, but only tables 1-11 are looked up. For p above 11 both
+                    // tableNo runs from 1 to 21, but only tables 1-11 are looked up. For tableNo above 11 both
                     // bytes are consumed and nothing is appended.
-                    int p = iii - 0xEA;
-                    int q = bytes[++ii];
-                    // When q is outside table p, ii steps back so the second byte is decoded again
+                    int tableNo = code - 0xEA;
+                    int charNo = bytes[++readPos];
+                    // When charNo is outside table tableNo, readPos steps back so the second byte is decoded again
                     // as a code of its own.
-                    if (p <= 11)
-                        if (c2c.CharList[p].Count > q)
-                            returnans.Append(c2c.CharList[p][q]);
-                        else ii--;
+                    if (tableNo <= 11)
+                        if (c2c.CharList[tableNo].Count > charNo)
+                            returnans.Append(c2c.CharList[tableNo][charNo]);
+                        else readPos--;
                 }
-                ii++;
+                readPos++;
             }
             return returnans;
         }
@@ -457,11 +457,11 @@ namespace SRWF_TSRViewer
                     }
                     else //list[1-11]
                     {
-                        int p = k - 0xEA;
-                        int q = bytes[++j];
-                        if (p <= 11)
-                            if (c2c.CharList[p].Count > q)
-                                returns.Append(c2c.CharList[p][q]);
+                        int tableNo = k - 0xEA;
+                        int charNo = bytes[++j];
+                        if (tableNo <= 11)
+                            if (c2c.CharList[tableNo].Count > charNo)
+                                returns.Append(c2c.CharList[tableNo][charNo]);
                             else
                                 j--;
                     }
@@ -566,36 +566,36 @@ namespace SRWF_TSRViewer
         {
             List<int> a = returnOffsets(nameBytes);
             List<string> result = new List<string>();
-            int ii = 0;
+            int readPos = 0;
             int i = startoffset;
             do
             {
-                List<byte> byt = new List<byte>();
-                int ent = 0;
-                for (; i + ent+1 < a.Count; ent++)
+                List<byte> bytelist = new List<byte>();
+                int repeats = 0;
+                for (; i + repeats+1 < a.Count; repeats++)
                 {
-                    if (a[i + ent] != a[i + ent + 1])
+                    if (a[i + repeats] != a[i + repeats + 1])
                         break;
                 }
-                ii = a[i + ent];
+                readPos = a[i + repeats];
 
-                if (i + ent < a.Count - 1)
+                if (i + repeats < a.Count - 1)
                 {
-                    while (ii < a[i + ent + 1])
+                    while (readPos < a[i + repeats + 1])
                     {
-                        byt.Add(nameBytes[ii]);
-                        ii++;
+                        bytelist.Add(nameBytes[readPos]);
+                        readPos++;
                     }
-                    result.Add(LoadName(byt.ToArray()).ToString());
+                    result.Add(LoadName(bytelist.ToArray()).ToString());
                 }
                 else
                 {
-                    while (ii < nameBytes.Length)
+                    while (readPos < nameBytes.Length)
                     {
-                        byt.Add(nameBytes[ii]);
-                        ii++;
+                        bytelist.Add(nameBytes[readPos]);
+                        readPos++;
                     }
-                    result.Add(LoadName(byt.ToArray()).ToString());
+                    result.Add(LoadName(bytelist.ToArray()).ToString());
                     break;
                 }
                 i++;
@@ -611,36 +611,36 @@ namespace SRWF_TSRViewer
         {
             List<int> a = returnOffsets(nameBytes);
             List<string> result = new List<string>();
-            int ii = 0;
+            int readPos = 0;
             int i = startoffset;
             do
             {
-                List<byte> byt = new List<byte>();
-                int ent = 0;
-                for (; i + ent+1 < a.Count; ent++)
+                List<byte> bytelist = new List<byte>();
+                int repeats = 0;
+                for (; i + repeats+1 < a.Count; repeats++)
                 {
-                    if (a[i + ent] != a[i + ent + 1])
+                    if (a[i + repeats] != a[i + repeats + 1])
                         break;
                 }
-                ii = a[i + ent];
+                readPos = a[i + repeats];
 
-                if (i + ent < a.Count - 1)
+                if (i + repeats < a.Count - 1)
                 {
-                    while (ii < a[i + ent + 1])
+                    while (readPos < a[i + repeats + 1])
                     {
-                        byt.Add(nameBytes[ii]);
-                        ii++;
+                        bytelist.Add(nameBytes[readPos]);
+                        readPos++;
                     }
-                    result.Add(i.ToString("X3") + ":" + LoadName(byt.ToArray()).ToString());
+                    result.Add(i.ToString("X3") + ":" + LoadName(bytelist.ToArray()).ToString());
                 }
                 else
                 {
-                    while (ii < nameBytes.Length)
+                    while (readPos < nameBytes.Length)
                     {
-                        byt.Add(nameBytes[ii]);
-                        ii++;
+                        bytelist.Add(nameBytes[readPos]);
+                        readPos++;
                     }
-                    result.Add(i.ToString("X3") + ":" + LoadName(byt.ToArray()).ToString());
+                    result.Add(i.ToString("X3") + ":" + LoadName(bytelist.ToArray()).ToString());
                     break;
                 }
                 i++;
@@ -656,13 +656,13 @@ namespace SRWF_TSRViewer
                 ch.Checked = false;
         }
 
-        public bool isON(byte aaa, int bit)
+        public bool isON(byte value, int bit)
         {
-            return (aaa & (byte)(Math.Pow(2, bit))) != 0;
+            return (value & (byte)(Math.Pow(2, bit))) != 0;
         }
-        public bool intIsON(int aaa,int bit)
+        public bool intIsON(int value,int bit)
         {
-            return ((aaa & (int)(Math.Pow(2, bit))) != 0);
+            return ((value & (int)(Math.Pow(2, bit))) != 0);
         }
         public void intOnOffBit(ref int by, int bit, bool boo)
         {
@@ -695,14 +695,14 @@ namespace SRWF_TSRViewer
         {
             // Keeps bits 0 to x inclusive, in place. E.g. by 0xB6 with x 3 gives 0x6.
             int ans = 0;
-            int ccc=1;
+            int bitValue=1;
             for (int i = 0; i <= x; i++)
             {
                 if (intIsON(by, i))
                 {
-                    ans += ccc;
+                    ans += bitValue;
                 }
-                ccc *= 2;
+                bitValue *= 2;
             }
             return ans;
         }
@@ -713,14 +713,14 @@ namespace SRWF_TSRViewer
         public int intupperxBit(int by, int x)
         {
             int ans = 0;
-             int ccc = (int)Math.Pow(2,x);
+             int bitValue = (int)Math.Pow(2,x);
             for (int i = x; i < 8; i++)
             {
                 if (intIsON(by, i))
                 {
-                    ans += ccc;
+                    ans += bitValue;
                 }
-                ccc *= 2;
+                bitValue *= 2;
             }
             return (byte)ans;
         }
@@ -731,10 +731,7 @@ namespace SRWF_TSRViewer
         /// </summary>
         public byte byte2(int a, int b)
         {
-            int aa = 0;
-            aa = a << 3;
-            aa += b;
-            return (byte)aa;
+            return (byte)((a << 3) + b);
         }
         /// <summary>
         /// Packs four 4-bit values, a highest; e.g. (1, 2, 3, 4) gives 0x1234. Values above 0xF
@@ -742,12 +739,7 @@ namespace SRWF_TSRViewer
         /// </summary>
         public int byte4(int a, int b, int c, int d)
         {
-            int aa = 0;
-            aa = a << 12;
-            aa += b << 8;
-            aa += c << 4;
-            aa += d;
-            return aa;
+            return (a << 12) + (b << 8) + (c << 4) + d;
         }
         /// <summary>
         /// Splits the value into high and low byte, e.g. 0x1234 gives 0x12 and 0x34. Bits above
@@ -768,25 +760,25 @@ namespace SRWF_TSRViewer
         {
             List<int> a = returnOffsets(nameBytes);
             List<string> result = new List<string>();
-            int ii = 0;
+            int readPos = 0;
             bool isbang = false;
             for (int i = startoffset; i < a.Count; i++)
             {
-                List<byte> byt = new List<byte>();
-                ii = a[i];
+                List<byte> bytelist = new List<byte>();
+                readPos = a[i];
 
                 while (true)
                 {
-                    byt.Add(nameBytes[ii]);
-                    if (!isbang && nameBytes[ii] == 0xff)
+                    bytelist.Add(nameBytes[readPos]);
+                    if (!isbang && nameBytes[readPos] == 0xff)
                         break;
-                    if (!isbang && nameBytes[ii] > 0xea)
+                    if (!isbang && nameBytes[readPos] > 0xea)
                         isbang = true;
                     else
                         isbang = false;
-                    ii++;
+                    readPos++;
                 }
-                result.Add(LoadrenamableName(byt.ToArray()).ToString());
+                result.Add(LoadrenamableName(bytelist.ToArray()).ToString());
             }
             return result.ToArray();
         }
@@ -797,29 +789,29 @@ namespace SRWF_TSRViewer
         {
             StringBuilder returnans = new StringBuilder();
             int i;
-            int ii = 0;
+            int readPos = 0;
             for (i = 0; i < bytes.Length; i++)
             {
-                int iii = bytes[ii];
-                if (iii == 0xff)
+                int code = bytes[readPos];
+                if (code == 0xff)
                 {
                     returnans.Append("\\");
                     break;
                 }
-                if (iii < 0xEB)//list[0]
+                if (code < 0xEB)//list[0]
                 {
-                    returnans.Append(c2c.CharList[0][iii]);
+                    returnans.Append(c2c.CharList[0][code]);
                 }
                 else //list[1-11]
                 {
-                    int p = iii - 0xEA;
-                    int q = bytes[++ii];
-                    if (p <= 11)
-                        if (c2c.CharList[p].Count > q)
-                            returnans.Append(c2c.CharList[p][q]);
-                        else ii--;
+                    int tableNo = code - 0xEA;
+                    int charNo = bytes[++readPos];
+                    if (tableNo <= 11)
+                        if (c2c.CharList[tableNo].Count > charNo)
+                            returnans.Append(c2c.CharList[tableNo][charNo]);
+                        else readPos--;
                 }
-                ii++;
+                readPos++;
             }
             return returnans;
         }
@@ -830,31 +822,31 @@ namespace SRWF_TSRViewer
         public StringBuilder LoadReName(byte[] bytes,int offset)
         {
             StringBuilder returnans = new StringBuilder();
-            int ii = offset;
+            int readPos = offset;
             for (int i = offset; i < bytes.Length; i++)
             {
-                int iii = bytes[ii];
-                if (iii == 0xff)
+                int code = bytes[readPos];
+                if (code == 0xff)
                 {
                     returnans.Append("\\");
                     break;
                 }
-                if (iii != 0xF6)
+                if (code != 0xF6)
                 {
-                    if (iii < 0xEB)//list[0]
+                    if (code < 0xEB)//list[0]
                     {
-                        returnans.Append(c2c.CharList[0][iii]);
+                        returnans.Append(c2c.CharList[0][code]);
                     }
                     else //list[1-11]
                     {
-                        int p = iii - 0xEA;
-                        int q = bytes[++ii];
-                        if (p <= 11)
-                            if (c2c.CharList[p].Count > q)
-                                returnans.Append(c2c.CharList[p][q]);
+                        int tableNo = code - 0xEA;
+                        int charNo = bytes[++readPos];
+                        if (tableNo <= 11)
+                            if (c2c.CharList[tableNo].Count > charNo)
+                                returnans.Append(c2c.CharList[tableNo][charNo]);
                     }
                 }
-                ii++;
+                readPos++;
             }
             return returnans;
         }
@@ -869,8 +861,8 @@ namespace SRWF_TSRViewer
             int ii =offset;//offsetの間の文
             for (int i = offset; i < bytes.Length; i++)
             {
-                int iii = bytes[i];
-                if (iii == 0xff)
+                int code = bytes[i];
+                if (code == 0xff)
                 {
                     ans.Add(returnans.ToString());
                     returnans = new StringBuilder();
@@ -878,19 +870,19 @@ namespace SRWF_TSRViewer
                 else 
                 {
                     
-                    if (iii == 0xF6)
+                    if (code == 0xF6)
                         continue;
-                    if (iii < 0xEB)//list[0]
+                    if (code < 0xEB)//list[0]
                     {
-                        returnans.Append(c2c.CharList[0][iii]);
+                        returnans.Append(c2c.CharList[0][code]);
                     }
                     else //list[1-11]
                     {
-                        int p = iii - 0xEA;
-                        int q = bytes[++i];
-                        if (p <= 11)
-                            if (c2c.CharList[p].Count > q)
-                                returnans.Append(c2c.CharList[p][q]);
+                        int tableNo = code - 0xEA;
+                        int charNo = bytes[++i];
+                        if (tableNo <= 11)
+                            if (c2c.CharList[tableNo].Count > charNo)
+                                returnans.Append(c2c.CharList[tableNo][charNo]);
                         
                     }
                     
@@ -905,28 +897,28 @@ namespace SRWF_TSRViewer
         public StringBuilder Loadserifu(byte[] bytes,int offset)
         {
             StringBuilder returnans = new StringBuilder();
-            int ii =offset;//offsetの間の文
+            int readPos =offset;//offsetの間の文
             for (int i = offset; i < bytes.Length; i++)
             {
-                int iii = bytes[ii];
-                if (iii == 0xff)
+                int code = bytes[readPos];
+                if (code == 0xff)
                     break;
-                if (iii != 0xF6)
+                if (code != 0xF6)
                 {
-                    if (iii < 0xEB)//list[0]
+                    if (code < 0xEB)//list[0]
                     {
-                        returnans.Append(c2c.CharList[0][iii]);
+                        returnans.Append(c2c.CharList[0][code]);
                     }
                     else //list[1-11]
                     {
-                        int p = iii - 0xEA;
-                        int q = bytes[++ii];
-                        if (p <= 11)
-                            if (c2c.CharList[p].Count > q)
-                                returnans.Append(c2c.CharList[p][q]);
+                        int tableNo = code - 0xEA;
+                        int charNo = bytes[++readPos];
+                        if (tableNo <= 11)
+                            if (c2c.CharList[tableNo].Count > charNo)
+                                returnans.Append(c2c.CharList[tableNo][charNo]);
                     }
                 }
-                ii++;
+                readPos++;
             }
             return returnans;
         }
@@ -984,9 +976,9 @@ namespace SRWF_TSRViewer
         /// <summary>
         /// Builds an 8-bit BMP. A 14-byte file header, a 40-byte info header and 256 four-byte
         /// palette entries make 1078 (0x436) bytes before the pixels. E.g. 16 x 16 gives a
-        /// 1334-byte file. images holds width bytes per row, top row first, starting at soe.
+        /// 1334-byte file. images holds width bytes per row, top row first, starting at startIndex.
         /// </summary>
-        public byte[] save256bmp(int width,int height, byte[] images,int soe,Color[] colors)
+        public byte[] save256bmp(int width,int height, byte[] images,int startIndex,Color[] colors)
         {
             byte[] bitmap = new byte[1078+width*height];
             for (int i = 0; i < bitmap.Length; i++)
@@ -1023,12 +1015,12 @@ namespace SRWF_TSRViewer
             // layout only matches when width is a multiple of 4.
             for(int y=0;y<height;y++)
             {
-                byte[] aaa=new byte[width];
+                byte[] row=new byte[width];
                 for (int x = 0; x < width; x++)
                 {
-                    aaa[x] = images[soe+x+y*width];
+                    row[x] = images[startIndex+x+y*width];
                 }
-                pos.Add(aaa);
+                pos.Add(row);
             }
             // BMP stores rows bottom first when the height is positive, so the rows are reversed.
             pos.Reverse();
@@ -1220,7 +1212,7 @@ namespace SRWF_TSRViewer
         /// bytes before the pixels. Each byte holds two pixels, so a row is width/2 bytes and an
         /// odd width loses its last pixel. E.g. 16 x 16 gives 246 bytes.
         /// </summary>
-        public byte[] save16bmp(int width,int height, byte[] images,int soe,Color[] colors)
+        public byte[] save16bmp(int width,int height, byte[] images,int startIndex,Color[] colors)
         {
             byte[] bitmap = new byte[118+width*height/2];
             for (int i = 0; i < bitmap.Length; i++)
@@ -1252,12 +1244,12 @@ namespace SRWF_TSRViewer
             List<byte[]> pos = new List<byte[]>();
             for(int y=0;y<height;y++)
             {
-                byte[] aaa=new byte[width/2];
+                byte[] row=new byte[width/2];
                 for (int x = 0; x < width/2; x++)
                 {
-                    aaa[x] = images[soe+x+y*width/2];
+                    row[x] = images[startIndex+x+y*width/2];
                 }
-                pos.Add(aaa);
+                pos.Add(row);
             }
             pos.Reverse();
             for (int y = 0; y < pos.Count; y++)
