@@ -17,7 +17,7 @@ namespace SSF_SRWF
             if (File.Exists(this.openFileDialog1.FileName))
             {
                 //ファイルを読み込む
-                byte[] fs = File.ReadAllBytes(openFileDialog1.FileName);
+                byte[] file = File.ReadAllBytes(openFileDialog1.FileName);
                 int[] origOffset;
                 // Reused by every block, so it only holds the last block's count.
                 uint bytesWritten = 0;//バイト数を代入するための変数
@@ -28,13 +28,13 @@ namespace SSF_SRWF
                 // A raw data file starts with its table of 41 to 43 block offsets (first word
                 // 0xA4..0xAC, as splitload finds it in RAM); a compressed one starts with the short
                 // offset table that decompressSS reads, which starts with 00 00 as well.
-                if (fs[0] == 0 && fs[1] == 0 && fs[2] == 0 && fs[3] >= 0xA4)
+                if (file[0] == 0 && file[1] == 0 && file[2] == 0 && file[3] >= 0xA4)
                 {//解凍済み
-                    decomp = fs;
+                    decomp = file;
                 }
                 else
                 {//解凍する必要がある
-                    decomp = lz.decompressSS(fs, true);
+                    decomp = lz.decompressSS(file, true);
                 }
 
                 //書き込み

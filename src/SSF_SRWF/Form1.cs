@@ -158,14 +158,14 @@ namespace SSF_SRWF
 			// The cache is read below, so it is checked first and the other status bits are
 			// written back as they are.
 			this.memoryCheck();
-			byte[] flag = new byte[1];
+			byte[] status = new byte[1];
 			for (int i = 0; i < 74; i++)
 			{
 				// 6823 lands on status byte 7 of each record when the table starts at 6816.
-				flag[0] = this.bytes[6823 + i * 16];
-				this.onoffBit(ref flag[0], 2, true);
+				status[0] = this.bytes[6823 + i * 16];
+				this.onoffBit(ref status[0], 2, true);
 				IntPtr address = this.adBase + 6823 + i * 16;
-				Write(this.handle, address, flag, size, ref written);
+				Write(this.handle, address, status, size, ref written);
 			}
 		}
 
