@@ -64,31 +64,31 @@ namespace SSF_SRWF
 
         private CheckBox[] sceFlugs;
 
-        private Form1.bytesAndAddress robotsname;
-        private Form1.bytesAndAddress pilotsAllname;
-        private Form1.bytesAndAddress pilotsname;
-        private Form1.bytesAndAddress weaponsname;
-        private Form1.bytesAndAddress partsname;
-        private Form1.bytesAndAddress Seisinname;
-        private Form1.bytesAndAddress Pskillname;
-        private Form1.bytesAndAddress Uskillname;
-        private Form1.bytesAndAddress robotsbytes;
-        private Form1.bytesAndAddress pilotsbytes;
-        private Form1.bytesAndAddress weaponsbytes;
+        private bytesAndAddress robotsname;
+        private bytesAndAddress pilotsAllname;
+        private bytesAndAddress pilotsname;
+        private bytesAndAddress weaponsname;
+        private bytesAndAddress partsname;
+        private bytesAndAddress Seisinname;
+        private bytesAndAddress Pskillname;
+        private bytesAndAddress Uskillname;
+        private bytesAndAddress robotsbytes;
+        private bytesAndAddress pilotsbytes;
+        private bytesAndAddress weaponsbytes;
 
         private Form3 form3;
         private Form2 form2;
         private int battleunitnumber;
-        private Form1.damageunit attackunit = new Form1.damageunit();
-        private Form1.damageunit guardunit = new Form1.damageunit();
-        private List<Form1.weaponanddamage> wep = new List<Form1.weaponanddamage>();
+        private damageunit attackunit = new damageunit();
+        private damageunit guardunit = new damageunit();
+        private List<weaponanddamage> wep = new List<weaponanddamage>();
 
         /// <summary>
         /// Patch lines for the bytes of data that differ from block.bytes[start + i], at RAM offset
         /// block.offset + start + i: a changed pair at an even address gives "102AAAAA VVVV", any
         /// other changed byte "302AAAAA 00VV".
         /// </summary>
-        private string codeoutputer(Form1.bytesAndAddress block, int start, byte[] data, int length)
+        private string codeoutputer(bytesAndAddress block, int start, byte[] data, int length)
         {
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < length; i++)
@@ -139,7 +139,7 @@ namespace SSF_SRWF
             for (int i = 0; i < 74; i++)
             {
                 // The inverse of battleunitbyteupdate.
-                Form1.battleunit temp = new Form1.battleunit();
+                battleunit temp = new battleunit();
                 temp.bytes = 6816 + i * 16;
                 int pos = temp.bytes;
                 temp.X = this.bytes[pos];
@@ -185,7 +185,7 @@ namespace SSF_SRWF
                 return;
             }
             // The inverse of battleunitstructupdate.
-            Form1.battleunit temp = this.bat[this.battleunitnumber];
+            battleunit temp = this.bat[this.battleunitnumber];
             this.UnitPosX.Text = temp.X.ToString();
             this.UnitPosY.Text = temp.Y.ToString();
             this.battleUnitchange.SelectedIndex = this.unitlistindex(temp.unitNumber);
@@ -225,7 +225,7 @@ namespace SSF_SRWF
 
         private void battleunitUpdate()
         {
-            Form1.battleunit temp = this.battleunitstructupdate(this.bat[this.battleunitnumber]);
+            battleunit temp = this.battleunitstructupdate(this.bat[this.battleunitnumber]);
             this.battleunitsave(temp);
         }
 
@@ -239,7 +239,7 @@ namespace SSF_SRWF
             {
                 return;
             }
-            Form1.robotstruct robot = this.robotsList[this.form3.units[unit].unit - 1];
+            robotstruct robot = this.robotsList[this.form3.units[unit].unit - 1];
             for (int i = 0; i < robot.weapon.Length; i++)
             {
                 int slot = this.intunderxBit(robot.bullet[i], 5);
@@ -275,7 +275,7 @@ namespace SSF_SRWF
         private void seaWep_TextChanged(object sender, EventArgs e)
         {
             this.seaWepList.Items.Clear();
-            foreach (Form1.weaponsclass weapon in this.weaponsList)
+            foreach (weaponsclass weapon in this.weaponsList)
             {
                 if (weapon.weaponsName.Contains(this.seaWep.Text))
                 {

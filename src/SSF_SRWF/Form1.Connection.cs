@@ -26,7 +26,7 @@ namespace SSF_SRWF
 				if (i + this.weaponspage.SelectedIndex * 3 < this.weaponsList.Count)
 				{
 					this.group[i].Enabled = true;
-					Form1.weaponsclass weapon = this.weaponsList[i + this.weaponspage.SelectedIndex * 3];
+					weaponsclass weapon = this.weaponsList[i + this.weaponspage.SelectedIndex * 3];
 					this.group[i].Text = "武器" + weapon.No;
 					memoryText = memoryText + (weapon.bytes + this.weaponsbytes.offset).ToString("X") + "   ";
 					for (int j = 0; j < 17; j++)
@@ -101,7 +101,7 @@ namespace SSF_SRWF
 		/// temp must not be longer than three, the number of slots per page. Parse throws on empty
 		/// or out-of-range text, such as 300 in a byte field.
 		/// </summary>
-		private Form1.weaponsclass[] weaponsclassupdate(Form1.weaponsclass[] temp)
+		private weaponsclass[] weaponsclassupdate(weaponsclass[] temp)
 		{
 			for (int i = 0; i < temp.Length; i++)
 			{
@@ -187,7 +187,7 @@ namespace SSF_SRWF
 			};
 		}
 
-		private List<Form1.battleunit> bat = new List<Form1.battleunit>();
+		private List<battleunit> bat = new List<battleunit>();
 
 		private string[] allmind = new string[]
 		{
@@ -287,7 +287,7 @@ namespace SSF_SRWF
 
 		private ComboBox[] mindkind = new ComboBox[6];
 
-		private List<Form1.pilotstruct> pilots = new List<Form1.pilotstruct>();
+		private List<pilotstruct> pilots = new List<pilotstruct>();
 
 		private TextBox[] wepNo = new TextBox[16];
 
@@ -303,9 +303,9 @@ namespace SSF_SRWF
 
 		private CheckBox[] weaponneedsflg = new CheckBox[16];
 
-		private List<Form1.robotstruct> robotsList = new List<Form1.robotstruct>();
+		private List<robotstruct> robotsList = new List<robotstruct>();
 
-		private List<Form1.weaponsclass> weaponsList = new List<Form1.weaponsclass>();
+		private List<weaponsclass> weaponsList = new List<weaponsclass>();
 
 		private List<string> weaponskind = new List<string>();
 
@@ -316,13 +316,13 @@ namespace SSF_SRWF
 			118784
 		};
 
-		private List<Form1.veraddress> VeradressList = new List<Form1.veraddress>();
+		private List<veraddress> VeradressList = new List<veraddress>();
 
 		public IntPtr handle = IntPtr.Zero;
 
-		private List<Form1.bytesAndAddress> bytesandAddressList = new List<Form1.bytesAndAddress>();
+		private List<bytesAndAddress> bytesandAddressList = new List<bytesAndAddress>();
 
-		private List<Form1.synchro> synclist = new List<Form1.synchro>();
+		private List<synchro> synclist = new List<synchro>();
 
 		public Form1()
 		{
@@ -364,18 +364,18 @@ namespace SSF_SRWF
 			this.pilotifif.SelectedIndex = 0;
 			// SSFVer and BaseAddress are parallel collections, and index v of each describes the
 			// same entry.
-			for (int v = 0; v < SSF_SRWF.Properties.Settings.Default.SSFVer.Count; v++)
+			for (int v = 0; v < Properties.Settings.Default.SSFVer.Count; v++)
 			{
-				Form1.veraddress version = default(Form1.veraddress);
-				version.ssfver = SSF_SRWF.Properties.Settings.Default.SSFVer[v];
-				this.VerCombo.Items.Add(SSF_SRWF.Properties.Settings.Default.SSFVer[v]);
-				version.baseaddress = SSF_SRWF.Properties.Settings.Default.BaseAddress[v];
+				veraddress version = default(veraddress);
+				version.ssfver = Properties.Settings.Default.SSFVer[v];
+				this.VerCombo.Items.Add(Properties.Settings.Default.SSFVer[v]);
+				version.baseaddress = Properties.Settings.Default.BaseAddress[v];
 				this.VeradressList.Add(version);
 			}
-			if (SSF_SRWF.Properties.Settings.Default.SSFVer.Count > 0)
+			if (Properties.Settings.Default.SSFVer.Count > 0)
 			{
 				// verdef must be below the item count, or setting SelectedIndex throws.
-				this.VerCombo.SelectedIndex = SSF_SRWF.Properties.Settings.Default.verdef;
+				this.VerCombo.SelectedIndex = Properties.Settings.Default.verdef;
 				if (this.VerCombo.SelectedIndex > -1)
 				{
 					this.Baseaddr.Text = this.VeradressList[this.VerCombo.SelectedIndex].baseaddress;
@@ -726,18 +726,18 @@ namespace SSF_SRWF
 		{
 			StringCollection versions = new StringCollection();
 			StringCollection addresses = new StringCollection();
-			foreach (Form1.veraddress version in this.VeradressList)
+			foreach (veraddress version in this.VeradressList)
 			{
 				versions.Add(version.ssfver);
 				addresses.Add(version.baseaddress);
 			}
-			SSF_SRWF.Properties.Settings.Default.SSFVer = versions;
-			SSF_SRWF.Properties.Settings.Default.BaseAddress = addresses;
+			Properties.Settings.Default.SSFVer = versions;
+			Properties.Settings.Default.BaseAddress = addresses;
 			if (this.VerCombo.SelectedIndex >= 0)
 			{
-				SSF_SRWF.Properties.Settings.Default.verdef = this.VerCombo.SelectedIndex;
+				Properties.Settings.Default.verdef = this.VerCombo.SelectedIndex;
 			}
-			SSF_SRWF.Properties.Settings.Default.Save();
+			Properties.Settings.Default.Save();
 		}
 
 		private void button2_Click(object sender, EventArgs e)
@@ -746,14 +746,14 @@ namespace SSF_SRWF
 			// both the combo and the list so their indexes stay aligned.
 			if (this.VerCombo.Items.IndexOf(this.VerCombo.Text) >= 0)
 			{
-				Form1.veraddress version = default(Form1.veraddress);
+				veraddress version = default(veraddress);
 				version.ssfver = this.VerCombo.Text;
 				version.baseaddress = this.Baseaddr.Text;
 				this.VeradressList[this.VerCombo.Items.IndexOf(this.VerCombo.Text)] = version;
 				return;
 			}
 			this.VerCombo.Items.Add(this.VerCombo.Text);
-			Form1.veraddress item = default(Form1.veraddress);
+			veraddress item = default(veraddress);
 			item.ssfver = this.VerCombo.Text;
 			item.baseaddress = this.Baseaddr.Text;
 			this.VeradressList.Add(item);
@@ -779,19 +779,19 @@ namespace SSF_SRWF
 			if (this.VerCombo.Items.Count == 0)
 			{
 				// Once the last entry is gone, the default settings are restored and reloaded.
-				SSF_SRWF.Properties.Settings.Default.Reset();
-				this.VeradressList = new List<Form1.veraddress>();
-				for (int v = 0; v < SSF_SRWF.Properties.Settings.Default.SSFVer.Count; v++)
+				Properties.Settings.Default.Reset();
+				this.VeradressList = new List<veraddress>();
+				for (int v = 0; v < Properties.Settings.Default.SSFVer.Count; v++)
 				{
-					Form1.veraddress version = default(Form1.veraddress);
-					version.ssfver = SSF_SRWF.Properties.Settings.Default.SSFVer[v];
-					this.VerCombo.Items.Add(SSF_SRWF.Properties.Settings.Default.SSFVer[v]);
-					version.baseaddress = SSF_SRWF.Properties.Settings.Default.BaseAddress[v];
+					veraddress version = default(veraddress);
+					version.ssfver = Properties.Settings.Default.SSFVer[v];
+					this.VerCombo.Items.Add(Properties.Settings.Default.SSFVer[v]);
+					version.baseaddress = Properties.Settings.Default.BaseAddress[v];
 					this.VeradressList.Add(version);
 				}
-				if (SSF_SRWF.Properties.Settings.Default.SSFVer.Count > 0)
+				if (Properties.Settings.Default.SSFVer.Count > 0)
 				{
-					this.VerCombo.SelectedIndex = SSF_SRWF.Properties.Settings.Default.verdef;
+					this.VerCombo.SelectedIndex = Properties.Settings.Default.verdef;
 					if (this.VerCombo.SelectedIndex > -1)
 					{
 						this.Baseaddr.Text = this.VeradressList[this.VerCombo.SelectedIndex].baseaddress;
@@ -841,12 +841,12 @@ namespace SSF_SRWF
 			// failure an empty array is returned.
 			this.adBase = address;
 			byte[] buffer = new byte[size];
-			bool done = Form1.ReadProcessMemory(handle, address, buffer, size, out bytes);
+			bool done = ReadProcessMemory(handle, address, buffer, size, out bytes);
 			if (!done)
 			{
 				if (this.gethandle())
 				{
-					done = Form1.ReadProcessMemory(this.handle, address, buffer, size, out bytes);
+					done = ReadProcessMemory(this.handle, address, buffer, size, out bytes);
 				}
 				else
 				{
@@ -881,17 +881,17 @@ namespace SSF_SRWF
 				writebyte = pairs;
 				size = (uint)pairs.Length;
 			}
-			bool done = Form1.WriteProcessMemory(handle, address, writebyte, size, out bytes);
+			bool done = WriteProcessMemory(handle, address, writebyte, size, out bytes);
 			if (!done && this.gethandle())
 			{
 				IntPtr newHandle = this.getahandle();
-				done = Form1.WriteProcessMemory(newHandle, address, writebyte, size, out bytes);
+				done = WriteProcessMemory(newHandle, address, writebyte, size, out bytes);
 				if (!done)
 				{
 					int lastWin32Error = Marshal.GetLastWin32Error();
 					Console.WriteLine("Win32エラー・コード：" + string.Format("{0:X8}", lastWin32Error));
 					StringBuilder lpBuffer = new StringBuilder(255);
-					Form1.FormatMessage(Form1.FORMAT_MESSAGE_FROM_SYSTEM, IntPtr.Zero, (uint)lastWin32Error, 0u, lpBuffer, lpBuffer.Capacity, IntPtr.Zero);
+					FormatMessage(FORMAT_MESSAGE_FROM_SYSTEM, IntPtr.Zero, (uint)lastWin32Error, 0u, lpBuffer, lpBuffer.Capacity, IntPtr.Zero);
 					Console.WriteLine("Win32エラー・メッセージ：" + lpBuffer.ToString());
 					MessageBox.Show("書き込みに失敗しました");
 					return;
@@ -1002,7 +1002,7 @@ namespace SSF_SRWF
 
 		private void splitload(byte[] file)
 		{
-			this.bytesandAddressList = new List<Form1.bytesAndAddress>();
+			this.bytesandAddressList = new List<bytesAndAddress>();
 			List<byte> list = new List<byte>();
 			list.AddRange(file);
 			// The data offset is picked by probing 0x30000 (196608), 0x2B000 (176128) and 0x1D000
@@ -1031,7 +1031,7 @@ namespace SSF_SRWF
 			List<byte[]> blocks = this.util.splitBinary(list.ToArray(), out offsets);
 			for (int i = 0; i < offsets.Length; i++)
 			{
-				Form1.bytesAndAddress item = default(Form1.bytesAndAddress);
+				bytesAndAddress item = default(bytesAndAddress);
 				item.offset = offsets[i] + this.voffset;
 				item.bytes = blocks[i];
 				this.bytesandAddressList.Add(item);

@@ -11,7 +11,7 @@ namespace SSF_SRWF
         {
             // The dump shows the absolute address (record position plus the table's offset) in
             // hex, then every record byte.
-            SSF_SRWF.Form1.robotstruct robot = robotsList[robotIndex.SelectedIndex];
+            robotstruct robot = robotsList[robotIndex.SelectedIndex];
             UInt32 recordLength = Convert.ToUInt32(robot.weapon.Length * 4);
             recordLength = recordLength + 0x32;
             string debug = "";
@@ -294,7 +294,7 @@ namespace SSF_SRWF
             }
 
         }
-        public Form1.robotstruct returnrobot(int i)
+        public robotstruct returnrobot(int i)
         {
             return this.robotsList[i];
         }
@@ -304,7 +304,7 @@ namespace SSF_SRWF
         /// non-numeric or out-of-range text, so a bad field stops the output before any bytes are
         /// built.
         /// </summary>
-        private SSF_SRWF.Form1.robotstruct robotstructupdate(SSF_SRWF.Form1.robotstruct temp)
+        private robotstruct robotstructupdate(robotstruct temp)
         {
             temp.name = robot.SelectedIndex;
             temp.graphic = robotgraphic.SelectedIndex;
@@ -412,7 +412,7 @@ namespace SSF_SRWF
         /// </summary>
         private void codeOutput_Click(object sender, EventArgs e)
         {
-            SSF_SRWF.Form1.robotstruct robot = this.robotsList[this.robotIndex.SelectedIndex];
+            robotstruct robot = this.robotsList[this.robotIndex.SelectedIndex];
             robot = this.robotstructupdate(robot);
             int bytenum = (robot.weapon.Length * 4);
             bytenum += 0x32;
@@ -425,7 +425,7 @@ namespace SSF_SRWF
         /// overwrites every field in order. Layout: 0-37 header and stats, 38-45 the four skill
         /// pairs, 46 weapon count, 47 ammo-weapon count, then 4 bytes per weapon from 48.
         /// </summary>
-        private byte[] robotbytesupdate(SSF_SRWF.Form1.robotstruct temp)
+        private byte[] robotbytesupdate(robotstruct temp)
         {
             // The record length is 4 bytes per weapon plus 0x32. For example, 3 weapons give 12 +
             // 50 = 62 bytes. robotload uses the same formula, so the dump and the rewrite cover

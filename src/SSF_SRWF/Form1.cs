@@ -10,7 +10,7 @@ namespace SSF_SRWF
 {
 	public partial class Form1 : Form
 	{
-		private Form1.battleunit battleunitstructupdate(Form1.battleunit temp)
+		private battleunit battleunitstructupdate(battleunit temp)
 		{
 			temp.X = byte.Parse(this.UnitPosX.Text);
 			temp.Y = byte.Parse(this.UnitPosY.Text);
@@ -99,7 +99,7 @@ namespace SSF_SRWF
 			return temp;
 		}
 
-		private byte[] battleunitbyteupdate(Form1.battleunit temp)
+		private byte[] battleunitbyteupdate(battleunit temp)
 		{
 			int size = 16;
 			byte[] data = new byte[size];
@@ -132,7 +132,7 @@ namespace SSF_SRWF
 			return data;
 		}
 
-		private void battleunitsave(Form1.battleunit temp)
+		private void battleunitsave(battleunit temp)
 		{
 			uint size = 16u;
 			byte[] data = this.battleunitbyteupdate(temp);
@@ -213,7 +213,7 @@ namespace SSF_SRWF
 			this.groupBox3.PerformLayout();
 		}
 
-		private void pilotsload(Form1.bytesAndAddress pilotname, Form1.bytesAndAddress pilotbytes)
+		private void pilotsload(bytesAndAddress pilotname, bytesAndAddress pilotbytes)
 		{
 			// Keeps the current pilot selected across a reload; with nothing selected, the first
 			// pilot is chosen.
@@ -241,7 +241,7 @@ namespace SSF_SRWF
 			{
 				// pos always points at the last byte read, so pos + 1 is the next unread byte.
 				int pos = offsets[i];
-				Form1.pilotstruct item = new Form1.pilotstruct
+				pilotstruct item = new pilotstruct
 				{
 					basead = pos,
 					No = i,
@@ -331,7 +331,7 @@ namespace SSF_SRWF
 
 		private void pilotCodeOutput_Click(object sender, EventArgs e)
 		{
-			Form1.pilotstruct temp = this.pilots[this.pilotIndex.SelectedIndex];
+			pilotstruct temp = this.pilots[this.pilotIndex.SelectedIndex];
 			temp = this.pilotstructupdate(temp);
 			// Record length is the 23-byte fixed part plus two bytes for each spirit and each
 			// skill.
@@ -345,7 +345,7 @@ namespace SSF_SRWF
 		private void pilotload()
 		{
 			string text = "";
-			Form1.pilotstruct temp = this.pilots[this.pilotIndex.SelectedIndex];
+			pilotstruct temp = this.pilots[this.pilotIndex.SelectedIndex];
 			text = text + (temp.basead + this.pilotsbytes.offset).ToString("X") + "\n";
 			int length = 23;
 			length += temp.skill.Length * 2;
@@ -475,7 +475,7 @@ namespace SSF_SRWF
 		private void pilotupdate()
 		{
 			int selectedIndex = this.pilotIndex.SelectedIndex;
-			Form1.pilotstruct temp = this.pilots[selectedIndex];
+			pilotstruct temp = this.pilots[selectedIndex];
 			this.pilots[selectedIndex] = this.pilotstructupdate(temp);
 			uint length = 23u;
 			length += (uint)(temp.mind.Length * 2 + temp.skill.Length * 2);
@@ -487,14 +487,14 @@ namespace SSF_SRWF
 		{
 			StringBuilder stringBuilder = new StringBuilder();
 			int index = 0;
-			foreach (Form1.pilotstruct pilot in this.pilots)
+			foreach (pilotstruct pilot in this.pilots)
 			{
 				stringBuilder.Append(this.pilotIndex.Items[index++] + "\n");
 			}
 			this.form2create(stringBuilder.ToString());
 		}
 
-		private byte[] pilotbytesupdate(Form1.pilotstruct temp)
+		private byte[] pilotbytesupdate(pilotstruct temp)
 		{
 			int pos = 0;
 			int length = 23;
@@ -541,7 +541,7 @@ namespace SSF_SRWF
 			return data;
 		}
 
-		private Form1.pilotstruct pilotstructupdate(Form1.pilotstruct temp)
+		private pilotstruct pilotstructupdate(pilotstruct temp)
 		{
 			temp.graphic = this.pilotgraphic.SelectedIndex;
 			temp.atk = byte.Parse(this.atk.Text);
