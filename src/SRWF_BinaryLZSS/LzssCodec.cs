@@ -331,15 +331,15 @@ namespace SRWF_BinaryLZSS
                     if (H[i].matchlength <= 0x8)   //0x8-0x1
                     {
                         tokenWord += H[i].matchlength - 1;
-                        var address = new byte[] { (byte)(tokenWord / 0x100), (byte)(tokenWord % 0x100) };
-                        outputs.AddRange(address);
+                        var wordBytes = new byte[] { (byte)(tokenWord / 0x100), (byte)(tokenWord % 0x100) };
+                        outputs.AddRange(wordBytes);
                     }
                     else
                     {
                         // Longer matches leave the length field at 0 and add the count as a third
                         // byte. The decoder copies that value plus one, so 0x20 gives 33 bytes.
-                        var address = new byte[] { (byte)(tokenWord / 0x100), (byte)(tokenWord % 0x100) };
-                        outputs.AddRange(address);
+                        var wordBytes = new byte[] { (byte)(tokenWord / 0x100), (byte)(tokenWord % 0x100) };
+                        outputs.AddRange(wordBytes);
                         outputs.Add((byte)H[i].matchlength);
                     }
                     buffercheck2(outputs);

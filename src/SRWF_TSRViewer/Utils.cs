@@ -189,7 +189,7 @@ namespace SRWF_TSRViewer
             StringBuilder returnans = new StringBuilder();
             int i;
             int readPos = 0;
-            // i only counts passes, while readPos is the read position. Two-byte codes put readPos ahead of
+            // i only counts passes, while readPos moves through bytes. Two-byte codes put it ahead of
             // i, so input without 0xFF can index past the end. A lead byte in the last position
             // makes bytes[++readPos] throw.
             for (i = 0; i < bytes.Length; i++)
@@ -203,11 +203,11 @@ namespace SRWF_TSRViewer
                 }
                 else //list[1-11]
                 {
-                    // tableNo runs from 1 to 21, but only tables 1-11 are looked up. For tableNo above 11 both
+                    // tableNo runs from 1 to 21, but only tables 1-11 are looked up. Above 11 both
                     // bytes are consumed and nothing is appended.
                     int tableNo = code - 0xEA;
                     int charNo = bytes[++readPos];
-                    // When charNo is outside table tableNo, readPos steps back so the second byte is decoded again
+                    // When charNo is outside the table, readPos steps back so the second byte is decoded again
                     // as a code of its own.
                     if (tableNo <= 11)
                         if (c2c.CharList[tableNo].Count > charNo)
