@@ -120,9 +120,9 @@ namespace SRWF_BinaryLZSS
 
 
             index = 0;
-            // H[i] keys the pair at i and i+1, so bytes must hold at least one byte. An empty
+            // pairs[i] keys the pair at i and i+1, so bytes must hold at least one byte. An empty
             // array makes the size -1 and throws.
-            binaryHash[] H = new binaryHash[bytes.Length - 1];
+            binaryHash[] pairs = new binaryHash[bytes.Length - 1];
             #region Find
             var outputs = new List<byte>();
             int i;
@@ -131,9 +131,9 @@ namespace SRWF_BinaryLZSS
             {
                 // The key is the exact 16-bit value of the pair, so equal keys always mean equal
                 // bytes.
-                H[i] = new binaryHash((bytes[i] << 8) + bytes[i + 1]);
+                pairs[i] = new binaryHash((bytes[i] << 8) + bytes[i + 1]);
             }
-            for (i = 0; i < H.Length; i++)
+            for (i = 0; i < pairs.Length; i++)
             {
                 int maxlength = 0;
                 int maxvalue = 0;
@@ -156,16 +156,16 @@ namespace SRWF_BinaryLZSS
                     {
                         break;
                     }
-                    // The last entry never gets a match, which keeps H[i + step] in range further
+                    // The last entry never gets a match, which keeps pairs[i + step] in range further
                     // down.
-                    if (i + 1 < H.Length && H[i].gethash() == H[j].gethash())
+                    if (i + 1 < pairs.Length && pairs[i].gethash() == pairs[j].gethash())
                     {
                         #region 長いの
                         maxlength = 1;
                         int k = 1;
                         // The candidate may run on into position i itself. The decoder copies byte
                         // by byte, so such overlapping matches replay correctly.
-                        while (i + k < H.Length && H[i + k].gethash() == H[j + k].gethash()) //同じなら
+                        while (i + k < pairs.Length && pairs[i + k].gethash() == pairs[j + k].gethash()) //同じなら
                         {
                             maxlength++;
                             k++;
@@ -202,8 +202,8 @@ namespace SRWF_BinaryLZSS
 
                     }
                 }
-                H[i].matchlength = maxvalue;
-                H[i].matchaddress = maxaddress;
+                pairs[i].matchlength = maxvalue;
+                pairs[i].matchaddress = maxaddress;
             }
             #endregion
             #region comp 0~(Header)~255(raw)
@@ -213,7 +213,7 @@ namespace SRWF_BinaryLZSS
             for (i = 0; i < bytes.Length; i++)
             {
                 buffercheck2(outputs);
-                if (i == H.Length || H[i].matchlength <= 0 || (H[i].matchaddress < -0x100 && H[i].matchlength < 0x1))
+                if (i == pairs.Length || pairs[i].matchlength <= 0 || (pairs[i].matchaddress < -0x100 && pairs[i].matchlength < 0x1))
                 {
                     outputs.Add(bytes[i]);
                     buffer--; //前回書き込み済
@@ -226,11 +226,11 @@ namespace SRWF_BinaryLZSS
                 // out as a literal and that match is taken instead. A far current match also gives
                 // way to a near next match of equal length.
                 bool flag = false;
-                int curLength = H[i].matchlength;
-                int nextLength = H[i + step].matchlength;
-                bool curFar = over0xFF(H[i].matchaddress);
-                bool nextFar = over0xFF(H[i + step].matchaddress);
-                if (i + step < H.Length)
+                int curLength = pairs[i].matchlength;
+                int nextLength = pairs[i + step].matchlength;
+                bool curFar = over0xFF(pairs[i].matchaddress);
+                bool nextFar = over0xFF(pairs[i + step].matchaddress);
+                if (i + step < pairs.Length)
                 {
                     if (!curFar && !nextFar)
                     {
@@ -259,19 +259,19 @@ namespace SRWF_BinaryLZSS
                     }
                     // The current match is kept after all when the match right after it is at
                     // least as long as the one the deferral would gain.
-                    if (flag && i + curLength + step < H.Length &&
-                        H[i + curLength + step].matchlength >= nextLength)
+                    if (flag && i + curLength + step < pairs.Length &&
+                        pairs[i + curLength + step].matchlength >= nextLength)
                     {
                         flag = false;
                     }
                 }
                 if (flag)
                 {
-                    H[i].matchlength = 0;
+                    pairs[i].matchlength = 0;
                 }
                 #endregion
 
-                if (H[i].matchlength <= 0 || (over0xFF(H[i].matchlength) && H[i].matchlength < 0x1))
+                if (pairs[i].matchlength <= 0 || (over0xFF(pairs[i].matchlength) && pairs[i].matchlength < 0x1))
                 {
                     outputs.Add(bytes[i]);
                     buffer--; //前回書き込み済
@@ -286,13 +286,13 @@ namespace SRWF_BinaryLZSS
                 // The short form is bits 0,0, then two bits holding matchlength-1, then one offset
                 // byte. For matchlength 3 at -0x10 that gives bits 0,0,1,0 and byte 0xF0, decoded
                 // as 2+2+0 = 4 bytes.
-                if (H[i].matchlength <= 0x4 && H[i].matchaddress >= -0x100)
+                if (pairs[i].matchlength <= 0x4 && pairs[i].matchaddress >= -0x100)
                 {
                     outputs[index] = OffBit(outputs[index], buffer--);
                     buffercheck2(outputs);
 
                     //01 10 11
-                    if (((H[i].matchlength - 1) & 0x02) == 0x02)
+                    if (((pairs[i].matchlength - 1) & 0x02) == 0x02)
                     {
                         outputs[index] = OnBit(outputs[index], buffer--);
                     }
@@ -301,7 +301,7 @@ namespace SRWF_BinaryLZSS
                         outputs[index] = OffBit(outputs[index], buffer--);
                     }
                     buffercheck2(outputs);
-                    if (((H[i].matchlength - 1) & 0x01) == 0x01)
+                    if (((pairs[i].matchlength - 1) & 0x01) == 0x01)
                     {
                         outputs[index] = OnBit(outputs[index], buffer--);
                     }
@@ -313,7 +313,7 @@ namespace SRWF_BinaryLZSS
                     // There is no buffercheck2 before this byte. The decoder reads the offset
                     // right after the token's last bit and fetches a new flag byte only at the
                     // next token, so any new flag byte must follow the offset.
-                    var matchadr = (byte)H[i].matchaddress;
+                    var matchadr = (byte)pairs[i].matchaddress;
                     outputs.Add(matchadr);
                 }
                 #endregion
@@ -325,12 +325,12 @@ namespace SRWF_BinaryLZSS
                     // top 13 bits and the length field in its low 3. For distance -0x200 and
                     // matchlength 6: (0x1E00 << 3) + 5 = 0xF005, written F0 05 and decoded as 5+2
                     // = 7 bytes.
-                    var tokenWord = H[i].matchaddress & 0x1FFF;
+                    var tokenWord = pairs[i].matchaddress & 0x1FFF;
                     tokenWord <<= 3;
                     outputs[index] = OnBit(outputs[index], buffer--);
-                    if (H[i].matchlength <= 0x8)   //0x8-0x1
+                    if (pairs[i].matchlength <= 0x8)   //0x8-0x1
                     {
-                        tokenWord += H[i].matchlength - 1;
+                        tokenWord += pairs[i].matchlength - 1;
                         var wordBytes = new byte[] { (byte)(tokenWord / 0x100), (byte)(tokenWord % 0x100) };
                         outputs.AddRange(wordBytes);
                     }
@@ -340,7 +340,7 @@ namespace SRWF_BinaryLZSS
                         // byte. The decoder copies that value plus one, so 0x20 gives 33 bytes.
                         var wordBytes = new byte[] { (byte)(tokenWord / 0x100), (byte)(tokenWord % 0x100) };
                         outputs.AddRange(wordBytes);
-                        outputs.Add((byte)H[i].matchlength);
+                        outputs.Add((byte)pairs[i].matchlength);
                     }
                     buffercheck2(outputs);
                 }
@@ -348,7 +348,7 @@ namespace SRWF_BinaryLZSS
 
                 // Together with the loop's own i++, this skips the matchlength+1 bytes the token
                 // covers.
-                i += H[i].matchlength;
+                i += pairs[i].matchlength;
 
             }
             #endregion
@@ -434,7 +434,7 @@ namespace SRWF_BinaryLZSS
             int read = 0;
             var outputs = new List<byte>();
             var headeroffset = new List<int>();
-            int l = 0;
+            int block = 0;
             if (haveoffset)
             {
                 // Each table entry is a 4-byte offset relative to its own position. Reading stops
@@ -443,16 +443,16 @@ namespace SRWF_BinaryLZSS
                 // entries little-endian.
                 do
                 {
-                    int r = l * 4;
+                    int r = block * 4;
                     var entryOffset = compBinary[r] + (compBinary[1 + r] << 8) + (compBinary[2 + r] << 16) + (compBinary[3 + r] << 24) + r;
                     if (!headeroffset.Contains(entryOffset))
                     {
                         headeroffset.Add(entryOffset);
                     }
-                    l++;
-                } while ((4 + (l - 1) * 4) < headeroffset[0]);
-                l = 0;
-                read = headeroffset[(l++)];
+                    block++;
+                } while ((4 + (block - 1) * 4) < headeroffset[0]);
+                block = 0;
+                read = headeroffset[(block++)];
 
             }
 
@@ -511,13 +511,13 @@ namespace SRWF_BinaryLZSS
                         // into earlier blocks.
                         if (ext == 0)   //終了判定
                         {
-                            if (haveoffset == false || (l >= headeroffset.Count))
+                            if (haveoffset == false || (block >= headeroffset.Count))
                             {
                                 break;
                             }
                             else
                             {
-                                read = headeroffset[(l++)];
+                                read = headeroffset[(block++)];
                                 // 0xF makes the next bufferplus fetch a fresh flag byte at the new
                                 // block, so bits left in the old one are never used.
                                 buffpointer = 0xF;
@@ -597,21 +597,21 @@ namespace SRWF_BinaryLZSS
             int read = 0;
             var outputs = new List<byte>();
             var headeroffset = new List<int>();
-            int l = 0;
+            int block = 0;
             if (haveoffset)
             {
                 do
                 {
-                    int r = l * 4;
+                    int r = block * 4;
                     var entryOffset = (compBinary[r] << 24) + (compBinary[1 + r] << 16) + (compBinary[2 + r] << 8) + compBinary[3 + r] + r;
                     if (!headeroffset.Contains(entryOffset))
                     {
                         headeroffset.Add(entryOffset);
                     }
-                    l++;
-                } while ((4 + (l - 1) * 4) < headeroffset[0]);
-                l = 0;
-                read = headeroffset[(l++)];
+                    block++;
+                } while ((4 + (block - 1) * 4) < headeroffset[0]);
+                block = 0;
+                read = headeroffset[(block++)];
 
             }
 
@@ -659,13 +659,13 @@ namespace SRWF_BinaryLZSS
                         int ext = bytes[read++];
                         if (ext == 0)   //終了判定
                         {
-                            if (haveoffset == false || (l >= headeroffset.Count))
+                            if (haveoffset == false || (block >= headeroffset.Count))
                             {
                                 break;
                             }
                             else
                             {
-                                read = headeroffset[(l++)];
+                                read = headeroffset[(block++)];
                                 buffpointer = 0xF;
                                 continue;
                             }
@@ -744,7 +744,7 @@ namespace SRWF_BinaryLZSS
 
             headeroffsetbytes.AddRange(header);
 
-            int l = 0;
+            int block = 0;
 
 
 
@@ -754,16 +754,16 @@ namespace SRWF_BinaryLZSS
             {
                 do
                 {
-                    int r = l * 4;
+                    int r = block * 4;
                     var entryOffset = (compBinary[r] << 24) + (compBinary[1 + r] << 16) + (compBinary[2 + r] << 8) + compBinary[3 + r] + r;
                     if (!headeroffset.Contains(entryOffset))
                     {
                         headeroffset.Add(entryOffset);
                     }
-                    l++;
-                } while ((4 + (l - 1) * 4) < headeroffset[0]);
-                l = 0;
-                read = headeroffset[(l++)];
+                    block++;
+                } while ((4 + (block - 1) * 4) < headeroffset[0]);
+                block = 0;
+                read = headeroffset[(block++)];
             }
 
 
@@ -819,7 +819,7 @@ namespace SRWF_BinaryLZSS
                             int ext = bytes[read++];
                             if (ext == 0)   //終了判定
                             {
-                                if (haveoffset == false || (l >= headeroffset.Count))
+                                if (haveoffset == false || (block >= headeroffset.Count))
                                 {
                                     // read already points past the zero extension byte, so the end
                                     // code stays inside the cut.
@@ -828,7 +828,7 @@ namespace SRWF_BinaryLZSS
                                 }
                                 else
                                 {
-                                    read = headeroffset[(l++)];
+                                    read = headeroffset[(block++)];
                                     buffpointer = 0xF;
                                     continue;
                                 }
@@ -910,21 +910,21 @@ namespace SRWF_BinaryLZSS
             int read = offset;
             var outputs = new List<byte>();
             var headeroffset = new List<int>();
-            int l = 0;
+            int block = 0;
             if (haveoffset)
             {
                 do
                 {
-                    int r = l * 4;
+                    int r = block * 4;
                     var entryOffset = (compBinary[r] << 24) + (compBinary[1 + r] << 16) + (compBinary[2 + r] << 8) + compBinary[3 + r] + r;
                     if (!headeroffset.Contains(entryOffset))
                     {
                         headeroffset.Add(entryOffset);
                     }
-                    l++;
-                } while ((4 + (l - 1) * 4) < headeroffset[0]);
-                l = 0;
-                read = headeroffset[(l++)];
+                    block++;
+                } while ((4 + (block - 1) * 4) < headeroffset[0]);
+                block = 0;
+                read = headeroffset[(block++)];
 
             }
 
@@ -972,13 +972,13 @@ namespace SRWF_BinaryLZSS
                         int ext = bytes[read++];
                         if (ext == 0)   //終了判定
                         {
-                            if (haveoffset == false || (l >= headeroffset.Count))
+                            if (haveoffset == false || (block >= headeroffset.Count))
                             {
                                 break;
                             }
                             else
                             {
-                                read = headeroffset[(l++)];
+                                read = headeroffset[(block++)];
                                 buffpointer = 0xF;
                                 continue;
                             }
